@@ -1,0 +1,369 @@
+using System;
+using System.Runtime.InteropServices;
+using WinRT;
+
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("1CB1B33D-20E9-564B-856E-37E9FA1D0016")]
+    internal interface ITurbulenceEffect : global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
+    {
+        public static nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Frequency_5(IntPtr thisPtr, global::System.Numerics.Vector2 value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Frequency = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Noise_11(IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Noise = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Noise_10(IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise* value)
+        {
+            global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise __value = default(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise);
+            *(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise*)value = default(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise);
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Noise;
+                *(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise*)value = __value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Octaves_7(IntPtr thisPtr, int value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Octaves = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Octaves_6(IntPtr thisPtr, int* value)
+        {
+            int __value = default(int);
+            *value = default(int);
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Octaves;
+                *value = (int)__value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Offset_1(IntPtr thisPtr, global::System.Numerics.Vector2 value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Offset = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Seed_9(IntPtr thisPtr, int value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Seed = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Seed_8(IntPtr thisPtr, int* value)
+        {
+            int __value = default(int);
+            *value = default(int);
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Seed;
+                *value = (int)__value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Size_3(IntPtr thisPtr, global::System.Numerics.Vector2 value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Size = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Tileable_13(IntPtr thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Tileable = value != 0;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Tileable_12(IntPtr thisPtr, byte* value)
+        {
+            bool __value = default(bool);
+            *value = default;
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Tileable;
+                *value = (byte)(__value ? 1 : 0);
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetInvalidRectangles(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        global::Microsoft.Graphics.Canvas.CanvasBufferPrecision? global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision { get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).BufferPrecision; set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).BufferPrecision = value; }
+        Boolean global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput { get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).CacheOutput; set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).CacheOutput = value; }
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)((IWinRTObject)this)).GetBounds(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)((IWinRTObject)this)).GetBounds(resourceCreator, transform);
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(object)((IWinRTObject)this)).Dispose();
+        String global::Windows.Graphics.Effects.IGraphicsEffect.Name { get => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)((IWinRTObject)this)).Name; set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)((IWinRTObject)this)).Name = value; }
+    }
+}
+
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("73098BB4-DCF1-5403-AF44-3344D2982D40")]
+    internal interface IUnPremultiplyEffect : global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
+    {
+        public static nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Source_1(IntPtr thisPtr, IntPtr source)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect>(thisPtr).Source = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetInvalidRectangles(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        global::Microsoft.Graphics.Canvas.CanvasBufferPrecision? global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision { get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).BufferPrecision; set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).BufferPrecision = value; }
+        Boolean global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput { get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).CacheOutput; set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).CacheOutput = value; }
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)((IWinRTObject)this)).GetBounds(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)((IWinRTObject)this)).GetBounds(resourceCreator, transform);
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(object)((IWinRTObject)this)).Dispose();
+        String global::Windows.Graphics.Effects.IGraphicsEffect.Name { get => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)((IWinRTObject)this)).Name; set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)((IWinRTObject)this)).Name = value; }
+    }
+}
+
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [DynamicInterfaceCastableImplementation]
+    [Guid("574D0F9F-EEC7-5989-AC53-135868CF5E0C")]
+    internal interface IVignetteEffect : global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
+    {
+        public static nint AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Amount_3(IntPtr thisPtr, float value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Amount = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Amount_2(IntPtr thisPtr, float* value)
+        {
+            float __value = default(float);
+            *value = default(float);
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Amount;
+                *value = (float)__value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Color_1(IntPtr thisPtr, global::Windows.UI.Color value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Color = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_ColorHdr_7(IntPtr thisPtr, global::System.Numerics.Vector4 value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).ColorHdr = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Curve_5(IntPtr thisPtr, float value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Curve = value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Curve_4(IntPtr thisPtr, float* value)
+        {
+            float __value = default(float);
+            *value = default(float);
+            try
+            {
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Curve;
+                *value = (float)__value;
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Source_9(IntPtr thisPtr, IntPtr source)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect>(thisPtr).Source = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            } 
+            catch (Exception __exception__) 
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetInvalidRectangles(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        global::Microsoft.Graphics.Canvas.CanvasBufferPrecision? global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision { get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).BufferPrecision; set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).BufferPrecision = value; }
+        Boolean global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput { get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).CacheOutput; set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)((IWinRTObject)this)).CacheOutput = value; }
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)((IWinRTObject)this)).GetBounds(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)((IWinRTObject)this)).GetBounds(resourceCreator, transform);
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(object)((IWinRTObject)this)).Dispose();
+        String global::Windows.Graphics.Effects.IGraphicsEffect.Name { get => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)((IWinRTObject)this)).Name; set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)((IWinRTObject)this)).Name = value; }
+    }
+}

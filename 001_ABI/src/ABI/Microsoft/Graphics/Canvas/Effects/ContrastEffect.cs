@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using Windows.Foundation.Collections;
+using WinRT;
+
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+    public struct ContrastEffect
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ContrastEffect obj) =>
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Effects.IContrastEffect).GetHelperType())) : null;
+
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) =>
+            value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+
+        public static global::Microsoft.Graphics.Canvas.Effects.ContrastEffect FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.ContrastEffect.FromAbi(thisPtr);
+
+        public static global::System.IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.ContrastEffect obj) =>
+        obj is not null ? CreateMarshaler(obj).GetRef() : default;
+
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.ContrastEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.GetAbiArray(box);
+
+        public static global::Microsoft.Graphics.Canvas.Effects.ContrastEffect[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.FromAbiArray(box, FromAbi);
+
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.ContrastEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

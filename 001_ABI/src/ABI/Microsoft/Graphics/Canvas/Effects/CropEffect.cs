@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.WindowsRuntime;
+using Windows.Foundation.Collections;
+using WinRT;
+
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [global::System.ComponentModel.EditorBrowsableAttribute((global::System.ComponentModel.EditorBrowsableState)1)]
+    public struct CropEffect
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.CropEffect obj) =>
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Effects.ICropEffect).GetHelperType())) : null;
+
+        public static global::System.IntPtr GetAbi(global::WinRT.IObjectReference value) =>
+            value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+
+        public static global::Microsoft.Graphics.Canvas.Effects.CropEffect FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.CropEffect.FromAbi(thisPtr);
+
+        public static global::System.IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.CropEffect obj) =>
+        obj is not null ? CreateMarshaler(obj).GetRef() : default;
+
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.CropEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.GetAbiArray(box);
+
+        public static global::Microsoft.Graphics.Canvas.Effects.CropEffect[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.FromAbiArray(box, FromAbi);
+
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.CropEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.CropEffect>.DisposeMarshalerArray(array);
+
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.Numerics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.Marshalling;
+using System.Runtime.InteropServices.WindowsRuntime;
+using WinRT;
+using Microsoft.Graphics.Canvas;
+using Windows.Foundation;
+using Windows.Graphics.Effects;
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation()]
+    [global::System.Runtime.InteropServices.Guid("965FC262-2EBA-59E6-935F-2389CB5A305A")]
+    internal unsafe interface IStraightenEffect : global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
+    {
+        public static nint AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStraightenEffect), sizeof(IntPtr) * 14);
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Angle_1(nint thisPtr, float value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Angle = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Angle_0(nint thisPtr, float* value)
+        {
+            float ____returnValue____ = default;
+            *value = default;
+            try
+            {
+                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Angle;
+                *value = ____returnValue____;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_InterpolationMode_5(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).InterpolationMode = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_InterpolationMode_4(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
+        {
+            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation ____returnValue____ = default;
+            *(int*)value = default;
+            try
+            {
+                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).InterpolationMode;
+                *(int*)value = (int)____returnValue____;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_MaintainSize_3(nint thisPtr, byte value)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).MaintainSize = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_MaintainSize_2(nint thisPtr, byte* value)
+        {
+            bool ____returnValue____ = default;
+            *value = default;
+            try
+            {
+                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).MaintainSize;
+                *value = (byte)(____returnValue____ ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static unsafe int Do_Abi_put_Source_7(nint thisPtr, nint source)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Source = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).GetInvalidRectangles(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision
+        {
+            get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).BufferPrecision;
+            set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).BufferPrecision = value;
+        }
+        bool global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput
+        {
+            get => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).CacheOutput;
+            set => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(IWinRTObject)this).CacheOutput = value;
+        }
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)(IWinRTObject)this).GetBounds(resourceCreator);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(object)(IWinRTObject)this).GetBounds(resourceCreator, transform);
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(object)(IWinRTObject)this).Dispose();
+        string global::Windows.Graphics.Effects.IGraphicsEffect.Name
+        {
+            get => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)(IWinRTObject)this).Name;
+            set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)(IWinRTObject)this).Name = value;
+        }
+    }
+}

@@ -1,0 +1,352 @@
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    using global::WinRT;
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+    using global::System.Threading;
+    using global::System.Threading.Tasks;
+    using global::Windows.Foundation;
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("BEEB682B-D64C-5C8B-A1FB-332162ED099C")]
+    internal unsafe interface IArithmeticCompositeEffect : global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_ClampOutput_0(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).ClampOutput;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_ClampOutput_1(nint thisPtr, byte value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).ClampOutput = value != 0;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_MultiplyAmount_2(nint thisPtr, float* value)
+        {
+            float __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).MultiplyAmount;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_MultiplyAmount_3(nint thisPtr, float value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).MultiplyAmount = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Source1Amount_4(nint thisPtr, float* value)
+        {
+            float __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source1Amount;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Source1Amount_5(nint thisPtr, float value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source1Amount = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Source2Amount_6(nint thisPtr, float* value)
+        {
+            float __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source2Amount;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Source2Amount_7(nint thisPtr, float value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source2Amount = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_Offset_8(nint thisPtr, float* value)
+        {
+            float __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Offset;
+                *value = __value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Offset_9(nint thisPtr, float value)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Offset = value;
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Source1_11(nint thisPtr, nint source)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source1 = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Source2_13(nint thisPtr, nint source)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source2 = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        unsafe void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
+        {
+            (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        }
+        unsafe global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
+        {
+            return (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).GetInvalidRectangles(resourceCreator);
+        }
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
+        {
+            return (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        }
+        unsafe global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
+        {
+            return (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        }
+        unsafe global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision
+        {
+            get => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).BufferPrecision;
+            set => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).BufferPrecision = value;
+        }
+        unsafe bool global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput
+        {
+            get => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).CacheOutput;
+            set => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).CacheOutput = value;
+        }
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
+        {
+            return (((global::Microsoft.Graphics.Canvas.ICanvasImage)(IWinRTObject)this)).GetBounds(resourceCreator);
+        }
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform)
+        {
+            return (((global::Microsoft.Graphics.Canvas.ICanvasImage)(IWinRTObject)this)).GetBounds(resourceCreator, transform);
+        }
+        unsafe void global::System.IDisposable.Dispose()
+        {
+            (((global::System.IDisposable)(IWinRTObject)this)).Dispose();
+        }
+        unsafe string global::Windows.Graphics.Effects.IGraphicsEffect.Name
+        {
+            get => (((global::Windows.Graphics.Effects.IGraphicsEffect)(IWinRTObject)this)).Name;
+            set => (((global::Windows.Graphics.Effects.IGraphicsEffect)(IWinRTObject)this)).Name = value;
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("9BA6607E-75C9-5388-892F-DD3440564D98")]
+    internal unsafe interface IAlphaMaskEffect : global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_Source_1(nint thisPtr, nint source)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>((IntPtr)thisPtr).Source = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_put_AlphaMask_3(nint thisPtr, nint source)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>((IntPtr)thisPtr).AlphaMask = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+        unsafe void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
+        {
+            (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        }
+        unsafe global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
+        {
+            return (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).GetInvalidRectangles(resourceCreator);
+        }
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
+        {
+            return (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        }
+        unsafe global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
+        {
+            return (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        }
+        unsafe global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision
+        {
+            get => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).BufferPrecision;
+            set => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).BufferPrecision = value;
+        }
+        unsafe bool global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput
+        {
+            get => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).CacheOutput;
+            set => (((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(IWinRTObject)this)).CacheOutput = value;
+        }
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
+        {
+            return (((global::Microsoft.Graphics.Canvas.ICanvasImage)(IWinRTObject)this)).GetBounds(resourceCreator);
+        }
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform)
+        {
+            return (((global::Microsoft.Graphics.Canvas.ICanvasImage)(IWinRTObject)this)).GetBounds(resourceCreator, transform);
+        }
+        unsafe void global::System.IDisposable.Dispose()
+        {
+            (((global::System.IDisposable)(IWinRTObject)this)).Dispose();
+        }
+        unsafe string global::Windows.Graphics.Effects.IGraphicsEffect.Name
+        {
+            get => (((global::Windows.Graphics.Effects.IGraphicsEffect)(IWinRTObject)this)).Name;
+            set => (((global::Windows.Graphics.Effects.IGraphicsEffect)(IWinRTObject)this)).Name = value;
+        }
+    }
+
+    [DynamicInterfaceCastableImplementation]
+    [Guid("CC31105C-0377-5708-8484-1AD8EE3E554B")]
+    internal unsafe interface IAlphaMaskEffectStatics : global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics
+    {
+        public static IntPtr AbiToProjectionVftablePtr;
+        [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_get_IsSupported_0(nint thisPtr, byte* value)
+        {
+            bool __value = default;
+            *value = default;
+
+            try
+            {
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics>((IntPtr)thisPtr).IsSupported;
+                *value = (byte)(__value ? 1 : 0);
+            }
+            catch (Exception __exception__)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception__);
+                return ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+    }
+}

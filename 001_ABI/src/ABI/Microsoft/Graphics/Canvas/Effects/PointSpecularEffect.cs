@@ -1,0 +1,19 @@
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct PointSpecularEffect
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPointSpecularEffect)))) : null;
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect.FromAbi(thisPtr);
+        public static global::System.IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.FromAbiArray(box, global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect.FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PointSpecularEffect>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

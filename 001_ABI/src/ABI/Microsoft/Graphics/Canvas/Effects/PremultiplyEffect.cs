@@ -1,0 +1,19 @@
+namespace ABI.Microsoft.Graphics.Canvas.Effects
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct PremultiplyEffect
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPremultiplyEffect)))) : null;
+        public static global::System.IntPtr GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect.FromAbi(thisPtr);
+        public static global::System.IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.FromAbiArray(box, global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect.FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PremultiplyEffect>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

@@ -1,0 +1,29 @@
+namespace ABI.Microsoft.Graphics.Canvas.Geometry
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct CanvasCachedGeometry
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry)))) : null;
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.FromAbiArray(box, FromAbi);
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}
+namespace ABI.Microsoft.Graphics.Canvas.Geometry
+{
+    [global::System.Runtime.InteropServices.GuidAttribute("BA6CB114-E1A1-448D-AB7C-8D2B92674119")]
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    internal interface ICanvasCachedGeometry : global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry, global::System.IDisposable
+    {
+        public static nint AbiToProjectionVftablePtr;
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+    }
+}

@@ -1,0 +1,26 @@
+using Microsoft.Graphics.Canvas.Svg;
+using System;
+using WinRT;
+using WinRT.Interop;
+
+#pragma warning disable CS1591
+
+namespace ABI.Microsoft.Graphics.Canvas.Svg
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct CanvasSvgDocument
+    {
+        public static WinRT.IObjectReference? CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument? obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgDocument)))) : null;
+        public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
+        public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument.FromAbi(thisPtr);
+        public static IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument obj) => obj is null ? IntPtr.Zero : CreateMarshaler(obj).GetRef();
+        public static MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument[] array) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static (int length, IntPtr data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.FromAbiArray(box, FromAbi);
+        public static (int length, IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument[] array) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.FromManagedArray(array, (o) => FromManaged(o));
+        public static unsafe void DisposeMarshaler(IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(IntPtr abi) => MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+}

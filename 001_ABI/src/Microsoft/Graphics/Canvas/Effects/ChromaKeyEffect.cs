@@ -1,0 +1,203 @@
+using System;
+using System.Numerics;
+using System.Collections.Generic;
+
+namespace Microsoft.Graphics.Canvas.Effects
+{
+    [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
+    [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed partial class ChromaKeyEffect : global::Microsoft.Graphics.Canvas.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<ChromaKeyEffect>
+    {
+        private global::WinRT.IObjectReference _inner;
+        private readonly global::System.Lazy<IChromaKeyEffect> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+
+        private global::System.IntPtr ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+
+        private IChromaKeyEffect _default => _defaultLazy.Value;
+
+        public ChromaKeyEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<ChromaKeyEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
+
+        public static ChromaKeyEffect FromAbi(global::System.IntPtr thisPtr)
+        {
+            if (thisPtr == global::System.IntPtr.Zero)
+                return null;
+
+            return global::WinRT.MarshalInspectable<ChromaKeyEffect>.FromAbi(thisPtr);
+        }
+
+        public static bool operator ==(ChromaKeyEffect x, ChromaKeyEffect y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(ChromaKeyEffect x, ChromaKeyEffect y) => !(x == y);
+        public bool Equals(ChromaKeyEffect other) => this == other;
+        public override bool Equals(object obj) => obj is ChromaKeyEffect other && this == other;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+
+        private IChromaKeyEffect AsInternal(InterfaceTag<IChromaKeyEffect> _) => _default;
+
+        private global::Microsoft.Graphics.Canvas.ICanvasEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasEffect>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasEffect)]).Value;
+
+        public void InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
+            => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
+        {
+            InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        }
+
+        public global::Windows.Foundation.Rect[] GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
+            => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).GetInvalidRectangles(resourceCreator);
+
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
+        {
+            return GetInvalidRectangles(resourceCreator);
+        }
+
+        public global::Windows.Foundation.Rect GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
+            => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
+        {
+            return GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        }
+
+        public global::Windows.Foundation.Rect[] GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
+            => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
+        {
+            return GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        }
+
+        global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.ICanvasEffect.BufferPrecision
+        {
+            get => BufferPrecision;
+            set => BufferPrecision = value;
+        }
+
+        bool global::Microsoft.Graphics.Canvas.ICanvasEffect.CacheOutput
+        {
+            get => CacheOutput;
+            set => CacheOutput = value;
+        }
+
+        private global::Microsoft.Graphics.Canvas.ICanvasImage AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasImage> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasImage)]).Value;
+
+        public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
+            => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasImage>()).GetBounds(resourceCreator);
+
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
+        {
+            return GetBounds(resourceCreator);
+        }
+
+        public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform)
+            => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasImage>()).GetBounds(resourceCreator, transform);
+
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform)
+        {
+            return GetBounds(resourceCreator, transform);
+        }
+
+        private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
+
+        public void Dispose()
+            => AsInternal(new InterfaceTag<global::System.IDisposable>()).Dispose();
+
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffectSource> _) => ((global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>)_lazyInterfaces[typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource)]).Value;
+        private global::Windows.Graphics.Effects.IGraphicsEffect AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect> _) => ((global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>)_lazyInterfaces[typeof(global::Windows.Graphics.Effects.IGraphicsEffect)]).Value;
+
+        string global::Windows.Graphics.Effects.IGraphicsEffect.Name
+        {
+            get => Name;
+            set => Name = value;
+        }
+
+        public global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> BufferPrecision
+        {
+            get => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).BufferPrecision;
+            set => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).BufferPrecision = value;
+        }
+
+        public bool CacheOutput
+        {
+            get => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).CacheOutput;
+            set => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>()).CacheOutput = value;
+        }
+
+        public global::Windows.UI.Color Color
+        {
+            get => _default.Color;
+            set => _default.Color = value;
+        }
+
+        public global::System.Numerics.Vector4 ColorHdr
+        {
+            get => _default.ColorHdr;
+            set => _default.ColorHdr = value;
+        }
+
+        public bool Feather
+        {
+            get => _default.Feather;
+            set => _default.Feather = value;
+        }
+
+        public bool InvertAlpha
+        {
+            get => _default.InvertAlpha;
+            set => _default.InvertAlpha = value;
+        }
+
+        public string Name
+        {
+            get => AsInternal(new InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect>()).Name;
+            set => AsInternal(new InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect>()).Name = value;
+        }
+
+        public global::Windows.Graphics.Effects.IGraphicsEffectSource Source
+        {
+            get => _default.Source;
+            set => _default.Source = value;
+        }
+
+        public float Tolerance
+        {
+            get => _default.Tolerance;
+            set => _default.Tolerance = value;
+        }
+
+        private bool IsOverridableInterface(Guid iid)
+        {
+            return false;
+        }
+
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
+        {
+            ppv = IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+
+        private IChromaKeyEffect CreateDefaultInterface() => (IChromaKeyEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IChromaKeyEffect), _inner);
+        private global::Microsoft.Graphics.Canvas.ICanvasEffect CreateCanvasEffectInterface() => (global::Microsoft.Graphics.Canvas.ICanvasEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Microsoft.Graphics.Canvas.ICanvasImage CreateCanvasImageInterface() => (global::Microsoft.Graphics.Canvas.ICanvasImage)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSourceInterface() => (global::Windows.Graphics.Effects.IGraphicsEffectSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        private global::Windows.Graphics.Effects.IGraphicsEffect CreateGraphicsEffectInterface() => (global::Windows.Graphics.Effects.IGraphicsEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+    }
+}

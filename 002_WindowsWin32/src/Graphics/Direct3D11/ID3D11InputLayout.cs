@@ -1,0 +1,147 @@
+using System;
+using Windows.Win32.Foundation;
+using Com = Windows.Win32.System.Com;
+
+namespace Windows.Win32.Graphics.Direct3D11
+{
+    /// <include file='ID3D11InputLayout.xml' path='doc/member[@name="ID3D11InputLayout"]/*' />
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+    [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+    [global::System.Runtime.InteropServices.Guid("E4819DDC-4CF0-4025-BD26-5DE82A3E07B7")]
+    internal unsafe partial struct ID3D11InputLayout : IVTable<ID3D11InputLayout, ID3D11InputLayout.Vtbl>, IVTable, IComIID
+    {
+        private void** lpVtbl;
+
+        internal static readonly Guid IID_Guid = new Guid(0xE4819DDC, 0x4CF0, 0x4025, 0xBD, 0x26, 0x5D, 0xE8, 0x2A, 0x3E, 0x07, 0xB7);
+
+        [global::System.Runtime.InteropServices.ComImport]
+        [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
+        [global::System.Runtime.InteropServices.Guid("E4819DDC-4CF0-4025-BD26-5DE82A3E07B7")]
+        [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+        internal interface Interface : Graphics.Direct3D11.ID3D11DeviceChild.Interface
+        {
+            [global::System.Runtime.InteropServices.PreserveSig]
+            new void GetDevice(global::Windows.Win32.Graphics.Direct3D11.ID3D11Device** ppDevice);
+            [global::System.Runtime.InteropServices.PreserveSig]
+            new HRESULT GetPrivateData(Guid* guid,uint* pDataSize, [global::System.Runtime.InteropServices.Optional]void* pData);
+            [global::System.Runtime.InteropServices.PreserveSig]
+            new HRESULT SetPrivateData(Guid* guid,uint DataSize, [global::System.Runtime.InteropServices.Optional]void* pData);
+            [global::System.Runtime.InteropServices.PreserveSig]
+            new HRESULT SetPrivateDataInterface(Guid* guid, [global::System.Runtime.InteropServices.Optional]Windows.Win32.System.Com.IUnknown* pData);
+        }
+
+        internal struct Vtbl
+        {
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, global::System.Guid*, void**, global::Windows.Win32.Foundation.HRESULT> QueryInterface_1;
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, uint> AddRef_2;
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, uint> Release_3;
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, global::Windows.Win32.Graphics.Direct3D11.ID3D11Device**, void> GetDevice_4;
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, global::System.Guid*,uint*, void*, global::Windows.Win32.Foundation.HRESULT> GetPrivateData_5;
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, global::System.Guid*,uint, void*, global::Windows.Win32.Foundation.HRESULT> SetPrivateData_6;
+            internal delegate* unmanaged[Stdcall]<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout*, global::System.Guid*, global::Windows.Win32.System.Com.IUnknown*, global::Windows.Win32.Foundation.HRESULT> SetPrivateDataInterface_7;
+        }
+
+        internal HRESULT QueryInterface(in Guid riid, out void* ppvObject)
+        {
+            fixed (void** ___ptr_ppvObject_1 = &ppvObject)
+            {
+                fixed (Guid* ___ptr_riid_1 = &riid)
+                {
+                    return this.QueryInterface(___ptr_riid_1, ___ptr_ppvObject_1);
+                }
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static void GetDevice(Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout* pThis,  global::Windows.Win32.Graphics.Direct3D11.ID3D11Device** ppDevice)
+        {
+            try
+            {
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface __target;
+                global::Windows.Win32.Foundation.HRESULT __hr = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout, Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface>(pThis, out __target);
+                __hr.ThrowOnFailure();
+                __target.GetDevice(ppDevice);
+            }
+            catch (Exception __exception_4)
+            {
+                global::System.Environment.FailFast("COM object threw an exception from a non-HRESULT returning method.", __exception_4);
+                throw;
+            }
+        }
+
+        internal void GetPrivateData(in Guid guid,ref uint pDataSize, void* pData)
+        {
+            fixed (uint* ___ptr_pDataSize_1 = &pDataSize)
+            {
+                fixed (Guid* ___ptr_guid_1 = &guid)
+                {
+                    this.GetPrivateData(___ptr_guid_1, ___ptr_pDataSize_1, pData);
+                }
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static global::Windows.Win32.Foundation.HRESULT GetPrivateData(Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout* pThis,  global::System.Guid* guid, uint* pDataSize, [global::System.Runtime.InteropServices.Optional]void* pData)
+        {
+            try
+            {
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface __target;
+                global::Windows.Win32.Foundation.HRESULT __hr = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout, Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface>(pThis, out __target);
+                if (__hr.Failed) return __hr;
+                return __target.GetPrivateData(guid, pDataSize, pData);
+            }
+            catch (Exception __exception_4)
+            {
+                return (global::Windows.Win32.Foundation.HRESULT)__exception_4.HResult;
+            }
+        }
+
+        internal void SetPrivateData(in Guid guid,uint DataSize, void* pData)
+        {
+            fixed (Guid* ___ptr_guid_1 = &guid)
+            {
+                this.SetPrivateData(___ptr_guid_1, DataSize, pData);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static global::Windows.Win32.Foundation.HRESULT SetPrivateData(Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout* pThis,  global::System.Guid* guid, uint DataSize, [global::System.Runtime.InteropServices.Optional]void* pData)
+        {
+            try
+            {
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface __target;
+                global::Windows.Win32.Foundation.HRESULT __hr = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout, Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface>(pThis, out __target);
+                if (__hr.Failed) return __hr;
+                return __target.SetPrivateData(guid, DataSize, pData);
+            }
+            catch (Exception __exception_4)
+            {
+                return (global::Windows.Win32.Foundation.HRESULT)__exception_4.HResult;
+            }
+        }
+
+        internal void SetPrivateDataInterface(in Guid guid, Windows.Win32.System.Com.IUnknown* pData)
+        {
+            fixed (Guid* ___ptr_guid_1 = &guid)
+            {
+                this.SetPrivateDataInterface(___ptr_guid_1, pData);
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static global::Windows.Win32.Foundation.HRESULT SetPrivateDataInterface(Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout* pThis,  global::System.Guid* guid, [global::System.Runtime.InteropServices.Optional]global::Windows.Win32.System.Com.IUnknown* pData)
+        {
+            try
+            {
+                global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface __target;
+                global::Windows.Win32.Foundation.HRESULT __hr = ComHelpers.UnwrapCCW<global::Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout, Windows.Win32.Graphics.Direct3D11.ID3D11InputLayout.Interface>(pThis, out __target);
+                if (__hr.Failed) return __hr;
+                return __target.SetPrivateDataInterface(guid, pData);
+            }
+            catch (Exception __exception_4)
+            {
+                return (global::Windows.Win32.Foundation.HRESULT)__exception_4.HResult;
+            }
+        }
+    }
+}
