@@ -1,6 +1,6 @@
 namespace Windows.Win32;
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11Asynchronous_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11Asynchronous.GetPrivateData(Guid*, uint*, void*)"/>
@@ -26,7 +26,7 @@ internal static unsafe class Graphics_Direct3D11_ID3D11Asynchronous_Extensions
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11BlendState_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11BlendState.GetPrivateData(Guid*, uint*, void*)"/>
@@ -59,7 +59,7 @@ internal static unsafe class Graphics_Direct3D11_ID3D11BlendState_Extensions
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11Buffer_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11Buffer.GetPrivateData(Guid*, uint*, void*)"/>
@@ -99,7 +99,7 @@ internal static unsafe class Graphics_Direct3D11_ID3D11Buffer_Extensions
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11ClassInstance_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11ClassInstance.GetPrivateData(Guid*, uint*, void*)"/>
@@ -146,7 +146,7 @@ internal static unsafe class Graphics_Direct3D11_ID3D11ClassInstance_Extensions
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11ClassLinkage_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11ClassLinkage.GetPrivateData(Guid*, uint*, void*)"/>
@@ -172,7 +172,7 @@ internal static unsafe class Graphics_Direct3D11_ID3D11ClassLinkage_Extensions
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11CommandList_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11CommandList.GetPrivateData(Guid*, uint*, void*)"/>
@@ -198,7 +198,7 @@ internal static unsafe class Graphics_Direct3D11_ID3D11CommandList_Extensions
     }
 }
 
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
 internal static unsafe class Graphics_Direct3D11_ID3D11ComputeShader_Extensions
 {
     /// <inheritdoc cref="Windows.Win32.Graphics.Direct3D11.ID3D11ComputeShader.GetPrivateData(Guid*, uint*, void*)"/>

@@ -9,3 +9,8 @@ internal interface IVTable<TComInterface, TVTable> : IVTable
     private protected static abstract unsafe void PopulateVTable(TVTable* vtable);
     static unsafe IUnknown.Vtbl* IVTable.VTable { get; }
 }
+
+internal unsafe interface IVTable
+{
+    static abstract IUnknown.Vtbl* VTable { get; }
+}

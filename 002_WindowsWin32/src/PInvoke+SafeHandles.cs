@@ -37,7 +37,7 @@ namespace Windows.Win32
         /// The parameterless constructor starts at -1, which IsInvalid reports as invalid until a
         /// real handle is set.
         /// </summary>
-        private static readonly nint INVALID_HANDLE_VALUE = new IntPtr(-1L);
+        private static readonly nint INVALID_HANDLE_VALUE = new global::System.IntPtr(-1L);
     }
 }
 
@@ -74,7 +74,7 @@ namespace Windows.Win32
         /// <inheritdoc/>
         protected override bool ReleaseHandle() => global::Windows.Win32.PInvoke.DestroyIcon((global::Windows.Win32.UI.WindowsAndMessaging.HICON)handle);
 
-        private static readonly nint INVALID_HANDLE_VALUE = new IntPtr(-1L);
+        private static readonly nint INVALID_HANDLE_VALUE = new global::System.IntPtr(-1L);
     }
 }
 
@@ -115,6 +115,6 @@ namespace Windows.Win32
         /// <summary>
         /// The parameterless constructor starts at 0, which IsInvalid reports as invalid.
         /// </summary>
-        private static readonly nint INVALID_HANDLE_VALUE = new IntPtr(0L);
+        private static readonly nint INVALID_HANDLE_VALUE = new global::System.IntPtr(0L);
     }
 }

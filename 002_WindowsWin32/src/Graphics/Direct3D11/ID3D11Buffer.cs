@@ -1,10 +1,10 @@
 namespace Windows.Win32.Graphics.Direct3D11;
 [global::System.Runtime.InteropServices.Guid("48570B85-D1EE-4FCD-A250-EB350722B037")]
-[System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
-[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1815:OverrideEqualsAndOperatorEqualsOnValueTypes")]
-[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1069:EnumsShouldNotHaveDuplicatedValues")]
-[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1805:DoNotInitializeUnnecessarily")]
-[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2244:Increase the accessibility of an implementation of Equals defined in a base type", Justification = "Explicitly redefining Equals is not required for generated COM interop types.")]
+[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1815:OverrideEqualsAndOperatorEqualsOnValueTypes")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1069:EnumsShouldNotHaveDuplicatedValues")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1805:DoNotInitializeUnnecessarily")]
+[global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2244:Increase the accessibility of an implementation of Equals defined in a base type", Justification = "Explicitly redefining Equals is not required for generated COM interop types.")]
 [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
 internal unsafe partial struct ID3D11Buffer : IVTable<ID3D11Buffer, ID3D11Buffer.Vtbl>, IVTable, IComIID
 {

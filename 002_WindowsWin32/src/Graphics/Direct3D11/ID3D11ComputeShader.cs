@@ -69,7 +69,7 @@ internal unsafe partial struct ID3D11ComputeShader : IVTable<ID3D11ComputeShader
         }
         catch (global::System.Exception __exception)
         {
-            return __exception.HResult;
+            return (global::Windows.Win32.Foundation.HRESULT)__exception.HResult;
         }
     }
 
@@ -101,7 +101,7 @@ internal unsafe partial struct ID3D11ComputeShader : IVTable<ID3D11ComputeShader
         }
         catch (global::System.Exception __exception)
         {
-            return __exception.HResult;
+            return (global::Windows.Win32.Foundation.HRESULT)__exception.HResult;
         }
     }
 
@@ -133,7 +133,7 @@ internal unsafe partial struct ID3D11ComputeShader : IVTable<ID3D11ComputeShader
         }
         catch (global::System.Exception __exception)
         {
-            return __exception.HResult;
+            return (global::Windows.Win32.Foundation.HRESULT)__exception.HResult;
         }
     }
 

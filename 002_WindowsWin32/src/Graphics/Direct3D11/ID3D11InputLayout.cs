@@ -5,7 +5,7 @@ using Com = Windows.Win32.System.Com;
 namespace Windows.Win32.Graphics.Direct3D11
 {
     /// <include file='ID3D11InputLayout.xml' path='doc/member[@name="ID3D11InputLayout"]/*' />
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
     [global::System.Runtime.InteropServices.Guid("E4819DDC-4CF0-4025-BD26-5DE82A3E07B7")]
     internal unsafe partial struct ID3D11InputLayout : IVTable<ID3D11InputLayout, ID3D11InputLayout.Vtbl>, IVTable, IComIID

@@ -5,7 +5,7 @@ using Com = Windows.Win32.System.Com;
 namespace Windows.Win32.Graphics.Direct3D11
 {
     /// <include file='ID3D11PixelShader.xml' path='doc/member[@name="ID3D11PixelShader"]/*' />
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
     [global::System.Runtime.InteropServices.Guid("EA82E40D-51DC-4F33-93D4-DB7C9125AE8C")]
     internal unsafe partial struct ID3D11PixelShader : IVTable<ID3D11PixelShader, ID3D11PixelShader.Vtbl>, IVTable, IComIID

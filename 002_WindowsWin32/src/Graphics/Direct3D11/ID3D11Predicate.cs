@@ -5,7 +5,7 @@ using Com = Windows.Win32.System.Com;
 namespace Windows.Win32.Graphics.Direct3D11
 {
     /// <include file='ID3D11Predicate.xml' path='doc/member[@name="ID3D11Predicate"]/*' />
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.CsWin32", "0.3.106+a37a0b4b70")]
     [global::System.Runtime.Versioning.SupportedOSPlatform("windows6.1")]
     [global::System.Runtime.InteropServices.Guid("9EB576DD-9F77-4D86-81AA-8BAB5FE490E2")]
     internal unsafe partial struct ID3D11Predicate : IVTable<ID3D11Predicate, ID3D11Predicate.Vtbl>, IVTable, IComIID

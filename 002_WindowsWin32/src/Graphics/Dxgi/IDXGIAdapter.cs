@@ -46,7 +46,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.SetPrivateData(Name, DataSize, pData);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -74,7 +74,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.SetPrivateDataInterface(Name, pUnknown);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -103,7 +103,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetPrivateData(Name, pDataSize, pData);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -132,7 +132,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetParent(riid, ppParent);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -151,7 +151,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.EnumOutputs(Output, ppOutput);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -170,7 +170,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetDesc(pDesc);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -199,7 +199,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.CheckInterfaceSupport(InterfaceName, pUMDVersion);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }

@@ -48,7 +48,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.SetPrivateData(Name, DataSize, pData);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -76,7 +76,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.SetPrivateDataInterface(Name, pUnknown);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -105,7 +105,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetPrivateData(Name, pDataSize, pData);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -134,7 +134,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetParent(riid, ppParent);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -153,7 +153,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.EnumOutputs(Output, ppOutput);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -172,7 +172,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetDesc(pDesc);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -201,7 +201,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.CheckInterfaceSupport(InterfaceName, pUMDVersion);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
@@ -220,7 +220,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 hrComputed = _unwrappedInterface.GetDesc1(pDesc);
                 return hrComputed;
             }
-            catch (System.Exception ex)
+            catch (global::System.Exception ex)
             {
                 return (global::Windows.Win32.Foundation.HRESULT)ex.HResult;
             }
