@@ -44,14 +44,14 @@ namespace Microsoft.Graphics.Canvas
 
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private ICanvasImage AsInternal(InterfaceTag<ICanvasImage> _) => ((global::System.Lazy<ICanvasImage>)_lazyInterfaces[typeof(ICanvasImage)]).Value;
-        public Windows.Foundation.Rect GetBounds(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => AsInternal(new InterfaceTag<ICanvasImage>()).GetBounds(resourceCreator);
+        public global::Windows.Foundation.Rect GetBounds(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => AsInternal(new InterfaceTag<ICanvasImage>()).GetBounds(resourceCreator);
         global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => GetBounds(resourceCreator);
-        public Windows.Foundation.Rect GetBounds(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => AsInternal(new InterfaceTag<ICanvasImage>()).GetBounds(resourceCreator, transform);
+        public global::Windows.Foundation.Rect GetBounds(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => AsInternal(new InterfaceTag<ICanvasImage>()).GetBounds(resourceCreator, transform);
         global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => GetBounds(resourceCreator, transform);
 
         private System.IDisposable AsInternal(InterfaceTag<System.IDisposable> _) => ((global::System.Lazy<System.IDisposable>)_lazyInterfaces[typeof(System.IDisposable)]).Value;
         public void Dispose() => AsInternal(new InterfaceTag<System.IDisposable>()).Dispose();
-        private Windows.Graphics.Effects.IGraphicsEffectSource AsInternal(InterfaceTag<Windows.Graphics.Effects.IGraphicsEffectSource> _) => ((global::System.Lazy<Windows.Graphics.Effects.IGraphicsEffectSource>)_lazyInterfaces[typeof(Windows.Graphics.Effects.IGraphicsEffectSource)]).Value;
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffectSource> _) => ((global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>)_lazyInterfaces[typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource)]).Value;
 
         public Microsoft.Graphics.Canvas.CanvasDevice Device => _default.Device;
         private bool IsOverridableInterface(global::System.Guid iid) => false;
@@ -74,7 +74,7 @@ namespace Microsoft.Graphics.Canvas
         => (global::Microsoft.Graphics.Canvas.ICanvasImage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private System.IDisposable MakeDisposable()
         => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        private Windows.Graphics.Effects.IGraphicsEffectSource MakeGraphicsEffectSource()
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource MakeGraphicsEffectSource()
         => (global::Windows.Graphics.Effects.IGraphicsEffectSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         internal partial class _ICanvasCommandListFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {

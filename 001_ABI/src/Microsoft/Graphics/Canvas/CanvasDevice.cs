@@ -30,7 +30,7 @@ namespace Microsoft.Graphics.Canvas
         }
         internal static global::WinRT.BaseActivationFactory _factory = new global::WinRT.BaseActivationFactory("Microsoft.Graphics.Canvas", "Microsoft.Graphics.Canvas.CanvasDevice");
         public static I As<I>() => _factory.AsInterface<I>();
-        public static Microsoft.Graphics.Canvas.CanvasDevice CreateFromDirect3D11Device(Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice direct3DDevice) => _ICanvasDeviceStatics.Instance.CreateFromDirect3D11Device(direct3DDevice);
+        public static Microsoft.Graphics.Canvas.CanvasDevice CreateFromDirect3D11Device(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice direct3DDevice) => _ICanvasDeviceStatics.Instance.CreateFromDirect3D11Device(direct3DDevice);
         public static Microsoft.Graphics.Canvas.CanvasDevice GetSharedDevice() => _ICanvasDeviceStatics.Instance.GetSharedDevice();
         public static Microsoft.Graphics.Canvas.CanvasDevice GetSharedDevice(bool forceSoftwareRenderer) => _ICanvasDeviceStatics.Instance.GetSharedDevice(forceSoftwareRenderer);
 
@@ -57,15 +57,15 @@ namespace Microsoft.Graphics.Canvas
         private readonly global::System.Lazy<ICanvasDevice> _defaultLazy;
         private global::Microsoft.Graphics.Canvas.ICanvasDevice _default => _defaultLazy.Value;
         private ICanvasDevice AsInternal(InterfaceTag<ICanvasDevice> _) => _default;
-        public bool IsPixelFormatSupported(Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat) => _default.IsPixelFormatSupported(pixelFormat);
+        public bool IsPixelFormatSupported(global::Windows.Graphics.DirectX.DirectXPixelFormat pixelFormat) => _default.IsPixelFormatSupported(pixelFormat);
         public bool IsBufferPrecisionSupported(Microsoft.Graphics.Canvas.CanvasBufferPrecision bufferPrecision) => _default.IsBufferPrecisionSupported(bufferPrecision);
         public bool IsDeviceLost(int hresult) => _default.IsDeviceLost(hresult);
         public void RaiseDeviceLost() => _default.RaiseDeviceLost();
         public Microsoft.Graphics.Canvas.CanvasLock Lock() => _default.Lock();
-        public event Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.CanvasDevice, object> DeviceLost { add => _default.DeviceLost += value; remove => _default.DeviceLost -= value; }
+        public event global::Windows.Foundation.TypedEventHandler<Microsoft.Graphics.Canvas.CanvasDevice, object> DeviceLost { add => _default.DeviceLost += value; remove => _default.DeviceLost -= value; }
 
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
-        private Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice AsInternal(InterfaceTag<Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice> _) => ((global::System.Lazy<Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>)_lazyInterfaces[typeof(Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)]).Value;
+        private global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice AsInternal(InterfaceTag<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice> _) => ((global::System.Lazy<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>)_lazyInterfaces[typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)]).Value;
         
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
         public void Trim() => AsInternal(new InterfaceTag<Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>()).Trim();
@@ -97,7 +97,7 @@ namespace Microsoft.Graphics.Canvas
 
         private ICanvasDevice MakeDefault()
         => (global::Microsoft.Graphics.Canvas.ICanvasDevice)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasDevice), _inner);
-        private Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice MakeDirect3DDevice()
+        private global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice MakeDirect3DDevice()
         => (global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private System.IDisposable MakeDisposable()
         => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);

@@ -7,15 +7,15 @@ namespace ABI.Microsoft.Graphics.Canvas
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct CanvasActiveLayer
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasActiveLayer obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasActiveLayer).GetHelperType())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasActiveLayer obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasActiveLayer).GetHelperType())) : null;
 
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
         public static global::Microsoft.Graphics.Canvas.CanvasActiveLayer FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasActiveLayer.FromAbi(thisPtr);
 
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasActiveLayer obj) => obj is not null ? CreateMarshaler(obj).GetRef() : IntPtr.Zero;
 
-        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasActiveLayer[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasActiveLayer[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
 
         public static (int length, nint data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.GetAbiArray(box);
 
@@ -23,9 +23,9 @@ namespace ABI.Microsoft.Graphics.Canvas
 
         public static (int length, nint data) FromManagedArray(global::Microsoft.Graphics.Canvas.CanvasActiveLayer[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
 
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.DisposeMarshalerArray(array);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.DisposeMarshalerArray(array);
 
         public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
 

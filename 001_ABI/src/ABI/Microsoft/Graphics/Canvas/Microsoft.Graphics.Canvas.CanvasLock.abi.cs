@@ -7,15 +7,15 @@ namespace ABI.Microsoft.Graphics.Canvas
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct CanvasLock
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasLock obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasLock).GetHelperType())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasLock obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasLock).GetHelperType())) : null;
 
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : IntPtr.Zero;
 
         public static global::Microsoft.Graphics.Canvas.CanvasLock FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.CanvasLock.FromAbi(thisPtr);
 
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.CanvasLock obj) => obj is not null ? CreateMarshaler(obj).GetRef() : IntPtr.Zero;
 
-        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasLock[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasLock[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
 
         public static (int length, nint data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.GetAbiArray(box);
 
@@ -23,9 +23,9 @@ namespace ABI.Microsoft.Graphics.Canvas
 
         public static (int length, nint data) FromManagedArray(global::Microsoft.Graphics.Canvas.CanvasLock[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.FromManagedArray(array, (o) => FromManaged(o));
 
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
 
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.DisposeMarshalerArray(array);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasLock>.DisposeMarshalerArray(array);
 
         public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
 

@@ -3,7 +3,7 @@ namespace Microsoft.Graphics.Canvas.Effects
     [WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     [WinRT.ProjectedRuntimeClass("_default")]
     [WinRT.ObjectReferenceWrapper("_inner")]
-    public sealed partial class DisplacementMapEffect : ICanvasEffect, Windows.Graphics.Effects.IGraphicsEffect, Windows.Graphics.Effects.IGraphicsEffectSource, ICanvasImage, System.IDisposable, System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.IEquatable<DisplacementMapEffect>
+    public sealed partial class DisplacementMapEffect : ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, ICanvasImage, System.IDisposable, System.Runtime.InteropServices.ICustomQueryInterface, WinRT.IWinRTObject, System.Runtime.InteropServices.IDynamicInterfaceCastable, System.IEquatable<DisplacementMapEffect>
     {
         private WinRT.IObjectReference _inner;
         /// <summary>
@@ -122,7 +122,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             return ((System.Lazy<ICanvasEffect>)_lazyInterfaces[typeof(ICanvasEffect)]).Value;
         }
 
-        public void InvalidateSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Windows.Foundation.Rect invalidRectangle)
+        public void InvalidateSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
         {
             AsInternal(default(InterfaceTag<ICanvasEffect>)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         }
@@ -131,37 +131,37 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// The explicit interface members forward to the public ones, so calls through the
         /// interface and calls on the class take the same path.
         /// </summary>
-        void ICanvasEffect.InvalidateSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Windows.Foundation.Rect invalidRectangle)
+        void ICanvasEffect.InvalidateSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
         {
             InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         }
 
-        public Windows.Foundation.Rect[] GetInvalidRectangles(ICanvasResourceCreatorWithDpi resourceCreator)
+        public global::Windows.Foundation.Rect[] GetInvalidRectangles(ICanvasResourceCreatorWithDpi resourceCreator)
         {
             return AsInternal(default(InterfaceTag<ICanvasEffect>)).GetInvalidRectangles(resourceCreator);
         }
 
-        Windows.Foundation.Rect[] ICanvasEffect.GetInvalidRectangles(ICanvasResourceCreatorWithDpi resourceCreator)
+        global::Windows.Foundation.Rect[] ICanvasEffect.GetInvalidRectangles(ICanvasResourceCreatorWithDpi resourceCreator)
         {
             return GetInvalidRectangles(resourceCreator);
         }
 
-        public Windows.Foundation.Rect GetRequiredSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, Windows.Foundation.Rect outputRectangle, ICanvasEffect sourceEffect, uint sourceIndex, Windows.Foundation.Rect sourceBounds)
+        public global::Windows.Foundation.Rect GetRequiredSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
         {
             return AsInternal(default(InterfaceTag<ICanvasEffect>)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
         }
 
-        Windows.Foundation.Rect ICanvasEffect.GetRequiredSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, Windows.Foundation.Rect outputRectangle, ICanvasEffect sourceEffect, uint sourceIndex, Windows.Foundation.Rect sourceBounds)
+        global::Windows.Foundation.Rect ICanvasEffect.GetRequiredSourceRectangle(ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
         {
             return GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
         }
 
-        public Windows.Foundation.Rect[] GetRequiredSourceRectangles(ICanvasResourceCreatorWithDpi resourceCreator, Windows.Foundation.Rect outputRectangle, ICanvasEffect[] sourceEffects, uint[] sourceIndices, Windows.Foundation.Rect[] sourceBounds)
+        public global::Windows.Foundation.Rect[] GetRequiredSourceRectangles(ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
         {
             return AsInternal(default(InterfaceTag<ICanvasEffect>)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
         }
 
-        Windows.Foundation.Rect[] ICanvasEffect.GetRequiredSourceRectangles(ICanvasResourceCreatorWithDpi resourceCreator, Windows.Foundation.Rect outputRectangle, ICanvasEffect[] sourceEffects, uint[] sourceIndices, Windows.Foundation.Rect[] sourceBounds)
+        global::Windows.Foundation.Rect[] ICanvasEffect.GetRequiredSourceRectangles(ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
         {
             return GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
         }
@@ -187,22 +187,22 @@ namespace Microsoft.Graphics.Canvas.Effects
             return ((System.Lazy<ICanvasImage>)_lazyInterfaces[typeof(ICanvasImage)]).Value;
         }
 
-        public Windows.Foundation.Rect GetBounds(ICanvasResourceCreator resourceCreator)
+        public global::Windows.Foundation.Rect GetBounds(ICanvasResourceCreator resourceCreator)
         {
             return AsInternal(default(InterfaceTag<ICanvasImage>)).GetBounds(resourceCreator);
         }
 
-        Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(ICanvasResourceCreator resourceCreator)
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(ICanvasResourceCreator resourceCreator)
         {
             return GetBounds(resourceCreator);
         }
 
-        public Windows.Foundation.Rect GetBounds(ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform)
+        public global::Windows.Foundation.Rect GetBounds(ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform)
         {
             return AsInternal(default(InterfaceTag<ICanvasImage>)).GetBounds(resourceCreator, transform);
         }
 
-        Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform)
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform)
         {
             return GetBounds(resourceCreator, transform);
         }
@@ -221,12 +221,12 @@ namespace Microsoft.Graphics.Canvas.Effects
             AsInternal(default(InterfaceTag<System.IDisposable>)).Dispose();
         }
 
-        private Windows.Graphics.Effects.IGraphicsEffectSource AsInternal(InterfaceTag<Windows.Graphics.Effects.IGraphicsEffectSource> tag)
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffectSource> tag)
         {
             return ((System.Lazy<Windows.Graphics.Effects.IGraphicsEffectSource>)_lazyInterfaces[typeof(Windows.Graphics.Effects.IGraphicsEffectSource)]).Value;
         }
 
-        private Windows.Graphics.Effects.IGraphicsEffect AsInternal(InterfaceTag<Windows.Graphics.Effects.IGraphicsEffect> tag)
+        private global::Windows.Graphics.Effects.IGraphicsEffect AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect> tag)
         {
             return ((System.Lazy<Windows.Graphics.Effects.IGraphicsEffect>)_lazyInterfaces[typeof(Windows.Graphics.Effects.IGraphicsEffect)]).Value;
         }
@@ -263,7 +263,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// The displacement image's channels, chosen by XChannelSelect and YChannelSelect, supply
         /// the shift applied to Source.
         /// </summary>
-        public Windows.Graphics.Effects.IGraphicsEffectSource Displacement
+        public global::Windows.Graphics.Effects.IGraphicsEffectSource Displacement
         {
             get { return _default.Displacement; }
             set { _default.Displacement = value; }
@@ -275,7 +275,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             set { AsInternal(default(InterfaceTag<Windows.Graphics.Effects.IGraphicsEffect>)).Name = value; }
         }
 
-        public Windows.Graphics.Effects.IGraphicsEffectSource Source
+        public global::Windows.Graphics.Effects.IGraphicsEffectSource Source
         {
             get { return _default.Source; }
             set { _default.Source = value; }
@@ -339,12 +339,12 @@ namespace Microsoft.Graphics.Canvas.Effects
             return (System.IDisposable)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
         }
 
-        private Windows.Graphics.Effects.IGraphicsEffectSource MakeGraphicsEffectSource()
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource MakeGraphicsEffectSource()
         {
             return (Windows.Graphics.Effects.IGraphicsEffectSource)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
         }
 
-        private Windows.Graphics.Effects.IGraphicsEffect MakeGraphicsEffect()
+        private global::Windows.Graphics.Effects.IGraphicsEffect MakeGraphicsEffect()
         {
             return (Windows.Graphics.Effects.IGraphicsEffect)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
         }

@@ -10,7 +10,7 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.ObjectReferenceWrapper("_inner")]
     public sealed partial class MorphologyEffect :
 #pragma warning disable CA1416 // This call site is reachable on all platforms. 'MorphologyEffect' is unsupported on: 'ios', 'maccatalyst', 'macos', 'tvos'
-        global::Microsoft.Graphics.Canvas.ICanvasEffect,
+        global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect,
         global::Windows.Graphics.Effects.IGraphicsEffect,
         global::Windows.Graphics.Effects.IGraphicsEffectSource,
         global::Microsoft.Graphics.Canvas.ICanvasImage,
@@ -49,21 +49,21 @@ namespace Microsoft.Graphics.Canvas.Effects
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
         private IMorphologyEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect> _) => _default;
-        private global::Microsoft.Graphics.Canvas.ICanvasEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasEffect>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasEffect)]).Value;
+        private global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)]).Value;
         public void InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle)
-            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
-        void global::Microsoft.Graphics.Canvas.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => this.InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
+        void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => this.InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         public global::Windows.Foundation.Rect[] GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
-            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).GetInvalidRectangles(resourceCreator);
-        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => this.GetInvalidRectangles(resourceCreator);
-        public global::Windows.Foundation.Rect GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
-            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
-        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds) => this.GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
-        public global::Windows.Foundation.Rect[] GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
-            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
-        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds) => this.GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
-        global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.ICanvasEffect.BufferPrecision { get => BufferPrecision; set => BufferPrecision = value; }
-        bool global::Microsoft.Graphics.Canvas.ICanvasEffect.CacheOutput { get => CacheOutput; set => CacheOutput = value; }
+            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).GetInvalidRectangles(resourceCreator);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => this.GetInvalidRectangles(resourceCreator);
+        public global::Windows.Foundation.Rect GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds)
+            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect sourceEffect, uint sourceIndex, global::Windows.Foundation.Rect sourceBounds) => this.GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
+        public global::Windows.Foundation.Rect[] GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds)
+            => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetRequiredSourceRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Rect outputRectangle, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect[] sourceEffects, uint[] sourceIndices, global::Windows.Foundation.Rect[] sourceBounds) => this.GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
+        global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.BufferPrecision { get => BufferPrecision; set => BufferPrecision = value; }
+        bool global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.CacheOutput { get => CacheOutput; set => CacheOutput = value; }
         private global::Microsoft.Graphics.Canvas.ICanvasImage AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasImage> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasImage)]).Value;
         public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
             => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasImage>)).GetBounds(resourceCreator);
@@ -77,9 +77,9 @@ namespace Microsoft.Graphics.Canvas.Effects
         private global::Windows.Graphics.Effects.IGraphicsEffect AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect> _) => ((global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>)_lazyInterfaces[typeof(global::Windows.Graphics.Effects.IGraphicsEffect)]).Value;
         string global::Windows.Graphics.Effects.IGraphicsEffect.Name { get => Name; set => Name = value; }
 
-        public global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> BufferPrecision { get => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).BufferPrecision; set => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).BufferPrecision = value; }
+        public global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> BufferPrecision { get => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).BufferPrecision; set => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).BufferPrecision = value; }
 
-        public bool CacheOutput { get => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).CacheOutput; set => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasEffect>)).CacheOutput = value; }
+        public bool CacheOutput { get => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).CacheOutput; set => AsInternal(default(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>)).CacheOutput = value; }
 
         public int Height { get => _default.Height; set => _default.Height = value; }
 
@@ -114,7 +114,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         }
 
         private global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect CreateDefault() { return (global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect), _inner); }
-        private global::Microsoft.Graphics.Canvas.ICanvasEffect CreateCanvasEffect() { return (global::Microsoft.Graphics.Canvas.ICanvasEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        private global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect CreateCanvasEffect() { return (global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
         private global::Microsoft.Graphics.Canvas.ICanvasImage CreateCanvasImage() { return (global::Microsoft.Graphics.Canvas.ICanvasImage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
         private global::System.IDisposable CreateDisposable() { return (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
         private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSource() { return (global::Windows.Graphics.Effects.IGraphicsEffectSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }

@@ -108,12 +108,12 @@ namespace Microsoft.Graphics.Canvas.Geometry
         private global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh _default => _defaultLazy.Value;
         private global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh AsInternal(InterfaceTag<global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh> _) => _default;
         /// <summary>Gets the geometry bounds.</summary>
-        public Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => _default.GetBounds(resourceCreator);
+        public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => _default.GetBounds(resourceCreator);
         /// <summary>
         /// Gets the geometry bounds after applying a transform
         /// matrix.
         /// </summary>
-        public Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => _default.GetBounds(resourceCreator, transform);
+        public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, System.Numerics.Matrix3x2 transform) => _default.GetBounds(resourceCreator, transform);
         /// <summary>
         /// This exposes only IDisposable over the same native reference. When _inner is null, it
         /// uses the reference given by NativeObject.

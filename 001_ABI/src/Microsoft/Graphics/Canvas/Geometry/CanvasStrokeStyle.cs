@@ -104,6 +104,9 @@ namespace Microsoft.Graphics.Canvas.Geometry
         }
 
         #endregion
+
+        // Helper type for disambiguating private ABI interface implementation members.
+        private struct InterfaceTag<I> { };
     }
 
 }

@@ -122,6 +122,9 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             return (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
+
+        // Helper type for disambiguating private ABI interface implementation members.
+        private struct InterfaceTag<I> { };
     }
 }
 namespace Microsoft.Graphics.Canvas.Svg
@@ -266,5 +269,8 @@ namespace Microsoft.Graphics.Canvas.Svg
         {
             return (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         }
+
+        // Helper type for disambiguating private ABI interface implementation members.
+        private struct InterfaceTag<I> { };
     }
 }

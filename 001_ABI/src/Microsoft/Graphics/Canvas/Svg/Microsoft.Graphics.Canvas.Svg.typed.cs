@@ -41,7 +41,7 @@ namespace Microsoft.Graphics.Canvas.Svg
         }
         public string GetXml() =>
             _default.GetXml();
-        public Windows.Foundation.IAsyncAction SaveAsync(global::Windows.Storage.Streams.IRandomAccessStream stream) =>
+        public global::Windows.Foundation.IAsyncAction SaveAsync(global::Windows.Storage.Streams.IRandomAccessStream stream) =>
             _default.SaveAsync(stream);
         public Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement FindElementById(string id) =>
             _default.FindElementById(id);
@@ -63,7 +63,7 @@ namespace Microsoft.Graphics.Canvas.Svg
             _default.CreateStrokeDashArrayAttribute(dashValues, unitValues);
         public Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement LoadElementFromXml(string xmlString) =>
             _default.LoadElementFromXml(xmlString);
-        public Windows.Foundation.IAsyncOperation<Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement> LoadElementAsync(global::Windows.Storage.Streams.IRandomAccessStream stream) =>
+        public global::Windows.Foundation.IAsyncOperation<Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement> LoadElementAsync(global::Windows.Storage.Streams.IRandomAccessStream stream) =>
             _default.LoadElementAsync(stream);
         public static I As<I>() => _factory.AsInterface<I>();
         public static Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument LoadFromXml(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, string xmlString) =>

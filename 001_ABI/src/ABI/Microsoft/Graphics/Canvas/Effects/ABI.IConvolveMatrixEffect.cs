@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal partial interface IConvolveMatrixEffect : global::Microsoft.Graphics.Canvas.Effects.IConvolveMatrixEffect
     {
         public static unsafe nint AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_BorderMode_19(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
         {
             try
@@ -31,7 +31,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_BorderMode_18(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
         {
             global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __value = default;
@@ -48,7 +48,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_ClampOutput_21(nint thisPtr, byte value)
         {
             try
@@ -62,7 +62,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_ClampOutput_20(nint thisPtr, byte* value)
         {
             bool __value = default;
@@ -79,7 +79,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_Divisor_11(nint thisPtr, float value)
         {
             try
@@ -93,7 +93,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_Divisor_10(nint thisPtr, float* value)
         {
             float __value = default;
@@ -110,7 +110,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_InterpolationMode_3(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation value)
         {
             try
@@ -124,7 +124,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_InterpolationMode_2(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
         {
             global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __value = default;
@@ -141,7 +141,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_KernelHeight_7(nint thisPtr, int value)
         {
             try
@@ -155,7 +155,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_KernelHeight_6(nint thisPtr, int* value)
         {
             int __value = default;
@@ -172,7 +172,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_KernelMatrix_9(nint thisPtr, int __valueElementsSize, nint valueElements)
         {
             try
@@ -186,7 +186,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_KernelOffset_15(nint thisPtr, global::System.Numerics.Vector2 value)
         {
             try
@@ -200,7 +200,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_KernelScale_1(nint thisPtr, global::System.Numerics.Vector2 value)
         {
             try
@@ -214,7 +214,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_KernelWidth_5(nint thisPtr, int value)
         {
             try
@@ -228,7 +228,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_KernelWidth_4(nint thisPtr, int* value)
         {
             int __value = default;
@@ -245,7 +245,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_Offset_13(nint thisPtr, float value)
         {
             try
@@ -259,7 +259,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_Offset_12(nint thisPtr, float* value)
         {
             float __value = default;
@@ -276,7 +276,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_PreserveAlpha_17(nint thisPtr, byte value)
         {
             try
@@ -290,7 +290,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_PreserveAlpha_16(nint thisPtr, byte* value)
         {
             bool __value = default;
@@ -307,7 +307,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_Source_23(nint thisPtr, nint source)
         {
             try

@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal partial interface ICropEffect : global::Microsoft.Graphics.Canvas.Effects.ICropEffect
     {
         public static unsafe nint AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_BorderMode_3(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode value)
         {
             try
@@ -31,7 +31,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_get_BorderMode_2(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode* value)
         {
             global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode __value = default;
@@ -48,7 +48,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_Source_5(nint thisPtr, nint source)
         {
             try
@@ -62,7 +62,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
             return 0;
         }
-        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(CallConvStdcall) })]
         unsafe static int Do_Abi_put_SourceRectangle_1(nint thisPtr, global::Windows.Foundation.Rect value)
         {
             try

@@ -7,7 +7,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct ArithmeticCompositeEffect
     {
-        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect obj)
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect obj)
         {
             if (obj is not null)
             {
@@ -16,7 +16,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return null;
         }
 
-        public static nint GetAbi(WinRT.IObjectReference value)
+        public static nint GetAbi(global::WinRT.IObjectReference value)
                 => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect FromAbi(nint thisPtr)
@@ -29,7 +29,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         public static (int length, nint data) GetAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.GetAbiArray(box);
         public static global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect[] FromAbiArray(object box) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.FromAbiArray(box, ABI.Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect.FromAbi);
         public static (int length, nint data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect[] array) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.FromManagedArray(array, (o) => ABI.Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect.FromManaged(o));
-        public static void DisposeMarshaler(WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.MarshalerArray array) => MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.ArithmeticCompositeEffect>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => MarshalInspectable<object>.DisposeAbi(abi);
     

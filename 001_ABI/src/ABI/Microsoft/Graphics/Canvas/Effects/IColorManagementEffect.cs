@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorManagementEffect : global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffect
     {
         public static new nint AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_AlphaMode_9(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
         {
             try
@@ -25,7 +25,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AlphaMode_8(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.CanvasAlphaMode);
@@ -46,7 +46,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_OutputColorProfile_5(nint thisPtr, nint value)
         {
             try
@@ -63,7 +63,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_OutputRenderingIntent_7(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent value)
         {
             try
@@ -80,7 +80,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_OutputRenderingIntent_6(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent);
@@ -101,7 +101,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_Quality_11(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementEffectQuality value)
         {
             try
@@ -118,7 +118,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Quality_10(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementEffectQuality* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.Effects.ColorManagementEffectQuality);
@@ -139,7 +139,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_Source_13(nint thisPtr, nint source)
         {
             try
@@ -156,7 +156,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_SourceColorProfile_1(nint thisPtr, nint value)
         {
             try
@@ -173,7 +173,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_SourceRenderingIntent_3(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent value)
         {
             try
@@ -190,7 +190,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SourceRenderingIntent_2(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent);

@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorManagementEffectStatics : global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffectStatics
     {
         public static new nint AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsBestQualitySupported_0(nint thisPtr, nint device, byte* result)
         {
             var __result = default(bool);

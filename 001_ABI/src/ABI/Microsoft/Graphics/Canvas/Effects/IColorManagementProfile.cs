@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorManagementProfile : global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile
     {
         public static new nint AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ColorSpace_0(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasColorSpace* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.CanvasColorSpace);
@@ -29,7 +29,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ExtendedColorSpace_4(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ExtendedColorSpace* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.Effects.ExtendedColorSpace);
@@ -50,7 +50,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Type_2(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType);

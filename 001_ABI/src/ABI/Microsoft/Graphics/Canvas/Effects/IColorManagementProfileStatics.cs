@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorManagementProfileStatics : global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfileStatics
     {
         public static new nint AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_IsSupported_3(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType type, nint device, byte* result)
         {
             var __result = default(bool);

@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     internal interface IColorMatrixEffect : global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect
     {
         public static new nint AbiToProjectionVftablePtr;
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_AlphaMode_3(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode value)
         {
             try
@@ -25,7 +25,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_AlphaMode_2(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasAlphaMode* value)
         {
             var __value = default(global::Microsoft.Graphics.Canvas.CanvasAlphaMode);
@@ -46,7 +46,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_ClampOutput_5(nint thisPtr, byte value)
         {
             try
@@ -63,7 +63,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_get_ClampOutput_4(nint thisPtr, byte* value)
         {
             var __value = default(bool);
@@ -84,7 +84,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_ColorMatrix_1(nint thisPtr, global::Microsoft.Graphics.Canvas.Effects.Matrix5x4 value)
         {
             try
@@ -101,7 +101,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             }
         }
 
-        [System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new System.Type[] { typeof(System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_put_Source_7(nint thisPtr, nint source)
         {
             try

@@ -10,7 +10,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CanvasSvgNamedElement
     {
-        public static WinRT.IObjectReference? CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement? obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement)))) : null;
+        public static global::WinRT.IObjectReference? CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement? obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement)))) : null;
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement obj) => obj is null ? IntPtr.Zero : CreateMarshaler(obj).GetRef();

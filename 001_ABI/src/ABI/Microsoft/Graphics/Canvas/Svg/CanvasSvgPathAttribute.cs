@@ -10,7 +10,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CanvasSvgPathAttribute
     {
-        public static WinRT.IObjectReference? CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute? obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute>.CreateMarshaler(obj, true).As<WinRT.Interop.IUnknownVftbl>(WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPathAttribute)))) : null;
+        public static global::WinRT.IObjectReference? CreateMarshaler(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute? obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPathAttribute)))) : null;
         public static IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute.FromAbi(thisPtr);
         public static IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute obj) => obj is null ? IntPtr.Zero : CreateMarshaler(obj).GetRef();

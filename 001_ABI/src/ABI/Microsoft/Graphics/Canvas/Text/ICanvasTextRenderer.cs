@@ -16,7 +16,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static IntPtr AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_DrawGlyphRun_0(IntPtr thisPtr, global::System.Numerics.Vector2 point, IntPtr fontFace, System.Single fontSize, int __glyphsSize, IntPtr glyphs, byte isSideways, uint bidiLevel, IntPtr brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode measuringMode, IntPtr localeName, IntPtr textString, int __clusterMapIndicesSize, IntPtr clusterMapIndices, uint characterIndex, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation glyphOrientation)
+        private static int Do_Abi_DrawGlyphRun_0(IntPtr thisPtr, global::System.Numerics.Vector2 point, IntPtr fontFace, global::System.Single fontSize, int __glyphsSize, IntPtr glyphs, byte isSideways, uint bidiLevel, IntPtr brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode measuringMode, IntPtr localeName, IntPtr textString, int __clusterMapIndicesSize, IntPtr clusterMapIndices, uint characterIndex, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation glyphOrientation)
         {
             try
             {
@@ -44,7 +44,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_DrawStrikethrough_1(IntPtr thisPtr, global::System.Numerics.Vector2 point, System.Single strikethroughWidth, System.Single strikethroughThickness, System.Single strikethroughOffset, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection, IntPtr brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode textMeasuringMode, IntPtr localeName, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation glyphOrientation)
+        private static int Do_Abi_DrawStrikethrough_1(IntPtr thisPtr, global::System.Numerics.Vector2 point, global::System.Single strikethroughWidth, global::System.Single strikethroughThickness, global::System.Single strikethroughOffset, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection, IntPtr brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode textMeasuringMode, IntPtr localeName, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation glyphOrientation)
         {
             try
             {
@@ -68,7 +68,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static int Do_Abi_DrawUnderline_2(IntPtr thisPtr, global::System.Numerics.Vector2 point, System.Single underlineWidth, System.Single underlineThickness, System.Single underlineOffset, System.Single runHeight, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection, IntPtr brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode textMeasuringMode, IntPtr localeName, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation glyphOrientation)
+        private static int Do_Abi_DrawUnderline_2(IntPtr thisPtr, global::System.Numerics.Vector2 point, global::System.Single underlineWidth, global::System.Single underlineThickness, global::System.Single underlineOffset, global::System.Single runHeight, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection, IntPtr brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode textMeasuringMode, IntPtr localeName, global::Microsoft.Graphics.Canvas.Text.CanvasGlyphOrientation glyphOrientation)
         {
             try
             {
@@ -114,7 +114,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_get_Dpi_6(IntPtr thisPtr, System.Single* value)
+        private static unsafe int Do_Abi_get_Dpi_6(IntPtr thisPtr, global::System.Single* value)
         {
             System.Single __value = 0f;
             *value = 0f;
