@@ -42,8 +42,6 @@ namespace WinRT
 
         internal static ActivationFactory<T> _factory = new ActivationFactory<T>();
 
-        public static new I AsInterface<I>() => _factory.AsInterface<I>();
-
         public static ObjectReference<I> As<I>() => _factory._As<I>();
 
         public static ObjectReference<I> ActivateInstance<I>() => _factory._ActivateInstance<I>();

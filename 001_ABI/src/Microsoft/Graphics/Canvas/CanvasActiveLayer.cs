@@ -72,5 +72,15 @@ namespace Microsoft.Graphics.Canvas
 
         private ICanvasActiveLayer MakeDefault() => (ICanvasActiveLayer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICanvasActiveLayer), _inner);
         private global::System.IDisposable MakeDisposable() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        internal CanvasActiveLayer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.ICanvasActiveLayer))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasActiveLayer>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+            };
+        }
+
     }
 }

@@ -68,7 +68,7 @@ namespace Microsoft.Graphics.Canvas
         private global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice AsInternal(InterfaceTag<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice> _) => ((global::System.Lazy<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>)_lazyInterfaces[typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)]).Value;
         
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
-        public void Trim() => AsInternal(new InterfaceTag<Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>()).Trim();
+        public void Trim() => AsInternal(new InterfaceTag<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>()).Trim();
         [global::System.Runtime.Versioning.SupportedOSPlatform("Windows10.0.10240.0")]
         void global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice.Trim() => Trim();
 
@@ -96,13 +96,13 @@ namespace Microsoft.Graphics.Canvas
 
 
         private ICanvasDevice MakeDefault()
-        => (global::Microsoft.Graphics.Canvas.ICanvasDevice)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasDevice), _inner);
+        => (global::Microsoft.Graphics.Canvas.ICanvasDevice)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasDevice), _inner);
         private global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice MakeDirect3DDevice()
-        => (global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        => (global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private System.IDisposable MakeDisposable()
-        => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         private ICanvasResourceCreator MakeResourceCreator()
-        => (global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        => (global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
         internal partial class _ICanvasDeviceFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
             private global::WinRT.IObjectReference _obj;
@@ -113,6 +113,20 @@ namespace Microsoft.Graphics.Canvas
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>();
+            public _ICanvasDeviceFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.CanvasDevice", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDeviceFactory))));
+            }
+            public unsafe nint CreateWithForceSoftwareRendererOption(bool forceSoftwareRenderer)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, byte, nint*, int>**)ThisPtr)[6](ThisPtr, (byte)(forceSoftwareRenderer ? 1 : 0), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+
         }
         internal class _ICanvasDeviceStatics : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
         {
@@ -123,6 +137,23 @@ namespace Microsoft.Graphics.Canvas
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference>();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>();
+            public _ICanvasDeviceStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.CanvasDevice", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDeviceStatics))));
+            }
+
         }
+        internal CanvasDevice(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDevice))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasDevice>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice), new global::System.Lazy<global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice>(MakeDirect3DDevice, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>(MakeResourceCreator, isThreadSafe: true) },
+            };
+        }
+
     }
 }

@@ -13,7 +13,7 @@ namespace ABI.Microsoft.Graphics.Canvas
     [EditorBrowsable(EditorBrowsableState.Never)]
     public struct CanvasSpriteBatch
     {
-        public static unsafe IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.CreateMarshaler(obj, unbox_value_types: true).As<IUnknownVftbl>(GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch).GetHelperType()));
+        public static unsafe IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasSpriteBatch obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.CreateMarshaler(obj, true).As<IUnknownVftbl>(GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch).GetHelperType()));
 
         public static unsafe IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 

@@ -13,7 +13,7 @@ namespace ABI.Microsoft.Graphics.Canvas
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     public struct CanvasVirtualBitmap
     {
-        public static unsafe IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap>.CreateMarshaler(obj, unbox_value_types: true).As<IUnknownVftbl>(GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasVirtualBitmap).GetHelperType()));
+        public static unsafe IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap obj) => obj is null ? null : MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap>.CreateMarshaler(obj, true).As<IUnknownVftbl>(GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.ICanvasVirtualBitmap).GetHelperType()));
 
         public static unsafe IntPtr GetAbi(IObjectReference value) => value is null ? IntPtr.Zero : MarshalInterfaceHelper<object>.GetAbi(value);
 

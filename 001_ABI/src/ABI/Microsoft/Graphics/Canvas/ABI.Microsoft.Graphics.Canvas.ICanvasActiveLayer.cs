@@ -24,5 +24,12 @@ namespace ABI.Microsoft.Graphics.Canvas
         {
             ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
         }
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasActiveLayer), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            return (nint)vftbl;
+        }
+
     }
 }

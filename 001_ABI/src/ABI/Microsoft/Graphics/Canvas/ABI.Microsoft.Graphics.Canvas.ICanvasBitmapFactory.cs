@@ -20,5 +20,12 @@ namespace ABI.Microsoft.Graphics.Canvas
             *((global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr) = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
         }
 
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasBitmapFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            return (nint)vftbl;
+        }
+
     }
 }

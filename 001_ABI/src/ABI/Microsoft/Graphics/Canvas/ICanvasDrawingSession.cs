@@ -3341,4 +3341,3178 @@ internal unsafe partial interface ICanvasDrawingSession : global::Microsoft.Grap
 
         return 0;
     }
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Clear(global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>**)ThisPtr)[6](ThisPtr, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Clear(global::System.Numerics.Vector4 color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4, int>**)ThisPtr)[7](ThisPtr, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Flush()
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int>**)ThisPtr)[8](ThisPtr));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::System.Numerics.Vector2 offset)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), offset));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, float x, float y)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, int>**)ThisPtr)[11](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), x, y));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.CanvasBitmap bitmap, global::Windows.Foundation.Rect destinationRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __bitmap = default;
+            try
+            {
+                __bitmap = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.CreateMarshaler2(bitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, int>**)ThisPtr)[12](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.GetAbi(__bitmap), destinationRectangle));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.DisposeMarshaler(__bitmap);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::System.Numerics.Vector2 offset, global::Windows.Foundation.Rect sourceRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), offset, sourceRectangle));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, float x, float y, global::Windows.Foundation.Rect sourceRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.Foundation.Rect, int>**)ThisPtr)[14](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), x, y, sourceRectangle));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::Windows.Foundation.Rect destinationRectangle, global::Windows.Foundation.Rect sourceRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, int>**)ThisPtr)[15](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), destinationRectangle, sourceRectangle));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::System.Numerics.Vector2 offset, global::Windows.Foundation.Rect sourceRectangle, float opacity)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, int>**)ThisPtr)[16](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), offset, sourceRectangle, opacity));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, float x, float y, global::Windows.Foundation.Rect sourceRectangle, float opacity)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.Foundation.Rect, float, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), x, y, sourceRectangle, opacity));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::Windows.Foundation.Rect destinationRectangle, global::Windows.Foundation.Rect sourceRectangle, float opacity)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, int>**)ThisPtr)[18](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), destinationRectangle, sourceRectangle, opacity));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::System.Numerics.Vector2 offset, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[19](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), offset, sourceRectangle, opacity, interpolation));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, float x, float y, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[20](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), x, y, sourceRectangle, opacity, interpolation));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::Windows.Foundation.Rect destinationRectangle, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>**)ThisPtr)[21](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), destinationRectangle, sourceRectangle, opacity, interpolation));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::System.Numerics.Vector2 offset, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation, global::Microsoft.Graphics.Canvas.CanvasComposite composite)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::Microsoft.Graphics.Canvas.CanvasComposite, int>**)ThisPtr)[22](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), offset, sourceRectangle, opacity, interpolation, composite));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, float x, float y, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation, global::Microsoft.Graphics.Canvas.CanvasComposite composite)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::Microsoft.Graphics.Canvas.CanvasComposite, int>**)ThisPtr)[23](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), x, y, sourceRectangle, opacity, interpolation, composite));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.ICanvasImage image, global::Windows.Foundation.Rect destinationRectangle, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation, global::Microsoft.Graphics.Canvas.CanvasComposite composite)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __image = default;
+            try
+            {
+                __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::Microsoft.Graphics.Canvas.CanvasComposite, int>**)ThisPtr)[24](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), destinationRectangle, sourceRectangle, opacity, interpolation, composite));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.CanvasBitmap bitmap, global::System.Numerics.Vector2 offset, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation, global::System.Numerics.Matrix4x4 perspective)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __bitmap = default;
+            try
+            {
+                __bitmap = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.CreateMarshaler2(bitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::System.Numerics.Matrix4x4, int>**)ThisPtr)[25](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.GetAbi(__bitmap), offset, sourceRectangle, opacity, interpolation, perspective));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.DisposeMarshaler(__bitmap);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.CanvasBitmap bitmap, float x, float y, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation, global::System.Numerics.Matrix4x4 perspective)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __bitmap = default;
+            try
+            {
+                __bitmap = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.CreateMarshaler2(bitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::System.Numerics.Matrix4x4, int>**)ThisPtr)[26](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.GetAbi(__bitmap), x, y, sourceRectangle, opacity, interpolation, perspective));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.DisposeMarshaler(__bitmap);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawImage(global::Microsoft.Graphics.Canvas.CanvasBitmap bitmap, global::Windows.Foundation.Rect destinationRectangle, global::Windows.Foundation.Rect sourceRectangle, float opacity, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation interpolation, global::System.Numerics.Matrix4x4 perspective)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __bitmap = default;
+            try
+            {
+                __bitmap = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.CreateMarshaler2(bitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::System.Numerics.Matrix4x4, int>**)ThisPtr)[27](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.GetAbi(__bitmap), destinationRectangle, sourceRectangle, opacity, interpolation, perspective));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.DisposeMarshaler(__bitmap);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Vector2, nint, int>**)ThisPtr)[28](ThisPtr, point0, point1, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(float x0, float y0, float x1, float y1, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, int>**)ThisPtr)[29](ThisPtr, x0, y0, x1, y1, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::Windows.UI.Color, int>**)ThisPtr)[30](ThisPtr, point0, point1, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(float x0, float y0, float x1, float y1, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[31](ThisPtr, x0, y0, x1, y1, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Vector2, nint, float, int>**)ThisPtr)[32](ThisPtr, point0, point1, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(float x0, float y0, float x1, float y1, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, float, int>**)ThisPtr)[33](ThisPtr, x0, y0, x1, y1, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::Windows.UI.Color, float, int>**)ThisPtr)[34](ThisPtr, point0, point1, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(float x0, float y0, float x1, float y1, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[35](ThisPtr, x0, y0, x1, y1, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Vector2, nint, float, nint, int>**)ThisPtr)[36](ThisPtr, point0, point1, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(float x0, float y0, float x1, float y1, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, float, nint, int>**)ThisPtr)[37](ThisPtr, x0, y0, x1, y1, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(global::System.Numerics.Vector2 point0, global::System.Numerics.Vector2 point1, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[38](ThisPtr, point0, point1, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawLine(float x0, float y0, float x1, float y1, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[39](ThisPtr, x0, y0, x1, y1, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(global::Windows.Foundation.Rect rect, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint, int>**)ThisPtr)[40](ThisPtr, rect, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, int>**)ThisPtr)[41](ThisPtr, x, y, w, h, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(global::Windows.Foundation.Rect rect, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, global::Windows.UI.Color, int>**)ThisPtr)[42](ThisPtr, rect, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(float x, float y, float w, float h, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[43](ThisPtr, x, y, w, h, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(global::Windows.Foundation.Rect rect, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint, float, int>**)ThisPtr)[44](ThisPtr, rect, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, float, int>**)ThisPtr)[45](ThisPtr, x, y, w, h, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(global::Windows.Foundation.Rect rect, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, global::Windows.UI.Color, float, int>**)ThisPtr)[46](ThisPtr, rect, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(float x, float y, float w, float h, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[47](ThisPtr, x, y, w, h, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(global::Windows.Foundation.Rect rect, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint, float, nint, int>**)ThisPtr)[48](ThisPtr, rect, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, float, nint, int>**)ThisPtr)[49](ThisPtr, x, y, w, h, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(global::Windows.Foundation.Rect rect, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[50](ThisPtr, rect, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRectangle(float x, float y, float w, float h, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[51](ThisPtr, x, y, w, h, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRectangle(global::Windows.Foundation.Rect rect, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint, int>**)ThisPtr)[52](ThisPtr, rect, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRectangle(float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, int>**)ThisPtr)[53](ThisPtr, x, y, w, h, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRectangle(global::Windows.Foundation.Rect rect, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, global::Windows.UI.Color, int>**)ThisPtr)[54](ThisPtr, rect, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRectangle(float x, float y, float w, float h, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[55](ThisPtr, x, y, w, h, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRectangle(global::Windows.Foundation.Rect rect, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint, nint, int>**)ThisPtr)[56](ThisPtr, rect, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRectangle(float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, nint, int>**)ThisPtr)[57](ThisPtr, x, y, w, h, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, nint, int>**)ThisPtr)[58](ThisPtr, rect, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, nint, int>**)ThisPtr)[59](ThisPtr, x, y, w, h, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, int>**)ThisPtr)[60](ThisPtr, rect, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[61](ThisPtr, x, y, w, h, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, nint, float, int>**)ThisPtr)[62](ThisPtr, rect, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, nint, float, int>**)ThisPtr)[63](ThisPtr, x, y, w, h, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[64](ThisPtr, rect, radiusX, radiusY, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[65](ThisPtr, x, y, w, h, radiusX, radiusY, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, nint, float, nint, int>**)ThisPtr)[66](ThisPtr, rect, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, nint, float, nint, int>**)ThisPtr)[67](ThisPtr, x, y, w, h, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[68](ThisPtr, rect, radiusX, radiusY, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[69](ThisPtr, x, y, w, h, radiusX, radiusY, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, nint, int>**)ThisPtr)[70](ThisPtr, rect, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, nint, int>**)ThisPtr)[71](ThisPtr, x, y, w, h, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRoundedRectangle(global::Windows.Foundation.Rect rect, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, int>**)ThisPtr)[72](ThisPtr, rect, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillRoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[73](ThisPtr, x, y, w, h, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, nint, int>**)ThisPtr)[74](ThisPtr, centerPoint, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(float x, float y, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, int>**)ThisPtr)[75](ThisPtr, x, y, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, int>**)ThisPtr)[76](ThisPtr, centerPoint, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(float x, float y, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[77](ThisPtr, x, y, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, nint, float, int>**)ThisPtr)[78](ThisPtr, centerPoint, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(float x, float y, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, float, int>**)ThisPtr)[79](ThisPtr, x, y, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[80](ThisPtr, centerPoint, radiusX, radiusY, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(float x, float y, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[81](ThisPtr, x, y, radiusX, radiusY, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, nint, float, nint, int>**)ThisPtr)[82](ThisPtr, centerPoint, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(float x, float y, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, float, nint, int>**)ThisPtr)[83](ThisPtr, x, y, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[84](ThisPtr, centerPoint, radiusX, radiusY, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawEllipse(float x, float y, float radiusX, float radiusY, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[85](ThisPtr, x, y, radiusX, radiusY, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, nint, int>**)ThisPtr)[86](ThisPtr, centerPoint, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillEllipse(float x, float y, float radiusX, float radiusY, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, nint, int>**)ThisPtr)[87](ThisPtr, x, y, radiusX, radiusY, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillEllipse(global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, int>**)ThisPtr)[88](ThisPtr, centerPoint, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillEllipse(float x, float y, float radiusX, float radiusY, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[89](ThisPtr, x, y, radiusX, radiusY, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, int>**)ThisPtr)[90](ThisPtr, centerPoint, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(float x, float y, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, nint, int>**)ThisPtr)[91](ThisPtr, x, y, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, global::Windows.UI.Color, int>**)ThisPtr)[92](ThisPtr, centerPoint, radius, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(float x, float y, float radius, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[93](ThisPtr, x, y, radius, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, float, int>**)ThisPtr)[94](ThisPtr, centerPoint, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(float x, float y, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, nint, float, int>**)ThisPtr)[95](ThisPtr, x, y, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, global::Windows.UI.Color, float, int>**)ThisPtr)[96](ThisPtr, centerPoint, radius, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(float x, float y, float radius, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[97](ThisPtr, x, y, radius, color, strokeWidth));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, float, nint, int>**)ThisPtr)[98](ThisPtr, centerPoint, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(float x, float y, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, nint, float, nint, int>**)ThisPtr)[99](ThisPtr, x, y, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[100](ThisPtr, centerPoint, radius, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCircle(float x, float y, float radius, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[101](ThisPtr, x, y, radius, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, int>**)ThisPtr)[102](ThisPtr, centerPoint, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillCircle(float x, float y, float radius, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, nint, int>**)ThisPtr)[103](ThisPtr, x, y, radius, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillCircle(global::System.Numerics.Vector2 centerPoint, float radius, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, global::Windows.UI.Color, int>**)ThisPtr)[104](ThisPtr, centerPoint, radius, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillCircle(float x, float y, float radius, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, float, float, global::Windows.UI.Color, int>**)ThisPtr)[105](ThisPtr, x, y, radius, color));
+            global::System.GC.KeepAlive(_obj);
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, global::System.Numerics.Vector2 point, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, int>**)ThisPtr)[106](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), point, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, float x, float y, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, int>**)ThisPtr)[107](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), x, y, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, nint, int>**)ThisPtr)[108](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), point, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, global::Windows.Foundation.Rect rectangle, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, nint, nint, int>**)ThisPtr)[109](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), rectangle, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, nint, int>**)ThisPtr)[110](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, float x, float y, float w, float h, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, float, float, nint, nint, int>**)ThisPtr)[111](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), x, y, w, h, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, global::System.Numerics.Vector2 point, global::Windows.UI.Color color, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, nint, int>**)ThisPtr)[112](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), point, color, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, global::Windows.Foundation.Rect rectangle, global::Windows.UI.Color color, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, global::Windows.UI.Color, nint, int>**)ThisPtr)[113](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), rectangle, color, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, float x, float y, global::Windows.UI.Color color, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, nint, int>**)ThisPtr)[114](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), x, y, color, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawText(string text, float x, float y, float w, float h, global::Windows.UI.Color color, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat format)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString __text = null;
+            global::WinRT.ObjectReferenceValue __format = default;
+            try
+            {
+                __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                __format = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(format);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, float, float, global::Windows.UI.Color, nint, int>**)ThisPtr)[115](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), x, y, w, h, color, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__format)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalString.DisposeMarshaler(__text);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__format);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, int>**)ThisPtr)[116](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, int>**)ThisPtr)[117](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, int>**)ThisPtr)[118](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, int>**)ThisPtr)[119](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[120](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, int>**)ThisPtr)[121](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, float, int>**)ThisPtr)[122](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, float, int>**)ThisPtr)[123](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, color, strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, float, int>**)ThisPtr)[124](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, float, int>**)ThisPtr)[125](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, color, strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, float, int>**)ThisPtr)[126](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Windows.UI.Color color, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, float, int>**)ThisPtr)[127](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), color, strokeWidth));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, float, nint, int>**)ThisPtr)[128](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[129](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, float, nint, int>**)ThisPtr)[130](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[131](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, float, nint, int>**)ThisPtr)[132](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Windows.UI.Color color, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, float, nint, int>**)ThisPtr)[133](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), color, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, int>**)ThisPtr)[134](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, nint, int>**)ThisPtr)[135](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::System.Numerics.Vector2 offset, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, int>**)ThisPtr)[136](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), offset, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, int>**)ThisPtr)[137](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, nint, int>**)ThisPtr)[138](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, float x, float y, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, int>**)ThisPtr)[139](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), x, y, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[140](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[141](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.FillGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry geometry, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, int>**)ThisPtr)[142](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__geometry), color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCachedGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry geometry, global::System.Numerics.Vector2 offset, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, int>**)ThisPtr)[143](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbi(__geometry), offset, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCachedGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry geometry, global::System.Numerics.Vector2 offset, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, int>**)ThisPtr)[144](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbi(__geometry), offset, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCachedGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry geometry, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, int>**)ThisPtr)[145](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbi(__geometry), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCachedGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry geometry, float x, float y, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, int>**)ThisPtr)[146](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbi(__geometry), x, y, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCachedGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry geometry, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler2(geometry);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[147](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbi(__geometry), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshaler(__geometry);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawCachedGeometry(global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry geometry, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __geometry = default;
+            try
+            {
+                __geometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.CreateMarshaler2(geometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, int>**)ThisPtr)[148](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.GetAbi(__geometry), color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry>.DisposeMarshaler(__geometry);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawTextLayout(global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __textLayout = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __textLayout = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.CreateMarshaler2(textLayout);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, nint, int>**)ThisPtr)[149](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.GetAbi(__textLayout), point, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.DisposeMarshaler(__textLayout);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawTextLayout(global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, float x, float y, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __textLayout = default;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __textLayout = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.CreateMarshaler2(textLayout);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, nint, int>**)ThisPtr)[150](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.GetAbi(__textLayout), x, y, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.DisposeMarshaler(__textLayout);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawTextLayout(global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, global::System.Numerics.Vector2 point, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __textLayout = default;
+            try
+            {
+                __textLayout = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.CreateMarshaler2(textLayout);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, global::Windows.UI.Color, int>**)ThisPtr)[151](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.GetAbi(__textLayout), point, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.DisposeMarshaler(__textLayout);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawTextLayout(global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout textLayout, float x, float y, global::Windows.UI.Color color)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __textLayout = default;
+            try
+            {
+                __textLayout = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.CreateMarshaler2(textLayout);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, global::Windows.UI.Color, int>**)ThisPtr)[152](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.GetAbi(__textLayout), x, y, color));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.DisposeMarshaler(__textLayout);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGradientMesh(global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh gradientMesh)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __gradientMesh = default;
+            try
+            {
+                __gradientMesh = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.CreateMarshaler2(gradientMesh);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[153](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.GetAbi(__gradientMesh)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.DisposeMarshaler(__gradientMesh);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGradientMesh(global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh gradientMesh, global::System.Numerics.Vector2 point)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __gradientMesh = default;
+            try
+            {
+                __gradientMesh = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.CreateMarshaler2(gradientMesh);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Vector2, int>**)ThisPtr)[154](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.GetAbi(__gradientMesh), point));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.DisposeMarshaler(__gradientMesh);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGradientMesh(global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh gradientMesh, float x, float y)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __gradientMesh = default;
+            try
+            {
+                __gradientMesh = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.CreateMarshaler2(gradientMesh);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, int>**)ThisPtr)[155](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.GetAbi(__gradientMesh), x, y));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.DisposeMarshaler(__gradientMesh);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawSvg(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument svgDocument, global::Windows.Foundation.Size viewportSize)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __svgDocument = default;
+            try
+            {
+                __svgDocument = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.CreateMarshaler2(svgDocument);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Size, int>**)ThisPtr)[156](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.GetAbi(__svgDocument), viewportSize));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.DisposeMarshaler(__svgDocument);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawSvg(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument svgDocument, global::Windows.Foundation.Size viewportSize, global::System.Numerics.Vector2 point)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __svgDocument = default;
+            try
+            {
+                __svgDocument = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.CreateMarshaler2(svgDocument);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Size, global::System.Numerics.Vector2, int>**)ThisPtr)[157](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.GetAbi(__svgDocument), viewportSize, point));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.DisposeMarshaler(__svgDocument);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawSvg(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument svgDocument, global::Windows.Foundation.Size viewportSize, float x, float y)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __svgDocument = default;
+            try
+            {
+                __svgDocument = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.CreateMarshaler2(svgDocument);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Size, float, float, int>**)ThisPtr)[158](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.GetAbi(__svgDocument), viewportSize, x, y));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>.DisposeMarshaler(__svgDocument);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasAntialiasing global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Antialiasing
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.CanvasAntialiasing __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasAntialiasing*, int>**)ThisPtr)[159](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasAntialiasing, int>**)ThisPtr)[160](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasBlend global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Blend
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.CanvasBlend __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasBlend*, int>**)ThisPtr)[161](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasBlend, int>**)ThisPtr)[162](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasTextAntialiasing global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.TextAntialiasing
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.Text.CanvasTextAntialiasing __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextAntialiasing*, int>**)ThisPtr)[163](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextAntialiasing, int>**)ThisPtr)[164](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.TextRenderingParameters
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[165](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.CreateMarshaler2(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[166](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.GetAbi(__value)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.DisposeMarshaler(__value);
+                }
+
+            }
+        }
+
+        unsafe global::System.Numerics.Matrix3x2 global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Transform
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::System.Numerics.Matrix3x2 __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2*, int>**)ThisPtr)[167](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, int>**)ThisPtr)[168](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasUnits global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.Units
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.CanvasUnits __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasUnits*, int>**)ThisPtr)[169](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasUnits, int>**)ThisPtr)[170](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasBufferPrecision? global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.EffectBufferPrecision
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[171](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision?>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalInspectable<object>.CreateMarshaler2(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[172](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__value);
+                }
+
+            }
+        }
+
+        unsafe global::Windows.Graphics.Imaging.BitmapSize global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.EffectTileSize
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Windows.Graphics.Imaging.BitmapSize __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Graphics.Imaging.BitmapSize*, int>**)ThisPtr)[173](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Graphics.Imaging.BitmapSize, int>**)ThisPtr)[174](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGlyphRun(global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Text.CanvasFontFace fontFace, float fontSize, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph[] glyphs, bool isSideways, uint bidiLevel, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __fontFace = default;
+            object __glyphs = null;
+            int __glyphs_length = 0; nint __glyphs_data = 0;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __fontFace = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.CreateMarshaler2(fontFace);
+                __glyphs = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.CreateMarshalerArray(glyphs);
+                (__glyphs_length, __glyphs_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.GetAbiArray(__glyphs);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, nint, float, int, nint, byte, uint, nint, int>**)ThisPtr)[184](ThisPtr, point, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.GetAbi(__fontFace), fontSize, __glyphs_length, __glyphs_data, (byte)(isSideways ? 1 : 0), bidiLevel, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.DisposeMarshaler(__fontFace);
+                global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.DisposeMarshalerArray(__glyphs);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGlyphRun(global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Text.CanvasFontFace fontFace, float fontSize, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph[] glyphs, bool isSideways, uint bidiLevel, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode measuringMode)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __fontFace = default;
+            object __glyphs = null;
+            int __glyphs_length = 0; nint __glyphs_data = 0;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            try
+            {
+                __fontFace = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.CreateMarshaler2(fontFace);
+                __glyphs = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.CreateMarshalerArray(glyphs);
+                (__glyphs_length, __glyphs_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.GetAbiArray(__glyphs);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, nint, float, int, nint, byte, uint, nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, int>**)ThisPtr)[185](ThisPtr, point, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.GetAbi(__fontFace), fontSize, __glyphs_length, __glyphs_data, (byte)(isSideways ? 1 : 0), bidiLevel, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), measuringMode));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.DisposeMarshaler(__fontFace);
+                global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.DisposeMarshalerArray(__glyphs);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.DrawGlyphRun(global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Text.CanvasFontFace fontFace, float fontSize, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph[] glyphs, bool isSideways, uint bidiLevel, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode measuringMode, string localeName, string textString, int[] clusterMapIndices, uint textPosition)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __fontFace = default;
+            object __glyphs = null;
+            int __glyphs_length = 0; nint __glyphs_data = 0;
+            global::WinRT.ObjectReferenceValue __brush = default;
+            global::WinRT.MarshalString __localeName = null;
+            global::WinRT.MarshalString __textString = null;
+            object __clusterMapIndices = null;
+            int __clusterMapIndices_length = 0; nint __clusterMapIndices_data = 0;
+            try
+            {
+                __fontFace = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.CreateMarshaler2(fontFace);
+                __glyphs = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.CreateMarshalerArray(glyphs);
+                (__glyphs_length, __glyphs_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.GetAbiArray(__glyphs);
+                __brush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(brush);
+                __localeName = global::WinRT.MarshalString.CreateMarshaler(localeName);
+                __textString = global::WinRT.MarshalString.CreateMarshaler(textString);
+                __clusterMapIndices = global::WinRT.MarshalBlittable<int>.CreateMarshalerArray(clusterMapIndices);
+                (__clusterMapIndices_length, __clusterMapIndices_data) = global::WinRT.MarshalBlittable<int>.GetAbiArray(__clusterMapIndices);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, nint, float, int, nint, byte, uint, nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, nint, nint, int, nint, uint, int>**)ThisPtr)[186](ThisPtr, point, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.GetAbi(__fontFace), fontSize, __glyphs_length, __glyphs_data, (byte)(isSideways ? 1 : 0), bidiLevel, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__brush), measuringMode, global::WinRT.MarshalString.GetAbi(__localeName), global::WinRT.MarshalString.GetAbi(__textString), __clusterMapIndices_length, __clusterMapIndices_data, textPosition));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasFontFace>.DisposeMarshaler(__fontFace);
+                global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.DisposeMarshalerArray(__glyphs);
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__brush);
+                global::WinRT.MarshalString.DisposeMarshaler(__localeName);
+                global::WinRT.MarshalString.DisposeMarshaler(__textString);
+                global::WinRT.MarshalBlittable<int>.DisposeMarshalerArray(__clusterMapIndices);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_TextRenderingParameters_159(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).TextRenderingParameters);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Transform_161(nint thisPtr, global::System.Numerics.Matrix3x2* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).Transform;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_EffectBufferPrecision_165(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInspectable<object>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).EffectBufferPrecision);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_EffectTileSize_167(nint thisPtr, global::Windows.Graphics.Imaging.BitmapSize* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).EffectTileSize;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasDrawingSession), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 181);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.UI.Color, int>)&Do_Abi_Clear_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector4, int>)&Do_Abi_Clear_1;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<void*, int>)&Do_Abi_Flush_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, int>)&Do_Abi_DrawImage_3;
+            vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, int>)&Do_Abi_DrawImage_4;
+            vftbl[11] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, int>)&Do_Abi_DrawImage_5;
+            vftbl[12] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, int>)&Do_Abi_DrawImage_6;
+            vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, int>)&Do_Abi_DrawImage_7;
+            vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.Foundation.Rect, int>)&Do_Abi_DrawImage_8;
+            vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, int>)&Do_Abi_DrawImage_9;
+            vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, int>)&Do_Abi_DrawImage_10;
+            vftbl[17] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.Foundation.Rect, float, int>)&Do_Abi_DrawImage_11;
+            vftbl[18] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, int>)&Do_Abi_DrawImage_12;
+            vftbl[19] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>)&Do_Abi_DrawImage_13;
+            vftbl[20] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>)&Do_Abi_DrawImage_14;
+            vftbl[21] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>)&Do_Abi_DrawImage_15;
+            vftbl[22] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::Microsoft.Graphics.Canvas.CanvasComposite, int>)&Do_Abi_DrawImage_16;
+            vftbl[23] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::Microsoft.Graphics.Canvas.CanvasComposite, int>)&Do_Abi_DrawImage_17;
+            vftbl[24] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::Microsoft.Graphics.Canvas.CanvasComposite, int>)&Do_Abi_DrawImage_18;
+            vftbl[25] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::System.Numerics.Matrix4x4, int>)&Do_Abi_DrawImage_19;
+            vftbl[26] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::System.Numerics.Matrix4x4, int>)&Do_Abi_DrawImage_20;
+            vftbl[27] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, global::Windows.Foundation.Rect, float, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, global::System.Numerics.Matrix4x4, int>)&Do_Abi_DrawImage_21;
+            vftbl[28] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, void*, int>)&Do_Abi_DrawLine_22;
+            vftbl[29] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, int>)&Do_Abi_DrawLine_23;
+            vftbl[30] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::Windows.UI.Color, int>)&Do_Abi_DrawLine_24;
+            vftbl[31] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawLine_25;
+            vftbl[32] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, void*, float, int>)&Do_Abi_DrawLine_26;
+            vftbl[33] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, float, int>)&Do_Abi_DrawLine_27;
+            vftbl[34] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::Windows.UI.Color, float, int>)&Do_Abi_DrawLine_28;
+            vftbl[35] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawLine_29;
+            vftbl[36] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, void*, float, void*, int>)&Do_Abi_DrawLine_30;
+            vftbl[37] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, float, void*, int>)&Do_Abi_DrawLine_31;
+            vftbl[38] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, global::System.Numerics.Vector2, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawLine_32;
+            vftbl[39] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawLine_33;
+            vftbl[40] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, void*, int>)&Do_Abi_DrawRectangle_34;
+            vftbl[41] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, int>)&Do_Abi_DrawRectangle_35;
+            vftbl[42] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, global::Windows.UI.Color, int>)&Do_Abi_DrawRectangle_36;
+            vftbl[43] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawRectangle_37;
+            vftbl[44] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, void*, float, int>)&Do_Abi_DrawRectangle_38;
+            vftbl[45] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, float, int>)&Do_Abi_DrawRectangle_39;
+            vftbl[46] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, global::Windows.UI.Color, float, int>)&Do_Abi_DrawRectangle_40;
+            vftbl[47] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawRectangle_41;
+            vftbl[48] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, void*, float, void*, int>)&Do_Abi_DrawRectangle_42;
+            vftbl[49] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, float, void*, int>)&Do_Abi_DrawRectangle_43;
+            vftbl[50] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawRectangle_44;
+            vftbl[51] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawRectangle_45;
+            vftbl[52] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, void*, int>)&Do_Abi_FillRectangle_46;
+            vftbl[53] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, int>)&Do_Abi_FillRectangle_47;
+            vftbl[54] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, global::Windows.UI.Color, int>)&Do_Abi_FillRectangle_48;
+            vftbl[55] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillRectangle_49;
+            vftbl[56] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, void*, void*, int>)&Do_Abi_FillRectangle_50;
+            vftbl[57] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, void*, int>)&Do_Abi_FillRectangle_51;
+            vftbl[58] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, void*, int>)&Do_Abi_DrawRoundedRectangle_52;
+            vftbl[59] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, void*, int>)&Do_Abi_DrawRoundedRectangle_53;
+            vftbl[60] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawRoundedRectangle_54;
+            vftbl[61] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawRoundedRectangle_55;
+            vftbl[62] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, void*, float, int>)&Do_Abi_DrawRoundedRectangle_56;
+            vftbl[63] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, void*, float, int>)&Do_Abi_DrawRoundedRectangle_57;
+            vftbl[64] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawRoundedRectangle_58;
+            vftbl[65] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawRoundedRectangle_59;
+            vftbl[66] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, void*, float, void*, int>)&Do_Abi_DrawRoundedRectangle_60;
+            vftbl[67] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, void*, float, void*, int>)&Do_Abi_DrawRoundedRectangle_61;
+            vftbl[68] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawRoundedRectangle_62;
+            vftbl[69] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawRoundedRectangle_63;
+            vftbl[70] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, void*, int>)&Do_Abi_FillRoundedRectangle_64;
+            vftbl[71] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, void*, int>)&Do_Abi_FillRoundedRectangle_65;
+            vftbl[72] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Foundation.Rect, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillRoundedRectangle_66;
+            vftbl[73] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillRoundedRectangle_67;
+            vftbl[74] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, void*, int>)&Do_Abi_DrawEllipse_68;
+            vftbl[75] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, int>)&Do_Abi_DrawEllipse_69;
+            vftbl[76] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawEllipse_70;
+            vftbl[77] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawEllipse_71;
+            vftbl[78] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, void*, float, int>)&Do_Abi_DrawEllipse_72;
+            vftbl[79] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, float, int>)&Do_Abi_DrawEllipse_73;
+            vftbl[80] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawEllipse_74;
+            vftbl[81] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawEllipse_75;
+            vftbl[82] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, void*, float, void*, int>)&Do_Abi_DrawEllipse_76;
+            vftbl[83] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, float, void*, int>)&Do_Abi_DrawEllipse_77;
+            vftbl[84] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawEllipse_78;
+            vftbl[85] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawEllipse_79;
+            vftbl[86] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, void*, int>)&Do_Abi_FillEllipse_80;
+            vftbl[87] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, void*, int>)&Do_Abi_FillEllipse_81;
+            vftbl[88] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillEllipse_82;
+            vftbl[89] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillEllipse_83;
+            vftbl[90] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, void*, int>)&Do_Abi_DrawCircle_84;
+            vftbl[91] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, void*, int>)&Do_Abi_DrawCircle_85;
+            vftbl[92] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, global::Windows.UI.Color, int>)&Do_Abi_DrawCircle_86;
+            vftbl[93] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawCircle_87;
+            vftbl[94] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, void*, float, int>)&Do_Abi_DrawCircle_88;
+            vftbl[95] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, void*, float, int>)&Do_Abi_DrawCircle_89;
+            vftbl[96] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawCircle_90;
+            vftbl[97] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawCircle_91;
+            vftbl[98] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, void*, float, void*, int>)&Do_Abi_DrawCircle_92;
+            vftbl[99] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, void*, float, void*, int>)&Do_Abi_DrawCircle_93;
+            vftbl[100] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawCircle_94;
+            vftbl[101] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawCircle_95;
+            vftbl[102] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, void*, int>)&Do_Abi_FillCircle_96;
+            vftbl[103] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, void*, int>)&Do_Abi_FillCircle_97;
+            vftbl[104] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, float, global::Windows.UI.Color, int>)&Do_Abi_FillCircle_98;
+            vftbl[105] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillCircle_99;
+            vftbl[106] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, int>)&Do_Abi_DrawText_100;
+            vftbl[107] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawText_101;
+            vftbl[108] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, void*, int>)&Do_Abi_DrawText_102;
+            vftbl[109] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, void*, void*, int>)&Do_Abi_DrawText_103;
+            vftbl[110] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, void*, int>)&Do_Abi_DrawText_104;
+            vftbl[111] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, float, float, void*, void*, int>)&Do_Abi_DrawText_105;
+            vftbl[112] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, void*, int>)&Do_Abi_DrawText_106;
+            vftbl[113] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Rect, global::Windows.UI.Color, void*, int>)&Do_Abi_DrawText_107;
+            vftbl[114] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, void*, int>)&Do_Abi_DrawText_108;
+            vftbl[115] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, float, float, global::Windows.UI.Color, void*, int>)&Do_Abi_DrawText_109;
+            vftbl[116] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, int>)&Do_Abi_DrawGeometry_110;
+            vftbl[117] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, int>)&Do_Abi_DrawGeometry_111;
+            vftbl[118] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, int>)&Do_Abi_DrawGeometry_112;
+            vftbl[119] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawGeometry_113;
+            vftbl[120] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, void*, int>)&Do_Abi_DrawGeometry_114;
+            vftbl[121] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.UI.Color, int>)&Do_Abi_DrawGeometry_115;
+            vftbl[122] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, float, int>)&Do_Abi_DrawGeometry_116;
+            vftbl[123] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, float, int>)&Do_Abi_DrawGeometry_117;
+            vftbl[124] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, float, int>)&Do_Abi_DrawGeometry_118;
+            vftbl[125] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, float, int>)&Do_Abi_DrawGeometry_119;
+            vftbl[126] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, void*, float, int>)&Do_Abi_DrawGeometry_120;
+            vftbl[127] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.UI.Color, float, int>)&Do_Abi_DrawGeometry_121;
+            vftbl[128] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, float, void*, int>)&Do_Abi_DrawGeometry_122;
+            vftbl[129] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawGeometry_123;
+            vftbl[130] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, float, void*, int>)&Do_Abi_DrawGeometry_124;
+            vftbl[131] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawGeometry_125;
+            vftbl[132] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, void*, float, void*, int>)&Do_Abi_DrawGeometry_126;
+            vftbl[133] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.UI.Color, float, void*, int>)&Do_Abi_DrawGeometry_127;
+            vftbl[134] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, int>)&Do_Abi_FillGeometry_128;
+            vftbl[135] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, void*, int>)&Do_Abi_FillGeometry_129;
+            vftbl[136] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, int>)&Do_Abi_FillGeometry_130;
+            vftbl[137] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, int>)&Do_Abi_FillGeometry_131;
+            vftbl[138] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, void*, int>)&Do_Abi_FillGeometry_132;
+            vftbl[139] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, int>)&Do_Abi_FillGeometry_133;
+            vftbl[140] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, void*, int>)&Do_Abi_FillGeometry_134;
+            vftbl[141] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, void*, void*, int>)&Do_Abi_FillGeometry_135;
+            vftbl[142] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.UI.Color, int>)&Do_Abi_FillGeometry_136;
+            vftbl[143] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, int>)&Do_Abi_DrawCachedGeometry_137;
+            vftbl[144] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, int>)&Do_Abi_DrawCachedGeometry_138;
+            vftbl[145] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, int>)&Do_Abi_DrawCachedGeometry_139;
+            vftbl[146] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawCachedGeometry_140;
+            vftbl[147] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, void*, int>)&Do_Abi_DrawCachedGeometry_141;
+            vftbl[148] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.UI.Color, int>)&Do_Abi_DrawCachedGeometry_142;
+            vftbl[149] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, void*, int>)&Do_Abi_DrawTextLayout_143;
+            vftbl[150] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, void*, int>)&Do_Abi_DrawTextLayout_144;
+            vftbl[151] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, global::Windows.UI.Color, int>)&Do_Abi_DrawTextLayout_145;
+            vftbl[152] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, global::Windows.UI.Color, int>)&Do_Abi_DrawTextLayout_146;
+            vftbl[153] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, int>)&Do_Abi_DrawGradientMesh_147;
+            vftbl[154] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::System.Numerics.Vector2, int>)&Do_Abi_DrawGradientMesh_148;
+            vftbl[155] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, float, float, int>)&Do_Abi_DrawGradientMesh_149;
+            vftbl[156] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Size, int>)&Do_Abi_DrawSvg_150;
+            vftbl[157] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Size, global::System.Numerics.Vector2, int>)&Do_Abi_DrawSvg_151;
+            vftbl[158] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, global::Windows.Foundation.Size, float, float, int>)&Do_Abi_DrawSvg_152;
+            vftbl[159] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasAntialiasing*, int>)&Do_Abi_get_Antialiasing_153;
+            vftbl[160] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasAntialiasing, int>)&Do_Abi_put_Antialiasing_154;
+            vftbl[161] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasBlend*, int>)&Do_Abi_get_Blend_155;
+            vftbl[162] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasBlend, int>)&Do_Abi_put_Blend_156;
+            vftbl[163] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextAntialiasing*, int>)&Do_Abi_get_TextAntialiasing_157;
+            vftbl[164] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextAntialiasing, int>)&Do_Abi_put_TextAntialiasing_158;
+            vftbl[165] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_TextRenderingParameters_159;
+            vftbl[166] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, int>)&Do_Abi_put_TextRenderingParameters_160;
+            vftbl[167] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2*, int>)&Do_Abi_get_Transform_161;
+            vftbl[168] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Matrix3x2, int>)&Do_Abi_put_Transform_162;
+            vftbl[169] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasUnits*, int>)&Do_Abi_get_Units_163;
+            vftbl[170] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Microsoft.Graphics.Canvas.CanvasUnits, int>)&Do_Abi_put_Units_164;
+            vftbl[171] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_EffectBufferPrecision_165;
+            vftbl[172] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, int>)&Do_Abi_put_EffectBufferPrecision_166;
+            vftbl[173] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Graphics.Imaging.BitmapSize*, int>)&Do_Abi_get_EffectTileSize_167;
+            vftbl[174] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Graphics.Imaging.BitmapSize, int>)&Do_Abi_put_EffectTileSize_168;
+            vftbl[184] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, void*, float, int, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph*, byte, uint, void*, int>)&Do_Abi_DrawGlyphRun_178;
+            vftbl[185] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, void*, float, int, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph*, byte, uint, void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, int>)&Do_Abi_DrawGlyphRun_179;
+            vftbl[186] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, void*, float, int, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph*, byte, uint, void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, void*, void*, int, int*, uint, int>)&Do_Abi_DrawGlyphRun_180;
+            return (nint)vftbl;
+        }
+
 }

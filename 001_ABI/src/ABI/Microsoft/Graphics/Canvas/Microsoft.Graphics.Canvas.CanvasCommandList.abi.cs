@@ -17,18 +17,18 @@ namespace ABI.Microsoft.Graphics.Canvas
 
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.CanvasCommandList[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
 
-        public static (int length, nint data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.GetAbiArray(box);
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.GetAbiArray(box);
 
-        public static global::Microsoft.Graphics.Canvas.CanvasCommandList[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.FromAbiArray(box, FromAbi);
+        public static global::Microsoft.Graphics.Canvas.CanvasCommandList[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.FromAbiArray(box, FromAbi);
 
-        public static (int length, nint data) FromManagedArray(global::Microsoft.Graphics.Canvas.CanvasCommandList[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.FromManagedArray(array, (o) => FromManaged(o));
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Graphics.Canvas.CanvasCommandList[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.FromManagedArray(array, (o) => FromManaged(o));
 
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
 
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.CanvasCommandList>.DisposeMarshalerArray(array);
 
-        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
 
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 }

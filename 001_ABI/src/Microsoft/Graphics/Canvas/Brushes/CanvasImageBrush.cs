@@ -172,9 +172,64 @@ global::System.Numerics.Matrix3x2 global::Microsoft.Graphics.Canvas.Brushes.ICan
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
 
             private static global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush._ICanvasImageBrushFactory> _instance = new();
+            public _ICanvasImageBrushFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrushFactory))));
+            }
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                }
+
+            }
+            public unsafe nint CreateWithImage(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.ICanvasImage image)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                global::WinRT.ObjectReferenceValue __image = default;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    __image = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.CreateMarshaler2(image);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.GetAbi(__image), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasImage>.DisposeMarshaler(__image);
+                }
+
+            }
+
         }
 
         // Helper type for disambiguating private ABI interface implementation members.
         private struct InterfaceTag<I>{};
+        internal CanvasImageBrush(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrush))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrush>(CreateCanvasImageBrushInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(CreateCanvasBrushInterface, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }

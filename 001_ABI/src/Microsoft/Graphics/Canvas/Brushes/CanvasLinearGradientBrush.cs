@@ -238,6 +238,98 @@ namespace Microsoft.Graphics.Canvas.Brushes
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
             private static global::WinRT.WeakLazy<_ICanvasLinearGradientBrushFactory> _instance = new global::WinRT.WeakLazy<_ICanvasLinearGradientBrushFactory>();
+            public _ICanvasLinearGradientBrushFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrushFactory))));
+            }
+            public unsafe nint CreateSimple(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Windows.UI.Color startColor, global::Windows.UI.Color endColor)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, global::Windows.UI.Color, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), startColor, endColor, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                }
+
+            }
+            public unsafe nint CreateWithStops(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                object __gradientStops = null;
+                int __gradientStops_length = 0; nint __gradientStops_data = 0;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    __gradientStops = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.CreateMarshalerArray(gradientStops);
+                    (__gradientStops_length, __gradientStops_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.GetAbiArray(__gradientStops);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, nint, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), __gradientStops_length, __gradientStops_data, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.DisposeMarshalerArray(__gradientStops);
+                }
+
+            }
+            public unsafe nint CreateWithEdgeBehaviorAndAlphaMode(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior edgeBehavior, global::Microsoft.Graphics.Canvas.CanvasAlphaMode alphaMode)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                object __gradientStops = null;
+                int __gradientStops_length = 0; nint __gradientStops_data = 0;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    __gradientStops = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.CreateMarshalerArray(gradientStops);
+                    (__gradientStops_length, __gradientStops_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.GetAbiArray(__gradientStops);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, nint, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, nint*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), __gradientStops_length, __gradientStops_data, edgeBehavior, alphaMode, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.DisposeMarshalerArray(__gradientStops);
+                }
+
+            }
+            public unsafe nint CreateWithEdgeBehaviorAndInterpolationOptions(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop[] gradientStops, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior edgeBehavior, global::Microsoft.Graphics.Canvas.CanvasAlphaMode alphaMode, global::Microsoft.Graphics.Canvas.CanvasColorSpace preInterpolationSpace, global::Microsoft.Graphics.Canvas.CanvasColorSpace postInterpolationSpace, global::Microsoft.Graphics.Canvas.CanvasBufferPrecision bufferPrecision)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                object __gradientStops = null;
+                int __gradientStops_length = 0; nint __gradientStops_data = 0;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    __gradientStops = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.CreateMarshalerArray(gradientStops);
+                    (__gradientStops_length, __gradientStops_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.GetAbiArray(__gradientStops);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, nint, global::Microsoft.Graphics.Canvas.CanvasEdgeBehavior, global::Microsoft.Graphics.Canvas.CanvasAlphaMode, global::Microsoft.Graphics.Canvas.CanvasColorSpace, global::Microsoft.Graphics.Canvas.CanvasColorSpace, global::Microsoft.Graphics.Canvas.CanvasBufferPrecision, nint*, int>**)ThisPtr)[9](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), __gradientStops_length, __gradientStops_data, edgeBehavior, alphaMode, preInterpolationSpace, postInterpolationSpace, bufferPrecision, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Brushes.CanvasGradientStop>.DisposeMarshalerArray(__gradientStops);
+                }
+
+            }
+
         }
 
         internal class _ICanvasLinearGradientBrushStatics : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
@@ -250,6 +342,22 @@ namespace Microsoft.Graphics.Canvas.Brushes
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
             private static readonly global::WinRT.WeakLazy<_ICanvasLinearGradientBrushStatics> _instance = new global::WinRT.WeakLazy<_ICanvasLinearGradientBrushStatics>();
+            public _ICanvasLinearGradientBrushStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrushStatics))));
+            }
+
         }
+        internal CanvasLinearGradientBrush(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrush))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrush>(CreateDefaultInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(CreateCanvasBrushInterface, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }

@@ -40,9 +40,9 @@ namespace Microsoft.Graphics.Canvas.Brushes
             WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
-        private ICanvasSolidColorBrush MakeDefault() => (ICanvasSolidColorBrush)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrush), _inner);
-        private ICanvasBrush MakeBrush() => (ICanvasBrush)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush), _inner ?? ((IWinRTObject)this).NativeObject);
-        private IDisposable MakeDisposable() => (IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IDisposable), _inner ?? ((IWinRTObject)this).NativeObject);
+        private ICanvasSolidColorBrush MakeDefault() => (ICanvasSolidColorBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrush), _inner);
+        private ICanvasBrush MakeBrush() => (ICanvasBrush)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush), _inner ?? ((IWinRTObject)this).NativeObject);
+        private IDisposable MakeDisposable() => (IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(IDisposable), _inner ?? ((IWinRTObject)this).NativeObject);
         /// <summary>
         /// Gets or sets the <c>Color</c> of the brush.
         /// </summary>
@@ -159,6 +159,29 @@ namespace Microsoft.Graphics.Canvas.Brushes
             ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; }
 
             private nint ThisPtr => _obj.ThisPtr;
+            public _ICanvasSolidColorBrushFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrushFactory))));
+            }
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Windows.UI.Color color)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.UI.Color, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), color, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                }
+
+            }
+
         }
 
         internal class _ICanvasSolidColorBrushStatics : IWinRTObject, IDynamicInterfaceCastable
@@ -170,6 +193,22 @@ namespace Microsoft.Graphics.Canvas.Brushes
             ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; }
             ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; }
             private static readonly WeakLazy<_ICanvasSolidColorBrushStatics> _instance = new();
+            public _ICanvasSolidColorBrushStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrushStatics))));
+            }
+
         }
+        internal CanvasSolidColorBrush(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrush))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrush>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(MakeBrush, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+            };
+        }
+
     }
 }

@@ -99,6 +99,20 @@ namespace Microsoft.Graphics.Canvas.Effects
 
 
         private global::Microsoft.Graphics.Canvas.Effects.IBlendEffect MakeDefault() => (global::Microsoft.Graphics.Canvas.Effects.IBlendEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.IBlendEffect), this._inner); private global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect MakeCanvasEffect() => (global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), this._inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); private global::Microsoft.Graphics.Canvas.ICanvasImage MakeCanvasImage() => (global::Microsoft.Graphics.Canvas.ICanvasImage)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), this._inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); private global::System.IDisposable MakeDisposable() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), this._inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); private global::Windows.Graphics.Effects.IGraphicsEffectSource MakeGraphicsEffectSource() => (global::Windows.Graphics.Effects.IGraphicsEffectSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), this._inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); private global::Windows.Graphics.Effects.IGraphicsEffect MakeGraphicsEffect() => (global::Windows.Graphics.Effects.IGraphicsEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), this._inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        internal BlendEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IBlendEffect))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.IBlendEffect>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>(MakeCanvasEffect, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>(MakeCanvasImage, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(MakeGraphicsEffectSource, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffect), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>(MakeGraphicsEffect, isThreadSafe: true) },
+            };
+        }
+
     }
 #pragma warning restore 108
 }

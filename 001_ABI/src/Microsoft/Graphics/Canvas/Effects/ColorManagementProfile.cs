@@ -124,6 +124,20 @@ namespace Microsoft.Graphics.Canvas.Effects
             /// </summary>
             private static global::WinRT.WeakLazy<_IColorManagementProfileFactory> _instance = new global::WinRT.WeakLazy<_IColorManagementProfileFactory>();
             private IntPtr ThisPtr => _obj.ThisPtr;
+            public _IColorManagementProfileFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Effects.ColorManagementProfile", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfileFactory))));
+            }
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.CanvasColorSpace colorSpace)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasColorSpace, nint*, int>**)ThisPtr)[6](ThisPtr, colorSpace, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+
         }
         internal class _IColorManagementProfileStatics : IWinRTObject, IDynamicInterfaceCastable
         {
@@ -136,6 +150,21 @@ namespace Microsoft.Graphics.Canvas.Effects
 ;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object>()
 ;
+            public _IColorManagementProfileStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Effects.ColorManagementProfile", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfileStatics))));
+            }
+
         }
+        internal ColorManagementProfile(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile>(MakeDefaultInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }

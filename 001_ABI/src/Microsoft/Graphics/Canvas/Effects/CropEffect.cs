@@ -32,7 +32,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             // preventRelease is false, so the wrapper's reference to the native object is released
             // as usual when it is no longer held.
-            global::WinRT.ComWrappersHelper.Init(_inner, preventRelease: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         /// <summary>
         /// A zero pointer yields null instead of a wrapper; any other pointer goes through the
@@ -190,5 +190,19 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         // Helper type for disambiguating private ABI interface implementation members.
         private struct InterfaceTag<I> { };
+        internal CropEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.ICropEffect))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(CreateCropEffectInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>(CreateCanvasEffectInterface, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>(CreateCanvasImageInterface, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(CreateGraphicsEffectSourceInterface, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffect), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>(CreateGraphicsEffectInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }

@@ -223,12 +223,12 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private global::Windows.Graphics.Effects.IGraphicsEffectSource AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffectSource> tag)
         {
-            return ((System.Lazy<Windows.Graphics.Effects.IGraphicsEffectSource>)_lazyInterfaces[typeof(Windows.Graphics.Effects.IGraphicsEffectSource)]).Value;
+            return ((System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>)_lazyInterfaces[typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource)]).Value;
         }
 
         private global::Windows.Graphics.Effects.IGraphicsEffect AsInternal(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect> tag)
         {
-            return ((System.Lazy<Windows.Graphics.Effects.IGraphicsEffect>)_lazyInterfaces[typeof(Windows.Graphics.Effects.IGraphicsEffect)]).Value;
+            return ((System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>)_lazyInterfaces[typeof(global::Windows.Graphics.Effects.IGraphicsEffect)]).Value;
         }
 
         string global::Windows.Graphics.Effects.IGraphicsEffect.Name
@@ -271,8 +271,8 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         public string Name
         {
-            get { return AsInternal(default(InterfaceTag<Windows.Graphics.Effects.IGraphicsEffect>)).Name; }
-            set { AsInternal(default(InterfaceTag<Windows.Graphics.Effects.IGraphicsEffect>)).Name = value; }
+            get { return AsInternal(default(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect>)).Name; }
+            set { AsInternal(default(InterfaceTag<global::Windows.Graphics.Effects.IGraphicsEffect>)).Name = value; }
         }
 
         public global::Windows.Graphics.Effects.IGraphicsEffectSource Source
@@ -341,12 +341,26 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private global::Windows.Graphics.Effects.IGraphicsEffectSource MakeGraphicsEffectSource()
         {
-            return (Windows.Graphics.Effects.IGraphicsEffectSource)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
+            return (global::Windows.Graphics.Effects.IGraphicsEffectSource)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
         }
 
         private global::Windows.Graphics.Effects.IGraphicsEffect MakeGraphicsEffect()
         {
-            return (Windows.Graphics.Effects.IGraphicsEffect)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
+            return (global::Windows.Graphics.Effects.IGraphicsEffect)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((WinRT.IWinRTObject)this).NativeObject);
         }
+        internal DisplacementMapEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>(MakeCanvasEffect, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>(MakeCanvasImage, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(MakeGraphicsEffectSource, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffect), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>(MakeGraphicsEffect, isThreadSafe: true) },
+            };
+        }
+
     }
 }

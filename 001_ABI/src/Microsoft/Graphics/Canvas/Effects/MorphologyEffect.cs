@@ -113,11 +113,25 @@ namespace Microsoft.Graphics.Canvas.Effects
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
-        private global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect CreateDefault() { return (global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect), _inner); }
-        private global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect CreateCanvasEffect() { return (global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
-        private global::Microsoft.Graphics.Canvas.ICanvasImage CreateCanvasImage() { return (global::Microsoft.Graphics.Canvas.ICanvasImage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
-        private global::System.IDisposable CreateDisposable() { return (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
-        private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSource() { return (global::Windows.Graphics.Effects.IGraphicsEffectSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
-        private global::Windows.Graphics.Effects.IGraphicsEffect CreateGraphicsEffect() { return (global::Windows.Graphics.Effects.IGraphicsEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        private global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect CreateDefault() { return (global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect), _inner); }
+        private global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect CreateCanvasEffect() { return (global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        private global::Microsoft.Graphics.Canvas.ICanvasImage CreateCanvasImage() { return (global::Microsoft.Graphics.Canvas.ICanvasImage)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        private global::System.IDisposable CreateDisposable() { return (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSource() { return (global::Windows.Graphics.Effects.IGraphicsEffectSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        private global::Windows.Graphics.Effects.IGraphicsEffect CreateGraphicsEffect() { return (global::Windows.Graphics.Effects.IGraphicsEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject); }
+        internal MorphologyEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(CreateDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>(CreateCanvasEffect, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>(CreateCanvasImage, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposable, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(CreateGraphicsEffectSource, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffect), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>(CreateGraphicsEffect, isThreadSafe: true) },
+            };
+        }
+
     }
 }

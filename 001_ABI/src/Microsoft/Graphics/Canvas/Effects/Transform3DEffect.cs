@@ -124,11 +124,25 @@ namespace Microsoft.Graphics.Canvas.Effects
         }
 
 
-private ITransform3DEffect CreateDefaultWrapper() => (ITransform3DEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITransform3DEffect), _inner);
-private ICanvasEffect CreateCanvasEffectWrapper() => (ICanvasEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-private ICanvasImage CreateCanvasImageWrapper() => (ICanvasImage)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-private global::System.IDisposable CreateDisposableWrapper() => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSourceWrapper() => (global::Windows.Graphics.Effects.IGraphicsEffectSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-private global::Windows.Graphics.Effects.IGraphicsEffect CreateGraphicsEffectWrapper() => (global::Windows.Graphics.Effects.IGraphicsEffect)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+private ITransform3DEffect CreateDefaultWrapper() => (ITransform3DEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ITransform3DEffect), _inner);
+private ICanvasEffect CreateCanvasEffectWrapper() => (ICanvasEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICanvasEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+private ICanvasImage CreateCanvasImageWrapper() => (ICanvasImage)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(ICanvasImage), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+private global::System.IDisposable CreateDisposableWrapper() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+private global::Windows.Graphics.Effects.IGraphicsEffectSource CreateGraphicsEffectSourceWrapper() => (global::Windows.Graphics.Effects.IGraphicsEffectSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+private global::Windows.Graphics.Effects.IGraphicsEffect CreateGraphicsEffectWrapper() => (global::Windows.Graphics.Effects.IGraphicsEffect)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Effects.IGraphicsEffect), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        internal Transform3DEffect(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ITransform3DEffect>(CreateDefaultWrapper, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect), new global::System.Lazy<global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect>(CreateCanvasEffectWrapper, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasImage), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasImage>(CreateCanvasImageWrapper, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableWrapper, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffectSource), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffectSource>(CreateGraphicsEffectSourceWrapper, isThreadSafe: true) },
+                { typeof(global::Windows.Graphics.Effects.IGraphicsEffect), new global::System.Lazy<global::Windows.Graphics.Effects.IGraphicsEffect>(CreateGraphicsEffectWrapper, isThreadSafe: true) },
+            };
+        }
+
 }
 }

@@ -172,6 +172,34 @@ namespace Microsoft.Graphics.Canvas.Geometry
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             global::System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? global::System.Threading.LazyInitializer.EnsureInitialized(ref _additionalTypeData);
             private nint ThisPtr => ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
+            public _ICanvasGradientMeshFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMeshFactory))));
+            }
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatch[] patchElements)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                object __patchElements = null;
+                int __patchElements_length = 0; nint __patchElements_data = 0;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    __patchElements = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatch>.CreateMarshalerArray(patchElements);
+                    (__patchElements_length, __patchElements_data) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatch>.GetAbiArray(__patchElements);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), __patchElements_length, __patchElements_data, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMeshPatch>.DisposeMarshalerArray(__patchElements);
+                }
+
+            }
+
         }
         internal class _ICanvasGradientMeshStatics :
             global::WinRT.IWinRTObject,
@@ -187,6 +215,21 @@ namespace Microsoft.Graphics.Canvas.Geometry
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache => _QueryInterfaceCache ?? global::System.Threading.LazyInitializer.EnsureInitialized(ref _QueryInterfaceCache);
             private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
             global::System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? global::System.Threading.LazyInitializer.EnsureInitialized(ref _additionalTypeData);
+            public _ICanvasGradientMeshStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMeshStatics))));
+            }
+
         }
+        internal CanvasGradientMesh(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh))));
+            _defaultLazy = new global::System.Lazy<global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh>(() => (global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh), _inner), isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }

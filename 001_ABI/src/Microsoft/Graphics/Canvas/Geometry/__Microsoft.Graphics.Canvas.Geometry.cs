@@ -74,8 +74,8 @@ namespace Microsoft.Graphics.Canvas.Geometry
             return false;
         }
 
-        global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry MakeDefault() => (global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry), _inner);
-        global::System.IDisposable MakeDisposable() => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry MakeDefault() => (global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry), _inner);
+        global::System.IDisposable MakeDisposable() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -105,6 +105,21 @@ namespace Microsoft.Graphics.Canvas.Geometry
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             private static readonly global::WinRT.WeakLazy<_ICanvasCachedGeometryStatics> _instance = new();
+            public _ICanvasCachedGeometryStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometryStatics))));
+            }
+
         }
+        internal CanvasCachedGeometry(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Geometry.ICanvasCachedGeometry>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+            };
+        }
+
     }
 }

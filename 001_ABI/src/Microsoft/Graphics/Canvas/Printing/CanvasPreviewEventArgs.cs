@@ -58,5 +58,14 @@ namespace Microsoft.Graphics.Canvas.Printing
         {
             return (global::Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs), _inner);
         }
+        internal CanvasPreviewEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Printing.ICanvasPreviewEventArgs>(CreateDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     }
 }

@@ -56,5 +56,14 @@ namespace Microsoft.Graphics.Canvas.Printing
         {
             return (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral), _inner);
         }
+        internal CanvasPrintDeferral(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDeferral>(CreateDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     }
 }

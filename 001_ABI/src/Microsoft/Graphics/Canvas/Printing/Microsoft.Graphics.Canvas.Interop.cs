@@ -109,10 +109,10 @@ namespace Microsoft.Graphics.Canvas.Printing
             return false;
         }
 
-        global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument MakeDefault() => (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument), _inner);
-        global::Windows.Graphics.Printing.IPrintDocumentSource MakePrintDocumentSource() => (global::Windows.Graphics.Printing.IPrintDocumentSource)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        global::Microsoft.Graphics.Canvas.ICanvasResourceCreator MakeResourceCreator() => (global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
-        global::System.IDisposable MakeDisposable() => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument MakeDefault() => (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument), _inner);
+        global::Windows.Graphics.Printing.IPrintDocumentSource MakePrintDocumentSource() => (global::Windows.Graphics.Printing.IPrintDocumentSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        global::Microsoft.Graphics.Canvas.ICanvasResourceCreator MakeResourceCreator() => (global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
+        global::System.IDisposable MakeDisposable() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -144,7 +144,42 @@ namespace Microsoft.Graphics.Canvas.Printing
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+            public _ICanvasPrintDocumentFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocumentFactory))));
+            }
+            public unsafe nint CreateWithDevice(global::Microsoft.Graphics.Canvas.CanvasDevice device)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __device = default;
+                nint __retval = default;
+                try
+                {
+                    __device = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.CreateMarshaler2(device);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.GetAbi(__device), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.DisposeMarshaler(__device);
+                }
+
+            }
+
         }
+        internal CanvasPrintDocument(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Windows.Graphics.Printing.IPrintDocumentSource), new global::System.Lazy<global::Windows.Graphics.Printing.IPrintDocumentSource>(MakePrintDocumentSource, isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>(MakeResourceCreator, isThreadSafe: true) },
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposable, isThreadSafe: true) },
+            };
+        }
+
     }
 }
 
@@ -192,7 +227,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             return false;
         }
 
-        global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs MakeDefault() => (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs), _inner);
+        global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs MakeDefault() => (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs), _inner);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -211,6 +246,15 @@ namespace Microsoft.Graphics.Canvas.Printing
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+        internal CanvasPrintEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintEventArgs>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     }
 }
 
@@ -258,7 +302,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             return false;
         }
 
-        global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs MakeDefault() => (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs), _inner);
+        global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs MakeDefault() => (global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs), _inner);
 
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {
@@ -277,5 +321,14 @@ namespace Microsoft.Graphics.Canvas.Printing
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+        internal CanvasPrintTaskOptionsChangedEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintTaskOptionsChangedEventArgs>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     }
 }

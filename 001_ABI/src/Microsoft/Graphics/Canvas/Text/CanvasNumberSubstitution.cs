@@ -101,12 +101,22 @@ namespace Microsoft.Graphics.Canvas.Text
         /// Exposes the stored reference through the single interface ICanvasNumberSubstitution.
         /// Casting it to any other interface is not supported by this object.
         /// </summary>
-        private global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution CreateDefaultInterface() => (global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution), _inner);
+        private global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution CreateDefaultInterface() => (global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution), _inner);
 
         /// <summary>
         /// Falls back to the IWinRTObject view when _inner is not set.
         /// </summary>
-        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        internal CanvasNumberSubstitution(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitution>(CreateDefaultInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }
 #pragma warning restore 0108
@@ -144,6 +154,38 @@ namespace Microsoft.Graphics.Canvas.Text
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
             private static global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution._ICanvasNumberSubstitutionFactory> _instance = new global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution._ICanvasNumberSubstitutionFactory>();
+            public _ICanvasNumberSubstitutionFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasNumberSubstitutionFactory))));
+            }
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitutionMethod method)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitutionMethod, nint*, int>**)ThisPtr)[6](ThisPtr, method, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            public unsafe nint CreateWithLocaleAndIgnoreOverrides(global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitutionMethod method, string localeName, bool ignoreEnvironmentOverrides)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __localeName = null;
+                nint __retval = default;
+                try
+                {
+                    __localeName = global::WinRT.MarshalString.CreateMarshaler(localeName);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitutionMethod, nint, byte, nint*, int>**)ThisPtr)[7](ThisPtr, method, global::WinRT.MarshalString.GetAbi(__localeName), (byte)(ignoreEnvironmentOverrides ? 1 : 0), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__localeName);
+                }
+
+            }
+
         }
 
         /// <summary>Creates a <c>CanvasNumberSubstitution</c>.</summary>
@@ -176,7 +218,7 @@ namespace Microsoft.Graphics.Canvas.Text
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             // With preventReleaseOnDispose false, disposing the wrapper releases its native
             // reference.
-            global::WinRT.ComWrappersHelper.Init(_inner, preventReleaseOnDispose: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         /// <summary>Returns a <c>CanvasNumberSubstitution</c> with nondefault digit substitution behavior.</summary>
@@ -200,7 +242,7 @@ namespace Microsoft.Graphics.Canvas.Text
                 })())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            global::WinRT.ComWrappersHelper.Init(_inner, preventReleaseOnDispose: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
     }
     #pragma warning restore

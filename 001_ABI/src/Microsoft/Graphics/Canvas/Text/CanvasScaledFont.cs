@@ -95,7 +95,16 @@ namespace Microsoft.Graphics.Canvas.Text
         /// <summary>
         /// Exposes the stored reference as ICanvasScaledFont only.
         /// </summary>
-        private global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont CreateDefaultInterface() => (global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont), _inner);
+        private global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont CreateDefaultInterface() => (global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont), _inner);
+        internal CanvasScaledFont(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Text.ICanvasScaledFont>(CreateDefaultInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     }
 }
 #pragma warning restore 0108

@@ -245,12 +245,22 @@ namespace Microsoft.Graphics.Canvas.Text
             }
             return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
-        private global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer CreateDefaultInterface() => (global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer), _inner);
+        private global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer CreateDefaultInterface() => (global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer), _inner);
 
         /// <summary>
         /// Falls back to the IWinRTObject view when _inner is unset.
         /// </summary>
-        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        private global::System.IDisposable CreateDisposableInterface() => (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), (_inner ?? ((global::WinRT.IWinRTObject)this).NativeObject));
+        internal CanvasTextAnalyzer(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzer>(CreateDefaultInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(CreateDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 }
 #pragma warning restore 0108
@@ -288,6 +298,71 @@ namespace Microsoft.Graphics.Canvas.Text
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
             private static global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer._ICanvasTextAnalyzerFactory> _instance = new global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer._ICanvasTextAnalyzerFactory>();
+            public _ICanvasTextAnalyzerFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Text.CanvasTextAnalyzer", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerFactory))));
+            }
+            public unsafe nint Create(string text, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __text = null;
+                nint __retval = default;
+                try
+                {
+                    __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), textDirection, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__text);
+                }
+
+            }
+            public unsafe nint CreateWithNumberSubstitutionAndVerticalGlyphOrientationAndBidiLevel(string text, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection, global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution numberSubstitution, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation verticalGlyphOrientation, uint bidiLevel)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __text = null;
+                global::WinRT.ObjectReferenceValue __numberSubstitution = default;
+                nint __retval = default;
+                try
+                {
+                    __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                    __numberSubstitution = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution>.CreateMarshaler2(numberSubstitution);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation, uint, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), textDirection, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution>.GetAbi(__numberSubstitution), verticalGlyphOrientation, bidiLevel, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__text);
+                    global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution>.DisposeMarshaler(__numberSubstitution);
+                }
+
+            }
+            public unsafe nint CreateWithOptions(string text, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection textDirection, global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions options)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.MarshalString __text = null;
+                global::WinRT.ObjectReferenceValue __options = default;
+                nint __retval = default;
+                try
+                {
+                    __text = global::WinRT.MarshalString.CreateMarshaler(text);
+                    __options = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions>.CreateMarshaler2(options);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, nint, nint*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(__text), textDirection, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions>.GetAbi(__options), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalString.DisposeMarshaler(__text);
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions>.DisposeMarshaler(__options);
+                }
+
+            }
+
         }
 
         /// <summary>Creates an instance of <c>CanvasTextAnalyzer</c>.</summary>
@@ -315,7 +390,7 @@ namespace Microsoft.Graphics.Canvas.Text
             // Maps the native pointer back to this wrapper for later marshaling.
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             // Passing false means Dispose releases the native reference.
-            global::WinRT.ComWrappersHelper.Init(_inner, preventReleaseOnDispose: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         /// <summary>Creates an instance of <c>CanvasTextAnalyzer</c>.</summary>
@@ -343,7 +418,7 @@ namespace Microsoft.Graphics.Canvas.Text
                 })())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
-            global::WinRT.ComWrappersHelper.Init(_inner, preventReleaseOnDispose: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
         /// <summary>Creates an instance of <c>CanvasTextAnalyzer</c>.</summary>
@@ -369,7 +444,7 @@ namespace Microsoft.Graphics.Canvas.Text
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             // Dispose will release the native reference because preventReleaseOnDispose is false.
-            global::WinRT.ComWrappersHelper.Init(_inner, preventReleaseOnDispose: false);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
     }
     #pragma warning restore

@@ -172,6 +172,29 @@ namespace Microsoft.Graphics.Canvas.Text
             /// the next Instance read.
             /// </summary>
             private static readonly global::WinRT.WeakLazy<_ICanvasFontSetFactory> _instance = new global::WinRT.WeakLazy<_ICanvasFontSetFactory>();
+            public _ICanvasFontSetFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Text.CanvasFontSet", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasFontSetFactory))));
+            }
+            public unsafe nint Create(global::System.Uri uri)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __uri = default;
+                nint __retval = default;
+                try
+                {
+                    __uri = global::WinRT.MarshalInspectable<global::System.Uri>.CreateMarshaler2(uri);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<global::System.Uri>.GetAbi(__uri), &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<global::System.Uri>.DisposeMarshaler(__uri);
+                }
+
+            }
+
         }        
         
         internal class _ICanvasFontSetStatics : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
@@ -186,7 +209,22 @@ namespace Microsoft.Graphics.Canvas.Text
             /// This is collected and recreated on demand in the same way as the factory wrapper.
             /// </summary>
             private static readonly global::WinRT.WeakLazy<_ICanvasFontSetStatics> _instance = new global::WinRT.WeakLazy<_ICanvasFontSetStatics>();
+            public _ICanvasFontSetStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.Text.CanvasFontSet", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasFontSetStatics))));
+            }
+
         }
+        internal CanvasFontSet(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasFontSet))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Text.ICanvasFontSet>(MakeDefaultInterface, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface, isThreadSafe: true) },
+            };
+        }
+
     }
 
     [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Graphics.Canvas")]

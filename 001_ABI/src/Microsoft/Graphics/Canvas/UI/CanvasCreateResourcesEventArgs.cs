@@ -111,6 +111,29 @@ namespace Microsoft.Graphics.Canvas.UI
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+            public _ICanvasCreateResourcesEventArgsFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.UI.ICanvasCreateResourcesEventArgsFactory))));
+            }
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesReason createResourcesReason)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesReason, nint*, int>**)ThisPtr)[6](ThisPtr, createResourcesReason, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+
         }
+        internal CanvasCreateResourcesEventArgs(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.UI.ICanvasCreateResourcesEventArgs))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.UI.ICanvasCreateResourcesEventArgs>(MakeDefault, isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+            };
+        }
+
     }
 }

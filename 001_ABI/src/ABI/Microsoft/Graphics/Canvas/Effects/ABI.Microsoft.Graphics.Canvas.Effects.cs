@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IEffectTransferTable3D)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IEffectTransferTable3D)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D.FromAbi(thisPtr);
@@ -44,7 +44,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.EmbossEffect obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EmbossEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.EmbossEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IEmbossEffect)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.EmbossEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.EmbossEffect.FromAbi(thisPtr);
@@ -71,7 +71,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.ExposureEffect obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ExposureEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IExposureEffect)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ExposureEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IExposureEffect)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.ExposureEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.ExposureEffect.FromAbi(thisPtr);
@@ -98,7 +98,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.GammaTransferEffect obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GammaTransferEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IGammaTransferEffect)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GammaTransferEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IGammaTransferEffect)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.GammaTransferEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.GammaTransferEffect.FromAbi(thisPtr);
@@ -125,7 +125,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IGaussianBlurEffect)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.GaussianBlurEffect.FromAbi(thisPtr);
@@ -152,7 +152,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.GrayscaleEffect obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GrayscaleEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IGrayscaleEffect)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.GrayscaleEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IGrayscaleEffect)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.GrayscaleEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.GrayscaleEffect.FromAbi(thisPtr);
@@ -179,7 +179,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect obj)
         {
-            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect)))) : null;
+            return (obj != null) ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect>.CreateMarshaler(obj, true).As<global::WinRT.Interop.IUnknownVftbl>(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect)))) : null;
         }
         public static IntPtr GetAbi(global::WinRT.IObjectReference value) => value is null ? IntPtr.Zero : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
         public static global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect FromAbi(IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect.FromAbi(thisPtr);

@@ -67,5 +67,97 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(global::WinRT.IWinRTObject)this).Name = value;
         }
         public static nint AbiToProjectionVftablePtr;
+        unsafe global::Windows.UI.Color global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect.Color
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Windows.UI.Color __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>**)ThisPtr)[7](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::System.Numerics.Vector4 global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect.ColorHdr
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::System.Numerics.Vector4 __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4, int>**)ThisPtr)[9](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Color_0(nint thisPtr, global::Windows.UI.Color* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr).Color;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ColorHdr_2(nint thisPtr, global::System.Numerics.Vector4* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorSourceEffect>(thisPtr).ColorHdr;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IColorSourceEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color*, int>)&Do_Abi_get_Color_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>)&Do_Abi_put_Color_1;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4*, int>)&Do_Abi_get_ColorHdr_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector4, int>)&Do_Abi_put_ColorHdr_3;
+            return (nint)vftbl;
+        }
+
+        static IColorSourceEffect()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

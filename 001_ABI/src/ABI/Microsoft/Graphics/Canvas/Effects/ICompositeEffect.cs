@@ -71,5 +71,79 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(global::WinRT.IWinRTObject)this).Name = value;
         }
         public static nint AbiToProjectionVftablePtr;
+        unsafe global::Microsoft.Graphics.Canvas.CanvasComposite global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect.Mode
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.CanvasComposite __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasComposite*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasComposite, int>**)ThisPtr)[7](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::System.Collections.Generic.IList<global::Windows.Graphics.Effects.IGraphicsEffectSource> global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect.Sources
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.Graphics.Effects.IGraphicsEffectSource>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Sources_2(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IList<global::Windows.Graphics.Effects.IGraphicsEffectSource>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICompositeEffect>(thisPtr).Sources);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICompositeEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 3);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasComposite*, int>)&Do_Abi_get_Mode_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasComposite, int>)&Do_Abi_put_Mode_1;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Sources_2;
+            return (nint)vftbl;
+        }
+
+        static ICompositeEffect()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct UnPremultiplyEffect
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect).GetHelperType())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IUnPremultiplyEffect)))) : null;
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.Effects.UnPremultiplyEffect obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
@@ -24,7 +24,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct VignetteEffect
     {
-        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.VignetteEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.VignetteEffect>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect).GetHelperType())) : null;
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Effects.VignetteEffect obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.VignetteEffect>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IVignetteEffect)))) : null;
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Graphics.Canvas.Effects.VignetteEffect FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Effects.VignetteEffect.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.Effects.VignetteEffect obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
@@ -44,7 +44,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
     public struct CanvasImageBrush
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush obj) =>
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrush).GetHelperType())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrush)))) : null;
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
@@ -61,7 +61,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
     public struct CanvasLinearGradientBrush
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush obj) =>
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrush).GetHelperType())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasLinearGradientBrush)))) : null;
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
@@ -78,7 +78,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
     public struct CanvasRadialGradientBrush
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush obj) =>
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasRadialGradientBrush).GetHelperType())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasRadialGradientBrush)))) : null;
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
@@ -95,7 +95,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
     public struct CanvasSolidColorBrush
     {
         public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush obj) =>
-            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrush).GetHelperType())) : null;
+            obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush>.CreateMarshaler(obj, true).As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasSolidColorBrush)))) : null;
         public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
         public static global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush FromAbi(nint thisPtr) => global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush.FromAbi(thisPtr);
         public static nint FromManaged(global::Microsoft.Graphics.Canvas.Brushes.CanvasSolidColorBrush obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
@@ -172,6 +172,120 @@ namespace ABI.Microsoft.Graphics.Canvas.Brushes
         }
 
         void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+        unsafe float global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.Opacity
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                float __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, int>**)ThisPtr)[7](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::System.Numerics.Matrix3x2 global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.Transform
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::System.Numerics.Matrix3x2 __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, int>**)ThisPtr)[9](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush.Device
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Transform_2(nint thisPtr, global::System.Numerics.Matrix3x2* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(thisPtr).Transform;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Device_4(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDevice>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>(thisPtr).Device);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasBrush), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_get_Opacity_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, float, int>)&Do_Abi_put_Opacity_1;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2*, int>)&Do_Abi_get_Transform_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, int>)&Do_Abi_put_Transform_3;
+            vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Device_4;
+            return (nint)vftbl;
+        }
+
+        static ICanvasBrush()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }
 #pragma warning restore 0169

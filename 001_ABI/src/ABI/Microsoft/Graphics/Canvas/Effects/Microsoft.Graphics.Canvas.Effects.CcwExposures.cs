@@ -148,6 +148,146 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             get => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)(global::WinRT.IWinRTObject)this).Name;
             set => ((global::Windows.Graphics.Effects.IGraphicsEffect)(object)(global::WinRT.IWinRTObject)this).Name = value;
         }
+        unsafe int global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect.RedValueCount
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int>**)ThisPtr)[7](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe int global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect.GreenValueCount
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[8](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int>**)ThisPtr)[9](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe int global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect.BlueValueCount
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                int __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int>**)ThisPtr)[11](ThisPtr, value));
+                global::System.GC.KeepAlive(_obj);
+
+            }
+        }
+
+        unsafe global::Windows.Graphics.Effects.IGraphicsEffectSource global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect.Source
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[12](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+            set
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __value = default;
+                try
+                {
+                    __value = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.CreateMarshaler2(value);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[13](ThisPtr, global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.GetAbi(__value)));
+                    global::System.GC.KeepAlive(_obj);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.DisposeMarshaler(__value);
+                }
+
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Source_6(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).Source);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPosterizeEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 8);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, int>)&Do_Abi_get_RedValueCount_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, int, int>)&Do_Abi_put_RedValueCount_1;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, int>)&Do_Abi_get_GreenValueCount_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, int, int>)&Do_Abi_put_GreenValueCount_3;
+            vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, int>)&Do_Abi_get_BlueValueCount_4;
+            vftbl[11] = (nint)(delegate* unmanaged[Stdcall]<nint, int, int>)&Do_Abi_put_BlueValueCount_5;
+            vftbl[12] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Source_6;
+            vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_put_Source_7;
+            return (nint)vftbl;
+        }
+
+        static IPosterizeEffect()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 
 }

@@ -8,12 +8,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         public static global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect.FromAbi(thisPtr);
         public static global::System.IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
-        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.GetAbiArray(box);
-        public static global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.FromAbiArray(box, global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect.FromAbi);
-        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.FromManagedArray(array, (o) => FromManaged(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.FromAbiArray(box, global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect.FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.PosterizeEffect>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 }

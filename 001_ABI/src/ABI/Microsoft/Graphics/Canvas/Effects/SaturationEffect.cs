@@ -8,12 +8,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         public static global::Microsoft.Graphics.Canvas.Effects.SaturationEffect FromAbi(global::System.IntPtr thisPtr) => global::Microsoft.Graphics.Canvas.Effects.SaturationEffect.FromAbi(thisPtr);
         public static global::System.IntPtr FromManaged(global::Microsoft.Graphics.Canvas.Effects.SaturationEffect obj) => obj is not null ? CreateMarshaler(obj).GetRef() : default;
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.MarshalerArray CreateMarshalerArray(global::Microsoft.Graphics.Canvas.Effects.SaturationEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.CreateMarshalerArray(array, (o) => CreateMarshaler(o));
-        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.GetAbiArray(box);
-        public static global::Microsoft.Graphics.Canvas.Effects.SaturationEffect[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.FromAbiArray(box, global::Microsoft.Graphics.Canvas.Effects.SaturationEffect.FromAbi);
-        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.SaturationEffect[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.FromManagedArray(array, (o) => FromManaged(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.GetAbiArray(box);
+        public static global::Microsoft.Graphics.Canvas.Effects.SaturationEffect[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.FromAbiArray(box, global::Microsoft.Graphics.Canvas.Effects.SaturationEffect.FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Graphics.Canvas.Effects.SaturationEffect[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.FromManagedArray(array, (o) => FromManaged(o));
         public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
         public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Graphics.Canvas.Effects.SaturationEffect>.DisposeMarshalerArray(array);
-        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
-        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+        public static void DisposeAbi(global::System.IntPtr abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }
 }

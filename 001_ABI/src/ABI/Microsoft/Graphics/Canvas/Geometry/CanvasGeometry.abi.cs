@@ -229,5 +229,204 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         {
             ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
         }
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __otherGeometry = default;
+            global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation __retval = default;
+            try
+            {
+                __otherGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(otherGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>**)ThisPtr)[16](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__otherGeometry), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__otherGeometry);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __otherGeometry = default;
+            global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation __retval = default;
+            try
+            {
+                __otherGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(otherGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__otherGeometry), otherGeometryTransform, flatteningTolerance, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__otherGeometry);
+            }
+
+        }
+
+        unsafe float global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.ComputeArea()
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            float __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float*, int>**)ThisPtr)[18](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        unsafe float global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.ComputeArea(global::System.Numerics.Matrix3x2 transform, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            float __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, float, float*, int>**)ThisPtr)[19](ThisPtr, transform, flatteningTolerance, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        unsafe float global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.ComputePathLength()
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            float __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float*, int>**)ThisPtr)[20](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        unsafe float global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.ComputePathLength(global::System.Numerics.Matrix3x2 transform, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            float __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, float, float*, int>**)ThisPtr)[21](ThisPtr, transform, flatteningTolerance, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        unsafe bool global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.FillContainsPoint(global::System.Numerics.Vector2 point)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, byte*, int>**)ThisPtr)[25](ThisPtr, point, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+
+        }
+
+        unsafe bool global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.FillContainsPoint(global::System.Numerics.Vector2 point, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Matrix3x2, float, byte*, int>**)ThisPtr)[26](ThisPtr, point, transform, flatteningTolerance, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+
+        }
+
+        unsafe bool global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.StrokeContainsPoint(global::System.Numerics.Vector2 point, float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            byte __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, byte*, int>**)ThisPtr)[32](ThisPtr, point, strokeWidth, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval != 0;
+
+        }
+
+        unsafe bool global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.StrokeContainsPoint(global::System.Numerics.Vector2 point, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            byte __retval = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, byte*, int>**)ThisPtr)[33](ThisPtr, point, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe bool global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.StrokeContainsPoint(global::System.Numerics.Vector2 point, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            byte __retval = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, global::System.Numerics.Matrix3x2, float, byte*, int>**)ThisPtr)[34](ThisPtr, point, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle), transform, flatteningTolerance, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval != 0;
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+            }
+
+        }
+
+        unsafe void global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.SendPathTo(global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiver streamReader)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __streamReader = default;
+            try
+            {
+                __streamReader = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiver>.CreateMarshaler2(streamReader);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[37](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiver>.GetAbi(__streamReader)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Geometry.ICanvasPathReceiver>.DisposeMarshaler(__streamReader);
+            }
+
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasGeometry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 32);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>)&Do_Abi_CompareWith_10;
+            vftbl[17] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>)&Do_Abi_CompareWith_11;
+            vftbl[18] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_ComputeArea_12;
+            vftbl[19] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, float, float*, int>)&Do_Abi_ComputeArea_13;
+            vftbl[20] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_ComputePathLength_14;
+            vftbl[21] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, float, float*, int>)&Do_Abi_ComputePathLength_15;
+            vftbl[25] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, byte*, int>)&Do_Abi_FillContainsPoint_19;
+            vftbl[26] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Matrix3x2, float, byte*, int>)&Do_Abi_FillContainsPoint_20;
+            vftbl[32] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, byte*, int>)&Do_Abi_StrokeContainsPoint_26;
+            vftbl[33] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, byte*, int>)&Do_Abi_StrokeContainsPoint_27;
+            vftbl[34] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, global::System.Numerics.Matrix3x2, float, byte*, int>)&Do_Abi_StrokeContainsPoint_28;
+            vftbl[37] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_SendPathTo_31;
+            return (nint)vftbl;
+        }
+
+        static ICanvasGeometry()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

@@ -6,5 +6,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
     internal interface ICanvasSvgNamedElement : global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement
     {
         public static nint AbiToProjectionVftablePtr;
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSvgNamedElement), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            return (nint)vftbl;
+        }
+
+        static ICanvasSvgNamedElement()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

@@ -6,6 +6,18 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     internal interface ICanvasTextFormat : global::Microsoft.Graphics.Canvas.Text.ICanvasTextFormat
     {
         public static nint AbiToProjectionVftablePtr;
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextFormat), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            return (nint)vftbl;
+        }
+
+        static ICanvasTextFormat()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 
     // IID: a name-based UUID (v5) made from the interface's full name; the real IID isn't in the code.
@@ -14,5 +26,17 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     internal interface ICanvasTextInlineObject : global::Microsoft.Graphics.Canvas.Text.ICanvasTextInlineObject
     {
         public static nint AbiToProjectionVftablePtr;
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextInlineObject), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            return (nint)vftbl;
+        }
+
+        static ICanvasTextInlineObject()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

@@ -54,5 +54,45 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             return 0;
         }
 
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions.GetVerticalGlyphOrientation(int characterIndex, out int characterCount)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            int __characterCount = default;
+            global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int*, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation*, int>**)ThisPtr)[8](ThisPtr, characterIndex, &__characterCount, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            characterCount = __characterCount;
+            return __retval;
+
+        }
+
+        unsafe uint global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions.GetBidiLevel(int characterIndex, out int characterCount)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextAnalyzerOptions).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            int __characterCount = default;
+            uint __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int*, uint*, int>**)ThisPtr)[9](ThisPtr, characterIndex, &__characterCount, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            characterCount = __characterCount;
+            return __retval;
+
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextAnalyzerOptions), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 4);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<void*, int, int*, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation*, int>)&Do_Abi_GetVerticalGlyphOrientation_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<void*, int, int*, uint*, int>)&Do_Abi_GetBidiLevel_3;
+            return (nint)vftbl;
+        }
+
+        static ICanvasTextAnalyzerOptions()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

@@ -49,6 +49,48 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             }
             return 0;
         }
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode global::Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParameters.RenderingMode
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParameters).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit global::Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParameters.GridFit
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextRenderingParameters).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit*, int>**)ThisPtr)[7](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextRenderingParameters), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode*, int>)&Do_Abi_get_RenderingMode_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit*, int>)&Do_Abi_get_GridFit_1;
+            return (nint)vftbl;
+        }
+
+        static ICanvasTextRenderingParameters()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 
 #pragma warning restore CS1591

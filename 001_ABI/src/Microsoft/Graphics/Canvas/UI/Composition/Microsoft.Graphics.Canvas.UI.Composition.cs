@@ -57,6 +57,11 @@ namespace Microsoft.Graphics.Canvas.UI.Composition
             /// Built on the first access to Instance and shared by every forwarding call.
             /// </summary>
             private static readonly global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.UI.Composition.CanvasComposition._ICanvasCompositionStatics> _instance = new global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.UI.Composition.CanvasComposition._ICanvasCompositionStatics>();
+            public _ICanvasCompositionStatics()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.UI.Composition.CanvasComposition", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics))));
+            }
+
         }
     }
 }

@@ -204,7 +204,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         {
             // Cleared first, so every NotHandled path returns a zero pointer.
             ppv = IntPtr.Zero;
-            if (((DependencyObject)this).IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }

@@ -84,7 +84,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref Guid iid, out nint ppv)
         {
             ppv = IntPtr.Zero;
-            if (((DependencyObject)this).IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
+            if (IsOverridableInterface(iid) || typeof(WinRT.IInspectable).GUID == iid)
             {
                 return CustomQueryInterfaceResult.NotHandled;
             }

@@ -1,0 +1,76 @@
+namespace Microsoft.Graphics.Canvas.UI.Xaml
+{
+    [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
+    [global::WinRT.ProjectedRuntimeClass(nameof(_default))]
+    [global::WinRT.ObjectReferenceWrapper(nameof(_inner))]
+    public sealed partial class CanvasVirtualImageSource : global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<CanvasVirtualImageSource>
+    {
+        private global::WinRT.IObjectReference _inner;
+        private readonly global::System.Lazy<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource> _defaultLazy;
+        private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
+        private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
+        private global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource _default => _defaultLazy.Value;
+        internal CanvasVirtualImageSource(global::WinRT.IObjectReference objRef)
+        {
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(() => (global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource), _inner), isThreadSafe: true);
+            _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
+            {
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi>(() => (global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), isThreadSafe: true) },
+                { typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), new global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>(() => (global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), isThreadSafe: true) },
+            };
+        }
+        public static global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource FromAbi(nint thisPtr) => thisPtr == 0 ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource>.FromAbi(thisPtr);
+        public static bool operator ==(CanvasVirtualImageSource x, CanvasVirtualImageSource y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
+        public static bool operator !=(CanvasVirtualImageSource x, CanvasVirtualImageSource y) => !(x == y);
+        public bool Equals(CanvasVirtualImageSource other) => this == other;
+        public override bool Equals(object obj) => obj is CanvasVirtualImageSource that && this == that;
+        public override int GetHashCode() => ThisPtr.GetHashCode();
+        global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
+        bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+        private global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource> _) => _default;
+        public void SuspendDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession) => _default.SuspendDrawingSession(drawingSession);
+        public void ResumeDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession) => _default.ResumeDrawingSession(drawingSession);
+        public void Invalidate() => _default.Invalidate();
+        public void Invalidate(global::Windows.Foundation.Rect region) => _default.Invalidate(region);
+        public void RaiseRegionsInvalidatedIfAny() => _default.RaiseRegionsInvalidatedIfAny();
+        public event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs> RegionsInvalidated { add => _default.RegionsInvalidated += value; remove => _default.RegionsInvalidated -= value; }
+        public void Resize(global::Windows.Foundation.Size size) => _default.Resize(size);
+        public void Resize(float width, float height) => _default.Resize(width, height);
+        public void Resize(float width, float height, float dpi) => _default.Resize(width, height, dpi);
+        public void Recreate(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => _default.Recreate(resourceCreator);
+        public global::Microsoft.Graphics.Canvas.CanvasAlphaMode AlphaMode { get => _default.AlphaMode; }
+        private global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)]).Value;
+        public float Dpi { get => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi>()).Dpi; }
+        public float ConvertPixelsToDips(int pixels) => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi>()).ConvertPixelsToDips(pixels);
+        public int ConvertDipsToPixels(float dips, global::Microsoft.Graphics.Canvas.CanvasDpiRounding dpiRounding) => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi>()).ConvertDipsToPixels(dips, dpiRounding);
+        private global::Microsoft.Graphics.Canvas.ICanvasResourceCreator AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)]).Value;
+        public global::Microsoft.Graphics.Canvas.CanvasDevice Device { get => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>()).Device; }
+        private bool IsOverridableInterface(global::System.Guid iid) => false;
+        global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
+        {
+            ppv = global::System.IntPtr.Zero;
+            if (IsOverridableInterface(iid) || typeof(global::WinRT.IInspectable).GUID == iid)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            if (((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0)
+                return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled;
+            return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+        }
+        internal class _ICanvasVirtualImageSourceFactory : global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
+        {
+            private global::WinRT.IObjectReference _obj;
+            private static readonly global::WinRT.WeakLazy<_ICanvasVirtualImageSourceFactory> _instance = new();
+            internal static _ICanvasVirtualImageSourceFactory Instance => _instance.Value;
+            public _ICanvasVirtualImageSourceFactory()
+            {
+                _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSourceFactory))));
+            }
+            global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
+            bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+        }
+    }
+}
