@@ -10,6 +10,22 @@ namespace Microsoft.Graphics.Canvas
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::Microsoft.Graphics.Canvas.ICanvasRenderTarget _default => _defaultLazy.Value;
+        public CanvasRenderTarget(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float width, float height, float dpi) : this(((global::System.Func<global::WinRT.IObjectReference>)(() =>
+        {
+            nint __retval = _ICanvasRenderTargetFactory.Instance.CreateWithWidthAndHeightAndDpi(resourceCreator, width, height, dpi);
+            try
+            {
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }))())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
         internal CanvasRenderTarget(global::WinRT.IObjectReference objRef) : base(objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.ICanvasRenderTarget))));
@@ -30,6 +46,7 @@ namespace Microsoft.Graphics.Canvas
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private global::Microsoft.Graphics.Canvas.ICanvasRenderTarget AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasRenderTarget> _) => _default;
+        public global::Microsoft.Graphics.Canvas.CanvasDrawingSession CreateDrawingSession() => _default.CreateDrawingSession();
         private global::Microsoft.Graphics.Canvas.ICanvasBitmap AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasBitmap> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.ICanvasBitmap>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.ICanvasBitmap)]).Value;
         public global::Windows.Graphics.Imaging.BitmapSize SizeInPixels { get => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasBitmap>()).SizeInPixels; }
         public global::Windows.Foundation.Size Size { get => AsInternal(new InterfaceTag<global::Microsoft.Graphics.Canvas.ICanvasBitmap>()).Size; }
@@ -93,6 +110,25 @@ namespace Microsoft.Graphics.Canvas
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+            public unsafe nint CreateWithWidthAndHeightAndDpi(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float width, float height, float dpi)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, float, float, float, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), width, height, dpi, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                }
+
+            }
+
         }
     }
 }

@@ -320,6 +320,7 @@ namespace Microsoft.Graphics.Canvas
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.ICanvasRenderTarget))]
     public interface ICanvasRenderTarget : global::Microsoft.Graphics.Canvas.ICanvasBitmap
     {
+        global::Microsoft.Graphics.Canvas.CanvasDrawingSession CreateDrawingSession();
     }
 
     [global::System.Runtime.InteropServices.Guid("620DFDBB-9D08-406C-BFE6-D9B81E6DF8E7")]
@@ -327,6 +328,7 @@ namespace Microsoft.Graphics.Canvas
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.ICanvasRenderTargetFactory))]
     public interface ICanvasRenderTargetFactory
     {
+        global::Microsoft.Graphics.Canvas.CanvasRenderTarget CreateWithWidthAndHeightAndDpi(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float width, float height, float dpi);
     }
 
     [global::System.Runtime.InteropServices.Guid("C7D1FE37-DD57-45D7-BCC1-15625A21E8D5")]
