@@ -1134,6 +1134,72 @@ namespace ABI.Microsoft.Graphics.Canvas
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
+        global::Windows.Graphics.Imaging.BitmapSize global::Microsoft.Graphics.Canvas.ICanvasBitmap.SizeInPixels { get => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SizeInPixels; }
+
+        global::Windows.Foundation.Size global::Microsoft.Graphics.Canvas.ICanvasBitmap.Size { get => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).Size; }
+
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasBitmap.Bounds { get => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).Bounds; }
+
+        global::Windows.Graphics.DirectX.DirectXPixelFormat global::Microsoft.Graphics.Canvas.ICanvasBitmap.Format { get => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).Format; }
+
+        global::Microsoft.Graphics.Canvas.CanvasAlphaMode global::Microsoft.Graphics.Canvas.ICanvasBitmap.AlphaMode { get => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).AlphaMode; }
+
+        global::Windows.Foundation.IAsyncAction global::Microsoft.Graphics.Canvas.ICanvasBitmap.SaveAsync(string fileName) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SaveAsync(fileName);
+
+        global::Windows.Foundation.IAsyncAction global::Microsoft.Graphics.Canvas.ICanvasBitmap.SaveAsync(string fileName, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat fileFormat) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SaveAsync(fileName, fileFormat);
+
+        global::Windows.Foundation.IAsyncAction global::Microsoft.Graphics.Canvas.ICanvasBitmap.SaveAsync(string fileName, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat fileFormat, float quality) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SaveAsync(fileName, fileFormat, quality);
+
+        global::Windows.Foundation.IAsyncAction global::Microsoft.Graphics.Canvas.ICanvasBitmap.SaveAsync(global::Windows.Storage.Streams.IRandomAccessStream stream, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat fileFormat) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SaveAsync(stream, fileFormat);
+
+        global::Windows.Foundation.IAsyncAction global::Microsoft.Graphics.Canvas.ICanvasBitmap.SaveAsync(global::Windows.Storage.Streams.IRandomAccessStream stream, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat fileFormat, float quality) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SaveAsync(stream, fileFormat, quality);
+
+        byte[] global::Microsoft.Graphics.Canvas.ICanvasBitmap.GetPixelBytes() => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).GetPixelBytes();
+
+        byte[] global::Microsoft.Graphics.Canvas.ICanvasBitmap.GetPixelBytes(int left, int top, int width, int height) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).GetPixelBytes(left, top, width, height);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.GetPixelBytes(global::Windows.Storage.Streams.IBuffer buffer) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).GetPixelBytes(buffer);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.GetPixelBytes(global::Windows.Storage.Streams.IBuffer buffer, int left, int top, int width, int height) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).GetPixelBytes(buffer, left, top, width, height);
+
+        global::Windows.UI.Color[] global::Microsoft.Graphics.Canvas.ICanvasBitmap.GetPixelColors() => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).GetPixelColors();
+
+        global::Windows.UI.Color[] global::Microsoft.Graphics.Canvas.ICanvasBitmap.GetPixelColors(int left, int top, int width, int height) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).GetPixelColors(left, top, width, height);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.SetPixelBytes(byte[] valueElements) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SetPixelBytes(valueElements);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.SetPixelBytes(byte[] valueElements, int left, int top, int width, int height) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SetPixelBytes(valueElements, left, top, width, height);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.SetPixelBytes(global::Windows.Storage.Streams.IBuffer buffer) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SetPixelBytes(buffer);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.SetPixelBytes(global::Windows.Storage.Streams.IBuffer buffer, int left, int top, int width, int height) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SetPixelBytes(buffer, left, top, width, height);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.SetPixelColors(global::Windows.UI.Color[] valueElements) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SetPixelColors(valueElements);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.SetPixelColors(global::Windows.UI.Color[] valueElements, int left, int top, int width, int height) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).SetPixelColors(valueElements, left, top, width, height);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.CopyPixelsFromBitmap(global::Microsoft.Graphics.Canvas.CanvasBitmap otherBitmap) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).CopyPixelsFromBitmap(otherBitmap);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.CopyPixelsFromBitmap(global::Microsoft.Graphics.Canvas.CanvasBitmap otherBitmap, int destX, int destY) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).CopyPixelsFromBitmap(otherBitmap, destX, destY);
+
+        void global::Microsoft.Graphics.Canvas.ICanvasBitmap.CopyPixelsFromBitmap(global::Microsoft.Graphics.Canvas.CanvasBitmap otherBitmap, int destX, int destY, int sourceRectLeft, int sourceRectTop, int sourceRectWidth, int sourceRectHeight) => ((global::Microsoft.Graphics.Canvas.ICanvasBitmap)(global::WinRT.IWinRTObject)this).CopyPixelsFromBitmap(otherBitmap, destX, destY, sourceRectLeft, sourceRectTop, sourceRectWidth, sourceRectHeight);
+
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(global::WinRT.IWinRTObject)this).GetBounds(resourceCreator);
+
+        global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.ICanvasImage.GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Matrix3x2 transform) => ((global::Microsoft.Graphics.Canvas.ICanvasImage)(global::WinRT.IWinRTObject)this).GetBounds(resourceCreator, transform);
+
+        global::Windows.Graphics.DirectX.Direct3D11.Direct3DSurfaceDescription global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface.Description { get => ((global::Windows.Graphics.DirectX.Direct3D11.IDirect3DSurface)(global::WinRT.IWinRTObject)this).Description; }
+
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+
+        float global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.Dpi { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).Dpi; }
+
+        float global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.ConvertPixelsToDips(int pixels) => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).ConvertPixelsToDips(pixels);
+
+        int global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.ConvertDipsToPixels(float dips, global::Microsoft.Graphics.Canvas.CanvasDpiRounding dpiRounding) => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).ConvertDipsToPixels(dips, dpiRounding);
+
+        global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(global::WinRT.IWinRTObject)this).Device; }
+
     }
     [global::System.Runtime.InteropServices.GuidAttribute("620DFDBB-9D08-406C-BFE6-D9B81E6DF8E7")]
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

@@ -379,6 +379,19 @@ namespace ABI.Microsoft.Graphics.Canvas
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
+        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::WinRT.TypedEventSource<global::Microsoft.Graphics.Canvas.CanvasDevice, object>> _DeviceLost = new();
+        event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.CanvasDevice, object> global::Microsoft.Graphics.Canvas.ICanvasDevice.DeviceLost
+        {
+            add => _DeviceLost.GetValue((global::WinRT.IWinRTObject)this, (key) => new global::WinRT.TypedEventSource<global::Microsoft.Graphics.Canvas.CanvasDevice, object>(key.GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDevice).TypeHandle), 11)).Subscribe(value);
+            remove => _DeviceLost.GetValue((global::WinRT.IWinRTObject)this, (key) => new global::WinRT.TypedEventSource<global::Microsoft.Graphics.Canvas.CanvasDevice, object>(key.GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDevice).TypeHandle), 11)).Unsubscribe(value);
+        }
+
+        global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(global::WinRT.IWinRTObject)this).Device; }
+
+        void global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice.Trim() => ((global::Windows.Graphics.DirectX.Direct3D11.IDirect3DDevice)(global::WinRT.IWinRTObject)this).Trim();
+
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+
     }
 
     // IID: a name-based UUID (v5) made from the interface's full name; the real IID isn't in the code.
@@ -661,6 +674,8 @@ namespace ABI.Microsoft.Graphics.Canvas
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+
     }
 
     // IID: a name-based UUID (v5) made from the interface's full name; the real IID isn't in the code.
@@ -680,6 +695,8 @@ namespace ABI.Microsoft.Graphics.Canvas
         {
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
+
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
 
     }
 
@@ -790,6 +807,8 @@ namespace ABI.Microsoft.Graphics.Canvas
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
+        global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(global::WinRT.IWinRTObject)this).Device; }
+
     }
 
     // IID: a name-based UUID (v5) made from the interface's full name; the real IID isn't in the code.
@@ -809,6 +828,16 @@ namespace ABI.Microsoft.Graphics.Canvas
         {
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
+
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+
+        float global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.Dpi { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).Dpi; }
+
+        float global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.ConvertPixelsToDips(int pixels) => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).ConvertPixelsToDips(pixels);
+
+        int global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.ConvertDipsToPixels(float dips, global::Microsoft.Graphics.Canvas.CanvasDpiRounding dpiRounding) => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).ConvertDipsToPixels(dips, dpiRounding);
+
+        global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(global::WinRT.IWinRTObject)this).Device; }
 
     }
 }

@@ -18,5 +18,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
+        void global::System.IDisposable.Dispose() => ((global::System.IDisposable)(global::WinRT.IWinRTObject)this).Dispose();
+
     }
 }
