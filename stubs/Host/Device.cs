@@ -10,6 +10,7 @@ namespace Stubs
     {
     }
 
+    [ActivatableClass("Microsoft.Graphics.Canvas.CanvasDevice", typeof(IDeviceFactory))]
     internal sealed class DeviceFactory
     {
         CanvasDeviceModel shared;

@@ -22,11 +22,10 @@ namespace Stubs
             "oleaut32.dll", "api-ms-win-core-winrt-l1-1-0.dll", "kernel32.dll",
         };
 
-        static readonly Dictionary<string, Func<object>> Factories = new()
-        {
-            ["Microsoft.Graphics.Canvas.CanvasDevice"] = () => Proxy.Create<IDeviceFactory>(new DeviceFactory(), null),
-            ["Microsoft.Graphics.Canvas.CanvasRenderTarget"] = () => Proxy.Create<IRenderTargetFactory>(new RenderTargetFactory(), null),
-        };
+        // The factory of each runtime class, found by its [ActivatableClass] attribute.
+        static readonly Dictionary<string, Func<object>> Factories = typeof(Host).Assembly.GetTypes()
+            .SelectMany(t => t.GetCustomAttributes<ActivatableClassAttribute>().Select(a => (t, a)))
+            .ToDictionary(x => x.a.ClassName, x => (Func<object>)(() => Proxy.Create(x.a.FactoryInterface, Activator.CreateInstance(x.t, true), null)));
 
         static readonly ConcurrentDictionary<string, object> FactoryInstances = new();
         static bool registered;
@@ -67,6 +66,15 @@ namespace Stubs
             var target = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)ptr);
             return (target is Proxy p ? p.Model : target) as T;
         }
+    }
+
+    /// <summary>Names the runtime class whose factory this model is, and the interfaces the factory answers.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    internal sealed class ActivatableClassAttribute : Attribute
+    {
+        public ActivatableClassAttribute(string className, Type factoryInterface) { ClassName = className; FactoryInterface = factoryInterface; }
+        public string ClassName { get; }
+        public Type FactoryInterface { get; }
     }
 
     /// <summary>
@@ -152,11 +160,13 @@ namespace Stubs
         static readonly ConcurrentDictionary<Type, string> Names = new();
         static readonly ConcurrentDictionary<(Type, MethodInfo), MethodInfo> Targets = new();
 
-        internal static I Create<I>(object model, string className) where I : class
+        internal static I Create<I>(object model, string className) where I : class => (I)Create(typeof(I), model, className);
+
+        internal static object Create(Type i, object model, string className)
         {
-            var proxy = DispatchProxy.Create<I, Proxy>();
-            ((Proxy)(object)proxy).Model = model;
-            Defaults[proxy.GetType()] = typeof(I);
+            var proxy = DispatchProxy.Create(i, typeof(Proxy));
+            ((Proxy)proxy).Model = model;
+            Defaults[proxy.GetType()] = i;
             if (className != null) Names[proxy.GetType()] = className;
             return proxy;
         }

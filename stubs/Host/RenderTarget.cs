@@ -14,6 +14,7 @@ namespace Stubs
     {
     }
 
+    [ActivatableClass("Microsoft.Graphics.Canvas.CanvasRenderTarget", typeof(IRenderTargetFactory))]
     internal sealed class RenderTargetFactory
     {
         public IntPtr ActivateInstance() => throw new NotSupportedException();
