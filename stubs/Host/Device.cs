@@ -11,7 +11,7 @@ namespace Stubs
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.CanvasDevice", typeof(IDeviceFactory))]
-    internal sealed class DeviceFactory
+    internal sealed partial class DeviceFactory
     {
         CanvasDeviceModel shared;
 
@@ -31,7 +31,7 @@ namespace Stubs
         }
     }
 
-    internal sealed class CanvasDeviceModel
+    internal sealed partial class CanvasDeviceModel
     {
         public const int MaximumBitmapSize = 16384;
         readonly ICanvasDevice self;

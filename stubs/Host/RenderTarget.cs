@@ -27,7 +27,7 @@ namespace Stubs
         }
     }
 
-    internal sealed class RenderTarget
+    internal sealed partial class RenderTarget
     {
         internal readonly ICanvasRenderTarget Self;
         internal readonly Color[] Pixels;
@@ -81,7 +81,7 @@ namespace Stubs
     }
 
     /// <summary>Paints a render target's pixels: each shape covers the pixels whose centres it holds.</summary>
-    internal sealed class DrawingSession
+    internal sealed partial class DrawingSession
     {
         internal readonly ICanvasDrawingSession Self;
         readonly RenderTarget target;
