@@ -30,8 +30,6 @@ namespace WinRT
             }
         }
 
-        public ObjectReference<I> _As<I>() => _IActivationFactory.As<I>();
-
         public I AsInterface<I>() => _IActivationFactory.AsInterface<I>();
     }
 
@@ -40,9 +38,7 @@ namespace WinRT
     {
         public ActivationFactory() : base(typeof(T).Namespace, typeof(T).FullName) { }
 
-        internal static ActivationFactory<T> _factory = new ActivationFactory<T>();
-
-        public static ObjectReference<I> As<I>() => _factory._As<I>();
+        private static readonly ActivationFactory<T> _factory = new ActivationFactory<T>();
 
         public static ObjectReference<I> ActivateInstance<I>() => _factory._ActivateInstance<I>();
     }
