@@ -69,7 +69,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 if (__this is not null &&
-                    _Preview_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    _Preview_tokenTables.TryGetValue(__this, out var tokenTable) &&
                     tokenTable.RemoveEventHandler(token, out var handler))
                 {
                     __this.Preview -= handler;
@@ -89,7 +89,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 if (__this is not null &&
-                    _Print_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    _Print_tokenTables.TryGetValue(__this, out var tokenTable) &&
                     tokenTable.RemoveEventHandler(token, out var handler))
                 {
                     __this.Print -= handler;
@@ -109,7 +109,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 if (__this is not null &&
-                    _PrintTaskOptionsChanged_TokenTables.TryGetValue(__this, out var tokenTable) &&
+                    _PrintTaskOptionsChanged_tokenTables.TryGetValue(__this, out var tokenTable) &&
                     tokenTable.RemoveEventHandler(token, out var handler))
                 {
                     __this.PrintTaskOptionsChanged -= handler;
@@ -239,6 +239,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<nint, uint, int>)&Do_Abi_SetPageCount_7;
             vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<nint, uint, int>)&Do_Abi_SetIntermediatePageCount_8;
             return (nint)vftbl;
+        }
+
+        static ICanvasPrintDocument()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
     }
