@@ -55,13 +55,26 @@ namespace Microsoft.Graphics.Canvas.Svg
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Svg.ICanvasSvgElement))]
     public interface ICanvasSvgElement : global::System.IDisposable
     {
+        global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement Parent { get; }
     }
 
     [global::System.Runtime.InteropServices.Guid("CE0CBDC0-9D64-52E7-8263-36F9C6E06965")]
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Svg.ICanvasSvgNamedElement))]
-    public interface ICanvasSvgNamedElement : global::System.IDisposable
+    public interface ICanvasSvgNamedElement : global::System.IDisposable, global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgElement
     {
+        string TagName { get; }
+        global::Microsoft.Graphics.Canvas.Svg.CanvasSvgNamedElement CreateAndAppendNamedChildElement(string childName);
+        void AppendChild(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgElement child);
+        void RemoveChild(global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgElement child);
+        void SetAttribute(string attributeName, global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgAttribute attributeValue);
+        global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgAttribute GetAttribute(string attributeName);
+        void SetStringAttribute(string attributeName, string attributeValue);
+        string GetStringAttribute(string attributeName);
+        void SetFloatAttribute(string attributeName, float attributeValue);
+        float GetFloatAttribute(string attributeName);
+        void SetColorAttribute(string attributeName, global::Windows.UI.Color attributeValue);
+        global::Windows.UI.Color GetColorAttribute(string attributeName);
     }
 
     [global::System.Runtime.InteropServices.Guid("653786A8-F3AB-4083-991D-9748AA86BD6E")]
