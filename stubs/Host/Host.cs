@@ -53,7 +53,7 @@ namespace Stubs
         internal static T Project<T>(object standIn) where T : class
         {
             if (standIn == null) return null;
-            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.None);
+            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.CallerDefinedIUnknown);
             try { return MarshalInspectable<T>.FromAbi(ptr); }
             finally { Marshal.Release(ptr); }
         }
@@ -106,10 +106,31 @@ namespace Stubs
                 list.Add(new ComInterfaceEntry { IID = IidOf(i), Vtable = vtable });
             }
             if (list.Count > 0) list.Add(new ComInterfaceEntry { IID = IInspectable, Vtable = list[0].Vtable });
+            list.Insert(0, new ComInterfaceEntry { IID = IUnknown, Vtable = UnknownVtable });
             var mem = (ComInterfaceEntry*)RuntimeHelpers.AllocateTypeAssociatedMemory(type, sizeof(ComInterfaceEntry) * list.Count);
             for (int k = 0; k < list.Count; k++) mem[k] = list[k];
             return ((IntPtr)mem, list.Count);
         }
+
+        // The stand-in's own IUnknown, whose QueryInterface forwards to the runtime's: WinRT.Runtime hands back the
+        // managed object behind a COM object whose IUnknown is the runtime's own, so a result typed as an interface
+        // (e.g. ICanvasSvgAttribute) would reach the app as the stand-in itself rather than as its projected class.
+        // With an IUnknown of its own the stand-in is taken for a native object, as the real component is.
+        static readonly Guid IUnknown = new("00000000-0000-0000-C000-000000000046");
+        static readonly IntPtr RuntimeQueryInterface, UnknownVtable = MakeUnknownVtable(out RuntimeQueryInterface);
+
+        static IntPtr MakeUnknownVtable(out IntPtr runtimeQueryInterface)
+        {
+            GetIUnknownImpl(out runtimeQueryInterface, out var addRef, out var release);
+            var vtable = (IntPtr*)RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(StandInWrappers), 3 * sizeof(IntPtr));
+            vtable[0] = (IntPtr)(delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)&ForwardQueryInterface;
+            vtable[1] = addRef;
+            vtable[2] = release;
+            return (IntPtr)vtable;
+        }
+
+        [UnmanagedCallersOnly]
+        static int ForwardQueryInterface(IntPtr self, Guid* iid, IntPtr* ppv) => ((delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)RuntimeQueryInterface)(self, iid, ppv);
 
         static Guid IidOf(Type i)
         {
@@ -131,7 +152,7 @@ namespace Stubs
 
         internal IntPtr QueryInterface(object obj, Guid iid)
         {
-            var unknown = GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.None);
+            var unknown = GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.CallerDefinedIUnknown);
             try
             {
                 Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, in iid, out var ptr));
