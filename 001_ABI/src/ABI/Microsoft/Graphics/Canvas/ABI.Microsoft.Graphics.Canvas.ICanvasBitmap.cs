@@ -464,7 +464,7 @@ namespace ABI.Microsoft.Graphics.Canvas
             try
             {
                 __buffer = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.CreateMarshaler2(buffer);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[16](ThisPtr, global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.GetAbi(__buffer)));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[18](ThisPtr, global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.GetAbi(__buffer)));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
@@ -482,7 +482,7 @@ namespace ABI.Microsoft.Graphics.Canvas
             try
             {
                 __buffer = global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.CreateMarshaler2(buffer);
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, int, int, int, int>**)ThisPtr)[17](ThisPtr, global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.GetAbi(__buffer), left, top, width, height));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int, int, int, int, int>**)ThisPtr)[19](ThisPtr, global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.GetAbi(__buffer), left, top, width, height));
                 global::System.GC.KeepAlive(_obj);
             }
             finally
@@ -499,7 +499,7 @@ namespace ABI.Microsoft.Graphics.Canvas
             int __retval_length = 0; nint __retval_data = 0;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[18](ThisPtr, &__retval_length, &__retval_data));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[16](ThisPtr, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
             }
@@ -517,7 +517,7 @@ namespace ABI.Microsoft.Graphics.Canvas
             int __retval_length = 0; nint __retval_data = 0;
             try
             {
-                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int, int, int, int*, nint*, int>**)ThisPtr)[19](ThisPtr, left, top, width, height, &__retval_length, &__retval_data));
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, int, int, int, int*, nint*, int>**)ThisPtr)[17](ThisPtr, left, top, width, height, &__retval_length, &__retval_data));
                 global::System.GC.KeepAlive(_obj);
                 return global::WinRT.MarshalBlittable<byte>.FromAbiArray((__retval_length, __retval_data));
             }
@@ -868,11 +868,13 @@ namespace ABI.Microsoft.Graphics.Canvas
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetPixelBytes_10(nint thisPtr, nint buffer)
+        private static unsafe int Do_Abi_GetPixelBytes_10(nint thisPtr, int* ____return_value__Size, nint* __return_value__)
         {
+            *____return_value__Size = default; *__return_value__ = default;
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).GetPixelBytes(global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromAbi(buffer));
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).GetPixelBytes();
+                (*____return_value__Size, *__return_value__) = global::WinRT.MarshalBlittable<byte>.FromManagedArray(__result);
             }
             catch (global::System.Exception __exception__)
             {
@@ -883,11 +885,13 @@ namespace ABI.Microsoft.Graphics.Canvas
         }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
-        private static unsafe int Do_Abi_GetPixelBytes_11(nint thisPtr, nint buffer, int left, int top, int width, int height)
+        private static unsafe int Do_Abi_GetPixelBytes_11(nint thisPtr, int left, int top, int width, int height, int* ____return_value__Size, nint* __return_value__)
         {
+            *____return_value__Size = default; *__return_value__ = default;
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).GetPixelBytes(global::WinRT.MarshalInterface<global::Windows.Storage.Streams.IBuffer>.FromAbi(buffer), left, top, width, height);
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).GetPixelBytes(left, top, width, height);
+                (*____return_value__Size, *__return_value__) = global::WinRT.MarshalBlittable<byte>.FromManagedArray(__result);
             }
             catch (global::System.Exception __exception__)
             {
@@ -945,8 +949,8 @@ namespace ABI.Microsoft.Graphics.Canvas
             vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat, float, nint*, int>)&Do_Abi_SaveAsync_7;
             vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat, nint*, int>)&Do_Abi_SaveAsync_8;
             vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.CanvasBitmapFileFormat, float, nint*, int>)&Do_Abi_SaveAsync_9;
-            vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_GetPixelBytes_10;
-            vftbl[17] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int, int, int, int, int>)&Do_Abi_GetPixelBytes_11;
+            vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>)&Do_Abi_GetPixelBytes_10;
+            vftbl[17] = (nint)(delegate* unmanaged[Stdcall]<nint, int, int, int, int, int*, nint*, int>)&Do_Abi_GetPixelBytes_11;
             vftbl[18] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_GetPixelBytes_12;
             vftbl[19] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int, int, int, int, int>)&Do_Abi_GetPixelBytes_13;
             vftbl[20] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>)&Do_Abi_GetPixelColors_14;
