@@ -294,9 +294,19 @@ namespace Microsoft.Graphics.Canvas
         global::Microsoft.Graphics.Canvas.CanvasUnits Units { get; set; }
         global::System.Nullable<global::Microsoft.Graphics.Canvas.CanvasBufferPrecision> EffectBufferPrecision { get; set; }
         global::Windows.Graphics.Imaging.BitmapSize EffectTileSize { get; set; }
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(float opacity);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(float opacity, global::Windows.Foundation.Rect clipRectangle);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Windows.Foundation.Rect clipRectangle);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(float opacity, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(float opacity, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform);
+        global::Microsoft.Graphics.Canvas.CanvasActiveLayer CreateLayer(float opacity, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Windows.Foundation.Rect clipRectangle, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform, global::Microsoft.Graphics.Canvas.CanvasLayerOptions layerOptions);
         void DrawGlyphRun(global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Text.CanvasFontFace fontFace, float fontSize, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph[] glyphs, bool isSideways, uint bidiLevel, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush);
         void DrawGlyphRun(global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Text.CanvasFontFace fontFace, float fontSize, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph[] glyphs, bool isSideways, uint bidiLevel, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode measuringMode);
         void DrawGlyphRun(global::System.Numerics.Vector2 point, global::Microsoft.Graphics.Canvas.Text.CanvasFontFace fontFace, float fontSize, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph[] glyphs, bool isSideways, uint bidiLevel, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush brush, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode measuringMode, string localeName, string textString, int[] clusterMapIndices, uint textPosition);
+        global::Microsoft.Graphics.Canvas.CanvasSpriteBatch CreateSpriteBatch();
     }
 
     [global::System.Runtime.InteropServices.Guid("53A4CA6B-F462-59E8-877A-BC462EBE55DF")]
@@ -361,6 +371,7 @@ namespace Microsoft.Graphics.Canvas
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.ICanvasSpriteBatch))]
     public interface ICanvasSpriteBatch : global::System.IDisposable, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi
     {
+        void Draw(global::Microsoft.Graphics.Canvas.CanvasBitmap bitmap, global::Windows.Foundation.Rect destRect);
     }
 
     [global::System.Runtime.InteropServices.Guid("882E3C3A-5725-409C-9E76-F80B3BACF1B4")]

@@ -817,12 +817,6 @@ namespace ABI.Microsoft.Graphics.Canvas
     internal interface ICanvasSpriteBatch : global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch
     {
         public static nint AbiToProjectionVftablePtr;
-        private static unsafe nint InitAbiToProjectionVftablePtr()
-        {
-            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSpriteBatch), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
-            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            return (nint)vftbl;
-        }
 
         static ICanvasSpriteBatch()
         {
@@ -838,6 +832,47 @@ namespace ABI.Microsoft.Graphics.Canvas
         int global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi.ConvertDipsToPixels(float dips, global::Microsoft.Graphics.Canvas.CanvasDpiRounding dpiRounding) => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi)(global::WinRT.IWinRTObject)this).ConvertDipsToPixels(dips, dpiRounding);
 
         global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device { get => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(global::WinRT.IWinRTObject)this).Device; }
+
+        unsafe void global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch.Draw(global::Microsoft.Graphics.Canvas.CanvasBitmap bitmap, global::Windows.Foundation.Rect destRect)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __bitmap = default;
+            try
+            {
+                __bitmap = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.CreateMarshaler2(bitmap);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.GetAbi(__bitmap), destRect));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.DisposeMarshaler(__bitmap);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Draw_0(nint thisPtr, nint bitmap, global::Windows.Foundation.Rect destRect)
+        {
+            try
+            {
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasSpriteBatch>(thisPtr).Draw(global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasBitmap>.FromAbi(bitmap), destRect);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasSpriteBatch), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, int>)&Do_Abi_Draw_0;
+            return (nint)vftbl;
+        }
 
     }
 }

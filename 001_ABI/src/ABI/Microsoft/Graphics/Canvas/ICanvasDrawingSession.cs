@@ -6336,9 +6336,389 @@ internal unsafe partial interface ICanvasDrawingSession : global::Microsoft.Grap
             return 0;
         }
 
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(float opacity)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint*, int>**)ThisPtr)[175](ThisPtr, opacity, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            nint __retval = default;
+            try
+            {
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[176](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(float opacity, global::Windows.Foundation.Rect clipRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, global::Windows.Foundation.Rect, nint*, int>**)ThisPtr)[177](ThisPtr, opacity, clipRectangle, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Windows.Foundation.Rect clipRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            nint __retval = default;
+            try
+            {
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, nint*, int>**)ThisPtr)[178](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush), clipRectangle, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(float opacity, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __clipGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __clipGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(clipGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint, nint*, int>**)ThisPtr)[179](ThisPtr, opacity, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__clipGeometry), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__clipGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            global::WinRT.ObjectReferenceValue __clipGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                __clipGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(clipGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>**)ThisPtr)[180](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__clipGeometry), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__clipGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(float opacity, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __clipGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __clipGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(clipGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint, global::System.Numerics.Matrix3x2, nint*, int>**)ThisPtr)[181](ThisPtr, opacity, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__clipGeometry), geometryTransform, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__clipGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            global::WinRT.ObjectReferenceValue __clipGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                __clipGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(clipGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, global::System.Numerics.Matrix3x2, nint*, int>**)ThisPtr)[182](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__clipGeometry), geometryTransform, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__clipGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasActiveLayer global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateLayer(float opacity, global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush opacityBrush, global::Windows.Foundation.Rect clipRectangle, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform, global::Microsoft.Graphics.Canvas.CanvasLayerOptions layerOptions)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __opacityBrush = default;
+            global::WinRT.ObjectReferenceValue __clipGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __opacityBrush = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.CreateMarshaler2(opacityBrush);
+                __clipGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(clipGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint, global::Windows.Foundation.Rect, nint, global::System.Numerics.Matrix3x2, global::Microsoft.Graphics.Canvas.CanvasLayerOptions, nint*, int>**)ThisPtr)[183](ThisPtr, opacity, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.GetAbi(__opacityBrush), clipRectangle, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__clipGeometry), geometryTransform, layerOptions, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.DisposeMarshaler(__opacityBrush);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__clipGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasSpriteBatch global::Microsoft.Graphics.Canvas.ICanvasDrawingSession.CreateSpriteBatch()
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.ICanvasDrawingSession).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[187](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_169(nint thisPtr, float opacity, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(opacity);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_170(nint thisPtr, nint opacityBrush, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.FromAbi(opacityBrush));
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_171(nint thisPtr, float opacity, global::Windows.Foundation.Rect clipRectangle, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(opacity, clipRectangle);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_172(nint thisPtr, nint opacityBrush, global::Windows.Foundation.Rect clipRectangle, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.FromAbi(opacityBrush), clipRectangle);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_173(nint thisPtr, float opacity, nint clipGeometry, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(opacity, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(clipGeometry));
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_174(nint thisPtr, nint opacityBrush, nint clipGeometry, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.FromAbi(opacityBrush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(clipGeometry));
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_175(nint thisPtr, float opacity, nint clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(opacity, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(clipGeometry), geometryTransform);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_176(nint thisPtr, nint opacityBrush, nint clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.FromAbi(opacityBrush), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(clipGeometry), geometryTransform);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateLayer_177(nint thisPtr, float opacity, nint opacityBrush, global::Windows.Foundation.Rect clipRectangle, nint clipGeometry, global::System.Numerics.Matrix3x2 geometryTransform, global::Microsoft.Graphics.Canvas.CanvasLayerOptions layerOptions, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateLayer(opacity, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>.FromAbi(opacityBrush), clipRectangle, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(clipGeometry), geometryTransform, layerOptions);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasActiveLayer>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateSpriteBatch_181(nint thisPtr, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasDrawingSession>(thisPtr).CreateSpriteBatch();
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSpriteBatch>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         private static unsafe nint InitAbiToProjectionVftablePtr()
         {
-            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasDrawingSession), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 181);
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasDrawingSession), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 182);
             *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
             vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.UI.Color, int>)&Do_Abi_Clear_0;
             vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector4, int>)&Do_Abi_Clear_1;
@@ -6509,9 +6889,19 @@ internal unsafe partial interface ICanvasDrawingSession : global::Microsoft.Grap
             vftbl[172] = (nint)(delegate* unmanaged[Stdcall]<void*, void*, int>)&Do_Abi_put_EffectBufferPrecision_166;
             vftbl[173] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Graphics.Imaging.BitmapSize*, int>)&Do_Abi_get_EffectTileSize_167;
             vftbl[174] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.Graphics.Imaging.BitmapSize, int>)&Do_Abi_put_EffectTileSize_168;
+            vftbl[175] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint*, int>)&Do_Abi_CreateLayer_169;
+            vftbl[176] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>)&Do_Abi_CreateLayer_170;
+            vftbl[177] = (nint)(delegate* unmanaged[Stdcall]<nint, float, global::Windows.Foundation.Rect, nint*, int>)&Do_Abi_CreateLayer_171;
+            vftbl[178] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Windows.Foundation.Rect, nint*, int>)&Do_Abi_CreateLayer_172;
+            vftbl[179] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint, nint*, int>)&Do_Abi_CreateLayer_173;
+            vftbl[180] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, nint, nint*, int>)&Do_Abi_CreateLayer_174;
+            vftbl[181] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint, global::System.Numerics.Matrix3x2, nint*, int>)&Do_Abi_CreateLayer_175;
+            vftbl[182] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, nint, global::System.Numerics.Matrix3x2, nint*, int>)&Do_Abi_CreateLayer_176;
+            vftbl[183] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint, global::Windows.Foundation.Rect, nint, global::System.Numerics.Matrix3x2, global::Microsoft.Graphics.Canvas.CanvasLayerOptions, nint*, int>)&Do_Abi_CreateLayer_177;
             vftbl[184] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, void*, float, int, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph*, byte, uint, void*, int>)&Do_Abi_DrawGlyphRun_178;
             vftbl[185] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, void*, float, int, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph*, byte, uint, void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, int>)&Do_Abi_DrawGlyphRun_179;
             vftbl[186] = (nint)(delegate* unmanaged[Stdcall]<void*, global::System.Numerics.Vector2, void*, float, int, global::Microsoft.Graphics.Canvas.Text.CanvasGlyph*, byte, uint, void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, void*, void*, int, int*, uint, int>)&Do_Abi_DrawGlyphRun_180;
+            vftbl[187] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_CreateSpriteBatch_181;
             return (nint)vftbl;
         }
 
