@@ -58,8 +58,8 @@ namespace Microsoft.Graphics.Canvas
             internal static global::Microsoft.Graphics.Canvas.ICanvasBitmapStatics Instance => (global::Microsoft.Graphics.Canvas.ICanvasBitmapStatics)(object)_instance.Value;
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             public _ICanvasBitmapStatics()
             {
                 _obj = global::WinRT.ActivationFactory.Get("Microsoft.Graphics.Canvas.CanvasBitmap", global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.ICanvasBitmapStatics))));
