@@ -1,5 +1,5 @@
-// Stand-in for the native graphics component: an offscreen render target that keeps its pixels in an
-// array, and the drawing session that paints them (see Host.cs).
+// Stand-in for the native graphics component: an offscreen render target, a bitmap (Bitmap.cs) whose
+// pixels the drawing session paints (see Host.cs).
 using System;
 using System.Numerics;
 using Microsoft.Graphics.Canvas;
@@ -27,57 +27,17 @@ namespace Stubs
         }
     }
 
-    internal sealed partial class RenderTarget
+    internal sealed partial class RenderTarget : Bitmap
     {
         internal readonly ICanvasRenderTarget Self;
-        internal readonly Color[] Pixels;
-        internal readonly int Width, Height;
-        readonly CanvasDevice device;
 
         public RenderTarget(CanvasDevice device, float width, float height, float dpi)
+            : base(device, (int)Math.Round(width * dpi / 96), (int)Math.Round(height * dpi / 96), dpi, DirectXPixelFormat.B8G8R8A8UIntNormalized)
         {
-            this.device = device;
-            Dpi = dpi;
-            Width = (int)Math.Round(width * dpi / 96);
-            Height = (int)Math.Round(height * dpi / 96);
-            Pixels = new Color[Width * Height];
             Self = Proxy.Create<ICanvasRenderTarget>(this, "Microsoft.Graphics.Canvas.CanvasRenderTarget");
         }
 
-        public float Dpi { get; }
-
-        public CanvasDevice Device => device;
-
-        public BitmapSize SizeInPixels => new BitmapSize { Width = (uint)Width, Height = (uint)Height };
-
-        public Size Size => new Size(Width * 96 / Dpi, Height * 96 / Dpi);
-
-        public Rect Bounds => new Rect(new Point(0, 0), Size);
-
-        public DirectXPixelFormat Format => DirectXPixelFormat.B8G8R8A8UIntNormalized;
-
-        public CanvasAlphaMode AlphaMode => CanvasAlphaMode.Premultiplied;
-
-        public float ConvertPixelsToDips(int pixels) => pixels * 96 / Dpi;
-
-        public int ConvertDipsToPixels(float dips, CanvasDpiRounding dpiRounding)
-        {
-            var pixels = dips * Dpi / 96;
-            return dpiRounding switch
-            {
-                CanvasDpiRounding.Floor => (int)Math.Floor(pixels),
-                CanvasDpiRounding.Round => (int)Math.Round(pixels),
-                _ => (int)Math.Ceiling(pixels),
-            };
-        }
-
-        public Color[] GetPixelColors() => (Color[])Pixels.Clone();
-
         public CanvasDrawingSession CreateDrawingSession() => Host.Project<CanvasDrawingSession>(new DrawingSession(this).Self);
-
-        public void Dispose()
-        {
-        }
     }
 
     /// <summary>Paints a render target's pixels: each shape covers the pixels whose centres it holds.</summary>
