@@ -58,12 +58,16 @@ namespace Stubs
             finally { Marshal.Release(ptr); }
         }
 
-        /// <summary>The stand-in object behind a projected object handed back to the host.</summary>
+        /// <summary>
+        /// The stand-in object behind a projected object handed back to the host (an argument of an interface
+        /// type comes back as the stand-in object itself).
+        /// </summary>
         internal static unsafe T Unwrap<T>(object projected) where T : class
         {
             if (projected == null) return null;
-            var ptr = ((IWinRTObject)projected).NativeObject.ThisPtr;
-            var target = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)ptr);
+            var target = projected is IWinRTObject rcw
+                ? ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)rcw.NativeObject.ThisPtr)
+                : projected;
             return (target is Proxy p ? p.Model : target) as T;
         }
     }
@@ -148,6 +152,12 @@ namespace Stubs
 
 namespace Stubs
 {
+    /// <summary>A model that takes every call of its proxy itself (a command list records a drawing session's calls).</summary>
+    internal interface ICallSink
+    {
+        object Call(MethodInfo method, object[] args);
+    }
+
     /// <summary>
     /// One generic stand-in object: it implements a projected interface at run time and hands each call to
     /// the member of the same name and parameter types on its model; a member the model lacks throws
@@ -177,6 +187,7 @@ namespace Stubs
 
         protected override object Invoke(MethodInfo method, object[] args)
         {
+            if (Model is ICallSink sink) return sink.Call(method, args);
             var target = Targets.GetOrAdd((Model.GetType(), method), key => Find(key.Item1, key.Item2));
             if (target == null) throw new NotImplementedException(method.DeclaringType.Name + "." + method.Name);
             try
