@@ -53,7 +53,7 @@ public class ImageTests
 
         var bitmap = CanvasBitmap.CreateFromColors(device, new[] { Red, Blue }, 2, 1, 96);
         var image = new CanvasImageBrush(device, bitmap) { ExtendX = CanvasEdgeBehavior.Wrap, SourceRectangle = new Rect(0, 0, 2, 1), Transform = Matrix3x2.CreateTranslation(1, 0) };
-        Assert.Equal(bitmap.GetPixelColors(), ((ICanvasBitmap)image.Image).GetPixelColors());
+        Assert.Equal(bitmap, image.Image);
         Assert.Equal(new Rect(0, 0, 2, 1), image.SourceRectangle);
         Assert.Equal((CanvasEdgeBehavior.Wrap, Matrix3x2.CreateTranslation(1, 0)), (image.ExtendX, image.Transform));
 
