@@ -67,8 +67,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject { get; } = true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
         private global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrush AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Brushes.ICanvasImageBrush> _) => _default;  
         private global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush> _) => ((global::System.Lazy<global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush>)_lazyInterfaces[typeof(global::Microsoft.Graphics.Canvas.Brushes.ICanvasBrush)]).Value;
@@ -168,8 +168,8 @@ global::System.Numerics.Matrix3x2 global::Microsoft.Graphics.Canvas.Brushes.ICan
 
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject { get; } = false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
             private static global::WinRT.WeakLazy<global::Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush._ICanvasImageBrushFactory> _instance = new();
             public _ICanvasImageBrushFactory()

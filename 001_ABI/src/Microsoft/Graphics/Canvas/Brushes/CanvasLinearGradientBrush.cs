@@ -119,8 +119,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private ICanvasLinearGradientBrush AsInternal(InterfaceTag<ICanvasLinearGradientBrush> _)
         {
             return this._default;
@@ -235,8 +235,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             private static global::WinRT.WeakLazy<_ICanvasLinearGradientBrushFactory> _instance = new global::WinRT.WeakLazy<_ICanvasLinearGradientBrushFactory>();
             public _ICanvasLinearGradientBrushFactory()
             {
@@ -339,8 +339,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             private static readonly global::WinRT.WeakLazy<_ICanvasLinearGradientBrushStatics> _instance = new global::WinRT.WeakLazy<_ICanvasLinearGradientBrushStatics>();
             public _ICanvasLinearGradientBrushStatics()
             {

@@ -119,8 +119,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private ICanvasRadialGradientBrush AsInternal(InterfaceTag<ICanvasRadialGradientBrush> _)
         {
             return this._default;
@@ -241,8 +241,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             private static global::WinRT.WeakLazy<_ICanvasRadialGradientBrushFactory> _instance = new global::WinRT.WeakLazy<_ICanvasRadialGradientBrushFactory>();
             public _ICanvasRadialGradientBrushFactory()
             {
@@ -345,8 +345,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             private static readonly global::WinRT.WeakLazy<_ICanvasRadialGradientBrushStatics> _instance = new global::WinRT.WeakLazy<_ICanvasRadialGradientBrushStatics>();
             public _ICanvasRadialGradientBrushStatics()
             {

@@ -133,8 +133,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
         bool IWinRTObject.HasUnwrappableNativeObject => true;
         WinRT.IObjectReference IWinRTObject.NativeObject => _inner;
-        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; }
-        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; }
+        ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
+        ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
         private bool IsOverridableInterface(Guid iid) => false;
         CustomQueryInterfaceResult ICustomQueryInterface.GetInterface(ref Guid iid, out IntPtr ppv)
         {
@@ -155,8 +155,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
 
             WinRT.IObjectReference IWinRTObject.NativeObject => _obj;
             bool IWinRTObject.HasUnwrappableNativeObject => false;
-            ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; }
-            ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; }
+            ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
+            ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
 
             private nint ThisPtr => _obj.ThisPtr;
             public _ICanvasSolidColorBrushFactory()
@@ -190,8 +190,8 @@ namespace Microsoft.Graphics.Canvas.Brushes
             internal static ICanvasSolidColorBrushStatics Instance => (ICanvasSolidColorBrushStatics)(object)_instance.Value;
             WinRT.IObjectReference IWinRTObject.NativeObject => _obj;
             bool IWinRTObject.HasUnwrappableNativeObject => false;
-            ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; }
-            ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; }
+            ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
+            ConcurrentDictionary<RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
             private static readonly WeakLazy<_ICanvasSolidColorBrushStatics> _instance = new();
             public _ICanvasSolidColorBrushStatics()
             {

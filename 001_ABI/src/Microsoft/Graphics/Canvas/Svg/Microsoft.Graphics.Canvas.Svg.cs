@@ -37,8 +37,8 @@ namespace Microsoft.Graphics.Canvas.Svg
         /// <summary>
         /// These are get-only auto-properties, so they can be assigned only during construction.
         /// </summary>
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPaintAttribute AsInternal(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPaintAttribute.InterfaceTag<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPaintAttribute> _) => _default;
         /// <summary>
         /// The tag type picks the overload. The dictionary entry for the interface must exist and
@@ -177,8 +177,8 @@ namespace Microsoft.Graphics.Canvas.Svg
         /// <summary>
         /// These are get-only auto-properties, so they can be assigned only during construction.
         /// </summary>
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPathAttribute AsInternal(global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPathAttribute.InterfaceTag<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPathAttribute> _) => _default;
         public global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreatePathGeometry() => _default.CreatePathGeometry();
         /// <summary>

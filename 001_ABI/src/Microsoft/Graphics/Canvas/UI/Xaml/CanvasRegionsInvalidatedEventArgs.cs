@@ -42,8 +42,8 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
 
         private global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasRegionsInvalidatedEventArgs AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasRegionsInvalidatedEventArgs> _) => _default;
         WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData { get; }
+        System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
         /// <summary>
         /// Forwards to the native object on every read.

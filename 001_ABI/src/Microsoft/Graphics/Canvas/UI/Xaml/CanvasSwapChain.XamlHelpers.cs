@@ -29,9 +29,9 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
 
             WinRT.IObjectReference WinRT.IWinRTObject.NativeObject => _obj;
             bool WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, IObjectReference> WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
 
-            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<RuntimeTypeHandle, object> WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             private static global::WinRT.WeakLazy<_ICanvasImageSourceFactory> _instance = new();
             public _ICanvasImageSourceFactory()
             {
