@@ -51,8 +51,8 @@ namespace Microsoft.Graphics.Canvas.UI.Composition
             internal static global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics Instance => (global::Microsoft.Graphics.Canvas.UI.Composition.ICanvasCompositionStatics)(object)_instance.Value;
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+            global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
             /// <summary>
             /// Built on the first access to Instance and shared by every forwarding call.
             /// </summary>

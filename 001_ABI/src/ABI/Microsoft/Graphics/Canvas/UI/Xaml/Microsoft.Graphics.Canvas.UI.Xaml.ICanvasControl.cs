@@ -7,7 +7,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     [global::System.Runtime.InteropServices.Guid("F006E06D-79DB-484F-B898-479CF069C0F5")]
     internal partial interface ICanvasControl : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
-        public static nint AbiToProjectionVftablePtr;
+        public static nint AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources = new();
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>> _Draw = new();
@@ -407,7 +407,6 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             }
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_CreateResources_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -416,7 +415,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>.FromAbi(handler);
-                *token = _CreateResources_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _CreateResources_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.CreateResources += __handler;
             }
             catch (global::System.Exception __exception__)
@@ -427,7 +426,6 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>>> _Draw_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_Draw_3(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -436,7 +434,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs>.FromAbi(handler);
-                *token = _Draw_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _Draw_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.Draw += __handler;
             }
             catch (global::System.Exception __exception__)
