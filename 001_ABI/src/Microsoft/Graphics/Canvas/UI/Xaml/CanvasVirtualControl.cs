@@ -40,6 +40,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         public bool ReadyToDraw { get => _default.ReadyToDraw; }
         public event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs> RegionsInvalidated { add => _default.RegionsInvalidated += value; remove => _default.RegionsInvalidated -= value; }
         public global::Windows.UI.Color ClearColor { get => _default.ClearColor; set => _default.ClearColor = value; }
+        public global::Microsoft.Graphics.Canvas.CanvasDrawingSession CreateDrawingSession(global::Windows.Foundation.Rect region) => _default.CreateDrawingSession(region);
         public void SuspendDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession) => _default.SuspendDrawingSession(drawingSession);
         public void ResumeDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession) => _default.ResumeDrawingSession(drawingSession);
         public void Invalidate() => _default.Invalidate();

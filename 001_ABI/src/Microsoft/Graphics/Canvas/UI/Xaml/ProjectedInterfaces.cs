@@ -84,6 +84,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
         bool ReadyToDraw { get; }
         event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs> RegionsInvalidated;
         global::Windows.UI.Color ClearColor { get; set; }
+        global::Microsoft.Graphics.Canvas.CanvasDrawingSession CreateDrawingSession(global::Windows.Foundation.Rect region);
         void SuspendDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession);
         void ResumeDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession);
         void Invalidate();
@@ -100,6 +101,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource))]
     public interface ICanvasVirtualImageSource : global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi
     {
+        global::Microsoft.Graphics.Canvas.CanvasDrawingSession CreateDrawingSession(global::Windows.UI.Color clearColor, global::Windows.Foundation.Rect updateRectangle);
         void SuspendDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession);
         void ResumeDrawingSession(global::Microsoft.Graphics.Canvas.CanvasDrawingSession drawingSession);
         void Invalidate();
@@ -118,5 +120,9 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSourceFactory))]
     public interface ICanvasVirtualImageSourceFactory
     {
+        global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource CreateWithSize(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, global::Windows.Foundation.Size size);
+        global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource CreateWithWidthAndHeight(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, float width, float height);
+        global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource CreateWithWidthAndHeightAndDpi(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float width, float height, float dpi);
+        global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource CreateWithWidthAndHeightAndDpiAndAlphaMode(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float width, float height, float dpi, global::Microsoft.Graphics.Canvas.CanvasAlphaMode alphaMode);
     }
 }

@@ -24,7 +24,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         /// <summary>
         /// The implementation vftable used when returning an implementation of ICanvasVirtualControl.
         /// </summary>
-        public static unsafe nint AbiToProjectionVftablePtr;
+        public static unsafe nint AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
 
         /// <summary>
         /// A mapping of event instances to their registration token tables for ICanvasVirtualControl.
@@ -538,7 +538,6 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             }
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>>> _CreateResources_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_CreateResources_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -547,7 +546,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs>.FromAbi(handler);
-                *token = _CreateResources_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _CreateResources_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.CreateResources += __handler;
             }
             catch (global::System.Exception __exception__)
@@ -558,7 +557,6 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_RegionsInvalidated_3(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -567,7 +565,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>.FromAbi(handler);
-                *token = _RegionsInvalidated_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _RegionsInvalidated_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.RegionsInvalidated += __handler;
             }
             catch (global::System.Exception __exception__)
@@ -610,6 +608,41 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             return 0;
         }
 
+        unsafe global::Microsoft.Graphics.Canvas.CanvasDrawingSession global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl.CreateDrawingSession(global::Windows.Foundation.Rect region)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint*, int>**)ThisPtr)[13](ThisPtr, region, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateDrawingSession_7(nint thisPtr, global::Windows.Foundation.Rect region, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl>(thisPtr).CreateDrawingSession(region);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         private static unsafe nint InitAbiToProjectionVftablePtr()
         {
             nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasVirtualControl), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 22);
@@ -621,6 +654,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, global::WinRT.EventRegistrationToken, int>)&Do_Abi_remove_RegionsInvalidated_4;
             vftbl[11] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, int>)&Do_Abi_put_ClearColor_5;
             vftbl[12] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color*, int>)&Do_Abi_get_ClearColor_6;
+            vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect, nint*, int>)&Do_Abi_CreateDrawingSession_7;
             vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_SuspendDrawingSession_8;
             vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_ResumeDrawingSession_9;
             vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, int>)&Do_Abi_Invalidate_10;

@@ -10,7 +10,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
     [global::System.Runtime.InteropServices.Guid("DF342987-4FE6-4BCD-B885-2AD3E6EF9FCE")]
     internal partial interface ICanvasVirtualImageSource : global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi, global::Microsoft.Graphics.Canvas.ICanvasResourceCreator
     {
-        public static IntPtr AbiToProjectionVftablePtr;
+        public static IntPtr AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_TokenTables =
             new global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>>();
 
@@ -215,7 +215,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         // The source of the RegionsInvalidated event of one object.
         private sealed class EventSource_RegionsInvalidated : global::WinRT.TypedEventSource<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>
         {
-            public EventSource_RegionsInvalidated(global::WinRT.IWinRTObject obj) : base(obj.GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource).TypeHandle), 11)
+            public EventSource_RegionsInvalidated(global::WinRT.IWinRTObject obj) : base(obj.GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource).TypeHandle), 13)
             {
             }
         }
@@ -341,7 +341,6 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             }
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>>> _RegionsInvalidated_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_RegionsInvalidated_7(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -350,8 +349,43 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs>.FromAbi(handler);
-                *token = _RegionsInvalidated_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _RegionsInvalidated_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.RegionsInvalidated += __handler;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.CanvasDrawingSession global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.CreateDrawingSession(global::Windows.UI.Color clearColor, global::Windows.Foundation.Rect updateRectangle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, global::Windows.Foundation.Rect, nint*, int>**)ThisPtr)[6](ThisPtr, clearColor, updateRectangle, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CreateDrawingSession_0(nint thisPtr, global::Windows.UI.Color clearColor, global::Windows.Foundation.Rect updateRectangle, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource>(thisPtr).CreateDrawingSession(clearColor, updateRectangle);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasDrawingSession>.FromManaged(__result);
             }
             catch (global::System.Exception __exception__)
             {
@@ -365,6 +399,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
         {
             nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasVirtualImageSource), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 16);
             *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Color, global::Windows.Foundation.Rect, nint*, int>)&Do_Abi_CreateDrawingSession_0;
             vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_SuspendDrawingSession_2;
             vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_ResumeDrawingSession_3;
             vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, int>)&Do_Abi_Invalidate_4;
