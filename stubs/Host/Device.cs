@@ -17,7 +17,7 @@ namespace Stubs
 
         public IntPtr ActivateInstance() => Host.Wrappers.QueryInterface(CanvasDeviceModel.Create(false), typeof(ICanvasDevice).GUID);
 
-        public CanvasDevice CreateWithForceSoftwareRendererOption(bool forceSoftwareRenderer) => Host.Project<CanvasDevice>(CanvasDeviceModel.Create(forceSoftwareRenderer));
+        public CanvasDevice CreateWithForceSoftwareRendererOption(bool forceSoftwareRenderer) => Host.ProjectNew<CanvasDevice>(CanvasDeviceModel.Create(forceSoftwareRenderer));
 
         public CanvasDevice GetSharedDevice() => GetSharedDevice(false);
 

@@ -58,6 +58,18 @@ namespace Stubs
             finally { Marshal.Release(ptr); }
         }
 
+        /// <summary>
+        /// The projected class over a new stand-in, for a factory method that a public constructor calls: made by the
+        /// class's own object-reference constructor, outside WinRT's cache of wrappers, so that the object the
+        /// constructor makes and registers is the one that later calls hand back (an event's sender, a property).
+        /// </summary>
+        internal static T ProjectNew<T>(object standIn) where T : class
+        {
+            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.None);
+            try { return (T)Activator.CreateInstance(typeof(T), BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { ComWrappersSupport.GetObjectReferenceForInterface(ptr) }, null); }
+            finally { Marshal.Release(ptr); }
+        }
+
         /// <summary>The stand-in object behind a projected object handed back to the host.</summary>
         internal static unsafe T Unwrap<T>(object projected) where T : class
         {
@@ -105,6 +117,10 @@ namespace Stubs
                 if (vtable == IntPtr.Zero) continue;
                 list.Add(new ComInterfaceEntry { IID = IidOf(i), Vtable = vtable });
             }
+            // an object of another framework that a job only hands along answers for its default interface, named by its
+            // [Guid], with IInspectable's vtable alone: none of that interface's members is called
+            if (!type.IsInterface && type.IsDefined(typeof(GuidAttribute), false))
+                list.Add(new ComInterfaceEntry { IID = type.GUID, Vtable = WinRT.IInspectable.Vftbl.AbiToProjectionVftablePtr });
             if (list.Count > 0) list.Add(new ComInterfaceEntry { IID = IInspectable, Vtable = list[0].Vtable });
             var mem = (ComInterfaceEntry*)RuntimeHelpers.AllocateTypeAssociatedMemory(type, sizeof(ComInterfaceEntry) * list.Count);
             for (int k = 0; k < list.Count; k++) mem[k] = list[k];
