@@ -62,7 +62,7 @@ namespace Stubs
 
         public Bitmap(CanvasDevice device, int width, int height, float dpi, DirectXPixelFormat format)
         {
-            if (!(width > 0 && height > 0 && dpi > 0)) throw new ArgumentException("The size and the DPI must be positive.");
+            if (!(width >= 0 && height >= 0 && dpi > 0)) throw new ArgumentException("The size can't be negative and the DPI must be positive.");
             if (format != DirectXPixelFormat.B8G8R8A8UIntNormalized && format != DirectXPixelFormat.R8G8B8A8UIntNormalized)
                 throw new ArgumentException("The stand-in keeps 8-bit BGRA or RGBA pixels.");
             this.device = device;
