@@ -1,27 +1,17 @@
 // Stand-in for the native graphics component and the Direct3D objects it is made from: a Direct3D device
 // that counts its Trim calls, and devices made from one (see Host.cs).
 using System;
-using System.Runtime.InteropServices;
 using Microsoft.Graphics.Canvas;
 using Windows.Graphics.DirectX.Direct3D11;
-using WinRT;
 
 namespace Stubs
 {
     /// <summary>Direct3D objects of the Windows SDK, reached through its own projection.</summary>
     public static class Direct3D
     {
-        public static IDirect3DDevice CreateDevice() => Rcw<IDirect3DDevice>(Proxy.Create<IDirect3DDevice>(new DeviceModel(), null));
+        public static IDirect3DDevice CreateDevice() => Host.Project<IDirect3DDevice>(Proxy.Create<IDirect3DDevice>(new DeviceModel(), null));
 
         public static int Trims(IDirect3DDevice device) => Host.Unwrap<DeviceModel>(device).Trims;
-
-        // An RCW over the stand-in, as the Windows SDK's projection gives one for a Direct3D object.
-        static T Rcw<T>(object standIn)
-        {
-            var ptr = Host.Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.None);
-            try { return ComWrappersSupport.CreateRcwForComObject<T>(ptr); }
-            finally { Marshal.Release(ptr); }
-        }
 
         sealed class DeviceModel
         {
