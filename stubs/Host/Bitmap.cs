@@ -18,7 +18,7 @@ namespace Stubs
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.CanvasBitmap", typeof(IBitmapFactory))]
-    internal sealed class BitmapFactory
+    internal sealed partial class BitmapFactory
     {
         public CanvasBitmap CreateFromBytes(ICanvasResourceCreator resourceCreator, byte[] bytes, int widthInPixels, int heightInPixels, DirectXPixelFormat format)
         {

@@ -10,12 +10,12 @@ using Windows.UI;
 
 namespace Stubs
 {
-    public interface IRenderTargetFactory : WinRT.Interop.IActivationFactory, ICanvasRenderTargetFactory
+    public interface IRenderTargetFactory : WinRT.Interop.IActivationFactory, ICanvasRenderTargetFactory, ICanvasRenderTargetStatics
     {
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.CanvasRenderTarget", typeof(IRenderTargetFactory))]
-    internal sealed class RenderTargetFactory
+    internal sealed partial class RenderTargetFactory
     {
         public IntPtr ActivateInstance() => throw new NotSupportedException();
 
