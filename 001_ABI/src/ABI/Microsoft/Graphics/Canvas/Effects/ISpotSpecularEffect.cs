@@ -715,5 +715,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return (nint)vftbl;
         }
 
+        static ISpotSpecularEffect()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }

@@ -279,5 +279,10 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return (nint)vftbl;
         }
 
+        static IStraightenEffect()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
     }
 }
