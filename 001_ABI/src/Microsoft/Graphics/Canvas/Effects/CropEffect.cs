@@ -57,8 +57,8 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// These caches are per instance and keyed by runtime type handle. The concurrent
         /// dictionaries let several threads query interfaces on one wrapper.
         /// </summary>
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         /// <summary>
         /// The crop-specific members go through _defaultLazy, so that interface object is built
         /// once, on first use.

@@ -24,7 +24,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
 
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
 
@@ -32,7 +32,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private global::Microsoft.Graphics.Canvas.Effects.IDirectionalBlurEffect _default => _defaultLazy.Value;
 
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         global::Microsoft.Graphics.Canvas.Effects.IDirectionalBlurEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.IDirectionalBlurEffect> _) => _default;
 
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;

@@ -68,8 +68,8 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Caches interface query results per type. A ConcurrentDictionary lets calls from several
         /// threads share it.
         /// </summary>
-        ConcurrentDictionary<System.RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; }
-        ConcurrentDictionary<System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; }
+        ConcurrentDictionary<System.RuntimeTypeHandle, IObjectReference> IWinRTObject.QueryInterfaceCache { get; } = new();
+        ConcurrentDictionary<System.RuntimeTypeHandle, object> IWinRTObject.AdditionalTypeData { get; } = new();
         /// <summary>
         /// The InterfaceTag argument only selects the overload by type. Its value is never read.
         /// </summary>

@@ -40,8 +40,8 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
         private global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.IHighlightsAndShadowsEffect> _) => _default;
 
@@ -240,8 +240,8 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
 
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; }
-        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; }
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
+        global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
 
         private global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.IHueRotationEffect> _) => _default;
 
