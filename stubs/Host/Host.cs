@@ -53,17 +53,21 @@ namespace Stubs
         internal static T Project<T>(object standIn) where T : class
         {
             if (standIn == null) return null;
-            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.None);
+            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.CallerDefinedIUnknown);
             try { return MarshalInspectable<T>.FromAbi(ptr); }
             finally { Marshal.Release(ptr); }
         }
 
-        /// <summary>The stand-in object behind a projected object handed back to the host.</summary>
+        /// <summary>
+        /// The stand-in object behind a projected object handed back to the host (an argument of an interface
+        /// type comes back as the stand-in object itself).
+        /// </summary>
         internal static unsafe T Unwrap<T>(object projected) where T : class
         {
             if (projected == null) return null;
-            var ptr = ((IWinRTObject)projected).NativeObject.ThisPtr;
-            var target = ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)ptr);
+            var target = projected is IWinRTObject rcw
+                ? ComWrappers.ComInterfaceDispatch.GetInstance<object>((ComWrappers.ComInterfaceDispatch*)rcw.NativeObject.ThisPtr)
+                : projected;
             return (target is Proxy p ? p.Model : target) as T;
         }
     }
@@ -106,10 +110,31 @@ namespace Stubs
                 list.Add(new ComInterfaceEntry { IID = IidOf(i), Vtable = vtable });
             }
             if (list.Count > 0) list.Add(new ComInterfaceEntry { IID = IInspectable, Vtable = list[0].Vtable });
+            list.Insert(0, new ComInterfaceEntry { IID = IUnknown, Vtable = UnknownVtable });
             var mem = (ComInterfaceEntry*)RuntimeHelpers.AllocateTypeAssociatedMemory(type, sizeof(ComInterfaceEntry) * list.Count);
             for (int k = 0; k < list.Count; k++) mem[k] = list[k];
             return ((IntPtr)mem, list.Count);
         }
+
+        // The stand-in's own IUnknown, whose QueryInterface forwards to the runtime's: WinRT.Runtime hands back the
+        // managed object behind a COM object whose IUnknown is the runtime's own, so a result typed as an interface
+        // (e.g. ICanvasSvgAttribute) would reach the app as the stand-in itself rather than as its projected class.
+        // With an IUnknown of its own the stand-in is taken for a native object, as the real component is.
+        static readonly Guid IUnknown = new("00000000-0000-0000-C000-000000000046");
+        static readonly IntPtr RuntimeQueryInterface, UnknownVtable = MakeUnknownVtable(out RuntimeQueryInterface);
+
+        static IntPtr MakeUnknownVtable(out IntPtr runtimeQueryInterface)
+        {
+            GetIUnknownImpl(out runtimeQueryInterface, out var addRef, out var release);
+            var vtable = (IntPtr*)RuntimeHelpers.AllocateTypeAssociatedMemory(typeof(StandInWrappers), 3 * sizeof(IntPtr));
+            vtable[0] = (IntPtr)(delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)&ForwardQueryInterface;
+            vtable[1] = addRef;
+            vtable[2] = release;
+            return (IntPtr)vtable;
+        }
+
+        [UnmanagedCallersOnly]
+        static int ForwardQueryInterface(IntPtr self, Guid* iid, IntPtr* ppv) => ((delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)RuntimeQueryInterface)(self, iid, ppv);
 
         static Guid IidOf(Type i)
         {
@@ -131,7 +156,7 @@ namespace Stubs
 
         internal IntPtr QueryInterface(object obj, Guid iid)
         {
-            var unknown = GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.None);
+            var unknown = GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.CallerDefinedIUnknown);
             try
             {
                 Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, in iid, out var ptr));
@@ -148,6 +173,12 @@ namespace Stubs
 
 namespace Stubs
 {
+    /// <summary>A model that takes every call of its proxy itself (a command list records a drawing session's calls).</summary>
+    internal interface ICallSink
+    {
+        object Call(MethodInfo method, object[] args);
+    }
+
     /// <summary>
     /// One generic stand-in object: it implements a projected interface at run time and hands each call to
     /// the member of the same name and parameter types on its model; a member the model lacks throws
@@ -177,6 +208,7 @@ namespace Stubs
 
         protected override object Invoke(MethodInfo method, object[] args)
         {
+            if (Model is ICallSink sink) return sink.Call(method, args);
             var target = Targets.GetOrAdd((Model.GetType(), method), key => Find(key.Item1, key.Item2));
             if (target == null) throw new NotImplementedException(method.DeclaringType.Name + "." + method.Name);
             try
