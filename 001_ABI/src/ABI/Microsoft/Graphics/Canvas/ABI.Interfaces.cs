@@ -3239,16 +3239,57 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     {
         public static nint AbiToProjectionVftablePtr;
 
-        private static unsafe nint InitAbiToProjectionVftablePtr()
-        {
-            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPixelShaderEffectFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
-            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            return (nint)vftbl;
-        }
-
         static IPixelShaderEffectFactory()
         {
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Effects.PixelShaderEffect global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffectFactory.Create(byte[] shaderCode)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffectFactory).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            object __shaderCode = null;
+            int __shaderCode_length = 0; nint __shaderCode_data = 0;
+            nint __retval = default;
+            try
+            {
+                __shaderCode = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(shaderCode);
+                (__shaderCode_length, __shaderCode_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__shaderCode);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, nint, nint*, int>**)ThisPtr)[6](ThisPtr, __shaderCode_length, __shaderCode_data, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.PixelShaderEffect>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__shaderCode);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Create_0(nint thisPtr, int __shaderCodeSize, nint shaderCode, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffectFactory>(thisPtr).Create(global::WinRT.MarshalBlittable<byte>.FromAbiArray((__shaderCodeSize, shaderCode)));
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.PixelShaderEffect>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPixelShaderEffectFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, int, nint, nint*, int>)&Do_Abi_Create_0;
+            return (nint)vftbl;
         }
 
     }

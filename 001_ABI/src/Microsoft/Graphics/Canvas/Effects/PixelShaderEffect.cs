@@ -10,6 +10,22 @@ namespace Microsoft.Graphics.Canvas.Effects
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect _default => _defaultLazy.Value;
+        public PixelShaderEffect(byte[] shaderCode) : this(((global::System.Func<global::WinRT.IObjectReference>)(() =>
+        {
+            nint __retval = _IPixelShaderEffectFactory.Instance.Create(shaderCode);
+            try
+            {
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }))())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
         internal PixelShaderEffect(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect))));
@@ -34,6 +50,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect> _) => _default;
+        public global::System.Collections.Generic.IDictionary<string, object> Properties { get => _default.Properties; }
         public global::Windows.Graphics.Effects.IGraphicsEffectSource Source1 { get => _default.Source1; set => _default.Source1 = value; }
         public global::Windows.Graphics.Effects.IGraphicsEffectSource Source2 { get => _default.Source2; set => _default.Source2 = value; }
         public global::Windows.Graphics.Effects.IGraphicsEffectSource Source3 { get => _default.Source3; set => _default.Source3 = value; }
@@ -106,6 +123,27 @@ namespace Microsoft.Graphics.Canvas.Effects
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+            public unsafe nint Create(byte[] shaderCode)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                object __shaderCode = null;
+                int __shaderCode_length = 0; nint __shaderCode_data = 0;
+                nint __retval = default;
+                try
+                {
+                    __shaderCode = global::WinRT.MarshalBlittable<byte>.CreateMarshalerArray(shaderCode);
+                    (__shaderCode_length, __shaderCode_data) = global::WinRT.MarshalBlittable<byte>.GetAbiArray(__shaderCode);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, nint, nint*, int>**)ThisPtr)[6](ThisPtr, __shaderCode_length, __shaderCode_data, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalBlittable<byte>.DisposeMarshalerArray(__shaderCode);
+                }
+
+            }
+
         }
     }
 }

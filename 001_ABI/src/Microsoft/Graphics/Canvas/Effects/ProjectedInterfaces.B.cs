@@ -79,6 +79,7 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect))]
     public interface IPixelShaderEffect : global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect
     {
+        global::System.Collections.Generic.IDictionary<string, object> Properties { get; }
         global::Windows.Graphics.Effects.IGraphicsEffectSource Source1 { get; set; }
         global::Windows.Graphics.Effects.IGraphicsEffectSource Source2 { get; set; }
         global::Windows.Graphics.Effects.IGraphicsEffectSource Source3 { get; set; }
@@ -120,6 +121,7 @@ namespace Microsoft.Graphics.Canvas.Effects
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Effects.IPixelShaderEffectFactory))]
     public interface IPixelShaderEffectFactory
     {
+        global::Microsoft.Graphics.Canvas.Effects.PixelShaderEffect Create(byte[] shaderCode);
     }
 
     [global::System.Runtime.InteropServices.Guid("6CCE09EC-F847-5661-AF4B-531DD3DD7D6E")]

@@ -2184,6 +2184,48 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return 0;
         }
 
+        static IPixelShaderEffect()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
+        unsafe global::System.Collections.Generic.IDictionary<string, object> global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect.Properties
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[13](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Properties_7(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IDictionary<string, object>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPixelShaderEffect>(thisPtr).Properties);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         private static unsafe nint InitAbiToProjectionVftablePtr()
         {
             nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IPixelShaderEffect), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 68);
@@ -2195,6 +2237,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Source6_4;
             vftbl[11] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Source7_5;
             vftbl[12] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Source8_6;
+            vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Properties_7;
             vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_Source1_8;
             vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_put_Source1_9;
             vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_put_Source2_10;
@@ -2256,11 +2299,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             vftbl[72] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation, int>)&Do_Abi_put_Source8Interpolation_66;
             vftbl[73] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, byte*, int>)&Do_Abi_IsSupported_67;
             return (nint)vftbl;
-        }
-
-        static IPixelShaderEffect()
-        {
-            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
     }
