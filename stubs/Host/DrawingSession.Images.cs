@@ -25,7 +25,12 @@ namespace Stubs
                 finally { Transform = outer; }
                 return;
             }
-            var bitmap = Host.Unwrap<Bitmap>(image) ?? throw new ArgumentException("The stand-in draws bitmaps and command lists.");
+            if (Host.Unwrap<EffectModel>(image) is EffectModel effect)
+            {
+                DrawEffect(effect, x, y);
+                return;
+            }
+            var bitmap = Host.Unwrap<Bitmap>(image) ?? throw new ArgumentException("The stand-in draws bitmaps, command lists and effects.");
             DrawBitmap(bitmap, new Rect(new Point(x, y), bitmap.Size));
         }
 

@@ -22,7 +22,8 @@ namespace Stubs
             "oleaut32.dll", "api-ms-win-core-winrt-l1-1-0.dll", "kernel32.dll",
         };
 
-        // The factory of each runtime class, found by its [ActivatableClass] attribute.
+        // The factory of each runtime class, found by its [ActivatableClass] attribute (the effect classes without one
+        // share the generic EffectFactory).
         static readonly Dictionary<string, Func<object>> Factories = typeof(Host).Assembly.GetTypes()
             .SelectMany(t => t.GetCustomAttributes<ActivatableClassAttribute>().Select(a => (t, a)))
             .ToDictionary(x => x.a.ClassName, x => (Func<object>)(() => Proxy.Create(x.a.FactoryInterface, Activator.CreateInstance(x.t, true), null)));
@@ -41,7 +42,7 @@ namespace Stubs
             ComWrappersSupport.RegisterTypeRuntimeClassNameLookup(Proxy.ClassNameOf);
             ActivationFactory.ActivationHandler = (className, iid) =>
             {
-                if (!Factories.TryGetValue(className, out var make)) return IntPtr.Zero;
+                if (!Factories.TryGetValue(className, out var make) && !EffectFactory.All.TryGetValue(className, out make)) return IntPtr.Zero;
                 var factory = FactoryInstances.GetOrAdd(className, _ => make());
                 return Wrappers.QueryInterface(factory, iid);
             };
