@@ -4214,16 +4214,61 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
     {
         public static nint AbiToProjectionVftablePtr;
 
-        private static unsafe nint InitAbiToProjectionVftablePtr()
-        {
-            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextLayoutFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 0);
-            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
-            return (nint)vftbl;
-        }
-
         static ICanvasTextLayoutFactory()
         {
             AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutFactory.Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, string textString, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat textFormat, float requestedWidth, float requestedHeight)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutFactory).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __resourceCreator = default;
+            global::WinRT.MarshalString __textString = null;
+            global::WinRT.ObjectReferenceValue __textFormat = default;
+            nint __retval = default;
+            try
+            {
+                __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                __textString = global::WinRT.MarshalString.CreateMarshaler(textString);
+                __textFormat = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(textFormat);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, float, float, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), global::WinRT.MarshalString.GetAbi(__textString), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__textFormat), requestedWidth, requestedHeight, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                global::WinRT.MarshalString.DisposeMarshaler(__textString);
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__textFormat);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Create_0(nint thisPtr, nint resourceCreator, nint textString, nint textFormat, float requestedWidth, float requestedHeight, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutFactory>(thisPtr).Create(global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.FromAbi(resourceCreator), global::WinRT.MarshalString.FromAbi(textString), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.FromAbi(textFormat), requestedWidth, requestedHeight);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        private static unsafe nint InitAbiToProjectionVftablePtr()
+        {
+            nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextLayoutFactory), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, float, float, nint*, int>)&Do_Abi_Create_0;
+            return (nint)vftbl;
         }
 
     }

@@ -55,6 +55,9 @@ namespace Microsoft.Graphics.Canvas.Text
         public global::Windows.UI.Text.FontStretch Stretch { get => _default.Stretch; }
         public global::Windows.UI.Text.FontStyle Style { get => _default.Style; }
         public bool HasCharacter(uint unicodeValue) => _default.HasCharacter(unicodeValue);
+        public global::Windows.UI.Text.FontWeight Weight { get => _default.Weight; }
+        public global::System.Collections.Generic.IReadOnlyDictionary<string, string> FamilyNames { get => _default.FamilyNames; }
+        public int[] GetGlyphIndices(uint[] inputElements) => _default.GetGlyphIndices(inputElements);
         private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
         public void Dispose() => AsInternal(new InterfaceTag<global::System.IDisposable>()).Dispose();
         private bool IsOverridableInterface(global::System.Guid iid) => false;

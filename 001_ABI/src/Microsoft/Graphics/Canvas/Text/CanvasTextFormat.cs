@@ -34,6 +34,12 @@ namespace Microsoft.Graphics.Canvas.Text
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
         private global::Microsoft.Graphics.Canvas.Text.ICanvasTextFormat AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Text.ICanvasTextFormat> _) => _default;
+        public string FontFamily { get => _default.FontFamily; set => _default.FontFamily = value; }
+        public float FontSize { get => _default.FontSize; set => _default.FontSize = value; }
+        public global::Windows.UI.Text.FontStyle FontStyle { get => _default.FontStyle; set => _default.FontStyle = value; }
+        public global::Windows.UI.Text.FontWeight FontWeight { get => _default.FontWeight; set => _default.FontWeight = value; }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment HorizontalAlignment { get => _default.HorizontalAlignment; set => _default.HorizontalAlignment = value; }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping WordWrapping { get => _default.WordWrapping; set => _default.WordWrapping = value; }
         private bool IsOverridableInterface(global::System.Guid iid) => false;
         global::System.Runtime.InteropServices.CustomQueryInterfaceResult global::System.Runtime.InteropServices.ICustomQueryInterface.GetInterface(ref global::System.Guid iid, out nint ppv)
         {

@@ -10,6 +10,22 @@ namespace Microsoft.Graphics.Canvas.Text
         private readonly global::System.Collections.Generic.Dictionary<global::System.Type, object> _lazyInterfaces;
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout _default => _defaultLazy.Value;
+        public CanvasTextLayout(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, string textString, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat textFormat, float requestedWidth, float requestedHeight) : this(((global::System.Func<global::WinRT.IObjectReference>)(() =>
+        {
+            nint __retval = _ICanvasTextLayoutFactory.Instance.Create(resourceCreator, textString, textFormat, requestedWidth, requestedHeight);
+            try
+            {
+                return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+        }))())
+        {
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
+            global::WinRT.ComWrappersHelper.Init(_inner, false);
+        }
         internal CanvasTextLayout(global::WinRT.IObjectReference objRef)
         {
             _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout))));
@@ -82,6 +98,11 @@ namespace Microsoft.Graphics.Canvas.Text
         public global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation VerticalGlyphOrientation { get => _default.VerticalGlyphOrientation; set => _default.VerticalGlyphOrientation = value; }
         public global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment OpticalAlignment { get => _default.OpticalAlignment; set => _default.OpticalAlignment = value; }
         public bool LastLineWrapping { get => _default.LastLineWrapping; set => _default.LastLineWrapping = value; }
+        public global::Windows.Foundation.Rect LayoutBounds { get => _default.LayoutBounds; }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics[] LineMetrics { get => _default.LineMetrics; }
+        public global::Microsoft.Graphics.Canvas.Text.CanvasClusterMetrics[] ClusterMetrics { get => _default.ClusterMetrics; }
+        public global::System.Numerics.Vector2 GetCaretPosition(int characterIndex, bool trailingSideOfCharacter) => _default.GetCaretPosition(characterIndex, trailingSideOfCharacter);
+        public global::Windows.UI.Text.FontWeight GetFontWeight(int characterIndex) => _default.GetFontWeight(characterIndex);
         private global::System.IDisposable AsInternal(InterfaceTag<global::System.IDisposable> _) => ((global::System.Lazy<global::System.IDisposable>)_lazyInterfaces[typeof(global::System.IDisposable)]).Value;
         public void Dispose() => AsInternal(new InterfaceTag<global::System.IDisposable>()).Dispose();
         private bool IsOverridableInterface(global::System.Guid iid) => false;
@@ -121,6 +142,31 @@ namespace Microsoft.Graphics.Canvas.Text
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> global::WinRT.IWinRTObject.QueryInterfaceCache { get; } = new();
             global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData { get; } = new();
+            public unsafe nint Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, string textString, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat textFormat, float requestedWidth, float requestedHeight)
+            {
+                var ThisPtr = _obj.ThisPtr;
+                global::WinRT.ObjectReferenceValue __resourceCreator = default;
+                global::WinRT.MarshalString __textString = null;
+                global::WinRT.ObjectReferenceValue __textFormat = default;
+                nint __retval = default;
+                try
+                {
+                    __resourceCreator = global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.CreateMarshaler2(resourceCreator);
+                    __textString = global::WinRT.MarshalString.CreateMarshaler(textString);
+                    __textFormat = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.CreateMarshaler2(textFormat);
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, float, float, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.GetAbi(__resourceCreator), global::WinRT.MarshalString.GetAbi(__textString), global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.GetAbi(__textFormat), requestedWidth, requestedHeight, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return __retval;
+                }
+                finally
+                {
+                    global::WinRT.MarshalInterface<global::Microsoft.Graphics.Canvas.ICanvasResourceCreator>.DisposeMarshaler(__resourceCreator);
+                    global::WinRT.MarshalString.DisposeMarshaler(__textString);
+                    global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat>.DisposeMarshaler(__textFormat);
+                }
+
+            }
+
         }
     }
 }

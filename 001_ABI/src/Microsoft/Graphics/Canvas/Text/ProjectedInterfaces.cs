@@ -30,6 +30,9 @@ namespace Microsoft.Graphics.Canvas.Text
         global::Windows.UI.Text.FontStretch Stretch { get; }
         global::Windows.UI.Text.FontStyle Style { get; }
         bool HasCharacter(uint unicodeValue);
+        global::Windows.UI.Text.FontWeight Weight { get; }
+        global::System.Collections.Generic.IReadOnlyDictionary<string, string> FamilyNames { get; }
+        int[] GetGlyphIndices(uint[] inputElements);
     }
 
     [global::System.Runtime.InteropServices.Guid("0A5BFB92-1F3C-459F-9D7E-A6289DD093C0")]
@@ -132,12 +135,18 @@ namespace Microsoft.Graphics.Canvas.Text
         uint GetBidiLevel(int characterIndex, out int characterCount);
     }
 
-    // No member of CanvasTextFormat is called through this interface anywhere in the code yet.
+    // The members the text jobs call: the properties that layouts and DrawText read from a format.
     [global::System.Runtime.InteropServices.Guid("27743C09-8A5D-5D16-ACF1-70ECF1389EC6")]
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextFormat))]
     public interface ICanvasTextFormat
     {
+        string FontFamily { get; set; }
+        float FontSize { get; set; }
+        global::Windows.UI.Text.FontStyle FontStyle { get; set; }
+        global::Windows.UI.Text.FontWeight FontWeight { get; set; }
+        global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment HorizontalAlignment { get; set; }
+        global::Microsoft.Graphics.Canvas.Text.CanvasWordWrapping WordWrapping { get; set; }
     }
 
     [global::System.Runtime.InteropServices.Guid("8A927515-33FC-4C92-A6AA-94A8F29C140B")]
@@ -147,12 +156,13 @@ namespace Microsoft.Graphics.Canvas.Text
     {
     }
 
-    // Implemented by app code; the code only passes it around (SetInlineObject, CustomTrimmingSign, DrawInlineObject).
+    // Implemented by app code; a layout measures it by its Size and passes it around (SetInlineObject, CustomTrimmingSign, DrawInlineObject).
     [global::System.Runtime.InteropServices.Guid("CB74FF75-F60B-5077-B0C6-BE843A272A83")]
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextInlineObject))]
     public interface ICanvasTextInlineObject
     {
+        global::Windows.Foundation.Size Size { get; }
     }
 
     [global::System.Runtime.InteropServices.Guid("BAE63E54-48AE-4446-A2C7-B6EF93806C20")]
@@ -212,6 +222,11 @@ namespace Microsoft.Graphics.Canvas.Text
         global::Microsoft.Graphics.Canvas.Text.CanvasVerticalGlyphOrientation VerticalGlyphOrientation { get; set; }
         global::Microsoft.Graphics.Canvas.Text.CanvasOpticalAlignment OpticalAlignment { get; set; }
         bool LastLineWrapping { get; set; }
+        global::Windows.Foundation.Rect LayoutBounds { get; }
+        global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics[] LineMetrics { get; }
+        global::Microsoft.Graphics.Canvas.Text.CanvasClusterMetrics[] ClusterMetrics { get; }
+        global::System.Numerics.Vector2 GetCaretPosition(int characterIndex, bool trailingSideOfCharacter);
+        global::Windows.UI.Text.FontWeight GetFontWeight(int characterIndex);
     }
 
     [global::System.Runtime.InteropServices.Guid("9C1F7179-ACD0-4680-93D5-95A6247E8F6B")]
@@ -219,6 +234,7 @@ namespace Microsoft.Graphics.Canvas.Text
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextLayoutFactory))]
     public interface ICanvasTextLayoutFactory
     {
+        global::Microsoft.Graphics.Canvas.Text.CanvasTextLayout Create(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, string textString, global::Microsoft.Graphics.Canvas.Text.CanvasTextFormat textFormat, float requestedWidth, float requestedHeight);
     }
 
     [global::System.Runtime.InteropServices.Guid("7F2B8FFD-6935-4F60-B409-6394A19C5EBC")]

@@ -2050,21 +2050,190 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             return 0;
         }
 
+        static ICanvasTextLayout()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout.LayoutBounds
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Windows.Foundation.Rect __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>**)ThisPtr)[6](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics[] global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout.LineMetrics
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                int __retval_length = 0; nint __retval_data = 0;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[9](ThisPtr, &__retval_length, &__retval_data));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalNonBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics>.FromAbiArray((__retval_length, __retval_data));
+                }
+                finally
+                {
+                    global::WinRT.MarshalNonBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics>.DisposeAbiArray((__retval_length, __retval_data));
+                }
+
+            }
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Text.CanvasClusterMetrics[] global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout.ClusterMetrics
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                int __retval_length = 0; nint __retval_data = 0;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[13](ThisPtr, &__retval_length, &__retval_data));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasClusterMetrics>.FromAbiArray((__retval_length, __retval_data));
+                }
+                finally
+                {
+                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasClusterMetrics>.DisposeAbiArray((__retval_length, __retval_data));
+                }
+
+            }
+        }
+
+        unsafe global::System.Numerics.Vector2 global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout.GetCaretPosition(int characterIndex, bool trailingSideOfCharacter)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::System.Numerics.Vector2 __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, byte, global::System.Numerics.Vector2*, int>**)ThisPtr)[20](ThisPtr, characterIndex, (byte)(trailingSideOfCharacter ? 1 : 0), &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        unsafe global::Windows.UI.Text.FontWeight global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout.GetFontWeight(int characterIndex)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.UI.Text.FontWeight __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, global::Windows.UI.Text.FontWeight*, int>**)ThisPtr)[44](ThisPtr, characterIndex, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_LayoutBounds_0(nint thisPtr, global::Windows.Foundation.Rect* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout>(thisPtr).LayoutBounds;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_LineMetrics_3(nint thisPtr, int* __valueSize, nint* value)
+        {
+            *__valueSize = default; *value = default;
+            try
+            {
+                (*__valueSize, *value) = global::WinRT.MarshalNonBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics>.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout>(thisPtr).LineMetrics);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_ClusterMetrics_7(nint thisPtr, int* __valueSize, nint* value)
+        {
+            *__valueSize = default; *value = default;
+            try
+            {
+                (*__valueSize, *value) = global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasClusterMetrics>.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout>(thisPtr).ClusterMetrics);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetCaretPosition_14(nint thisPtr, int characterIndex, byte trailingSideOfCharacter, global::System.Numerics.Vector2* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout>(thisPtr).GetCaretPosition(characterIndex, trailingSideOfCharacter != 0);
+                *__return_value__ = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetFontWeight_38(nint thisPtr, int characterIndex, global::Windows.UI.Text.FontWeight* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasTextLayout>(thisPtr).GetFontWeight(characterIndex);
+                *__return_value__ = __result;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         private static unsafe nint InitAbiToProjectionVftablePtr()
         {
             nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasTextLayout), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 93);
             *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>)&Do_Abi_get_LayoutBounds_0;
             vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection*, int>)&Do_Abi_get_Direction_1;
             vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasTextDirection, int>)&Do_Abi_put_Direction_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>)&Do_Abi_get_LineMetrics_3;
             vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_get_DefaultFontSize_4;
             vftbl[11] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStretch*, int>)&Do_Abi_get_DefaultFontStretch_5;
             vftbl[12] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontStyle*, int>)&Do_Abi_get_DefaultFontStyle_6;
+            vftbl[13] = (nint)(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>)&Do_Abi_get_ClusterMetrics_7;
             vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_get_IncrementalTabStop_8;
             vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<nint, float, int>)&Do_Abi_put_IncrementalTabStop_9;
             vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_get_LineSpacing_10;
             vftbl[17] = (nint)(delegate* unmanaged[Stdcall]<nint, float, int>)&Do_Abi_put_LineSpacing_11;
             vftbl[18] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_get_LineSpacingBaseline_12;
             vftbl[19] = (nint)(delegate* unmanaged[Stdcall]<nint, float, int>)&Do_Abi_put_LineSpacingBaseline_13;
+            vftbl[20] = (nint)(delegate* unmanaged[Stdcall]<nint, int, byte, global::System.Numerics.Vector2*, int>)&Do_Abi_GetCaretPosition_14;
             vftbl[21] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment*, int>)&Do_Abi_get_VerticalAlignment_15;
             vftbl[22] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasVerticalAlignment, int>)&Do_Abi_put_VerticalAlignment_16;
             vftbl[23] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Microsoft.Graphics.Canvas.Text.CanvasHorizontalAlignment*, int>)&Do_Abi_get_HorizontalAlignment_17;
@@ -2088,6 +2257,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             vftbl[41] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size*, int>)&Do_Abi_get_RequestedSize_35;
             vftbl[42] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Size, int>)&Do_Abi_put_RequestedSize_36;
             vftbl[43] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_GetMinimumLineLength_37;
+            vftbl[44] = (nint)(delegate* unmanaged[Stdcall]<nint, int, global::Windows.UI.Text.FontWeight*, int>)&Do_Abi_GetFontWeight_38;
             vftbl[47] = (nint)(delegate* unmanaged[Stdcall]<nint, int, float*, int>)&Do_Abi_GetFontSize_41;
             vftbl[48] = (nint)(delegate* unmanaged[Stdcall]<nint, int, global::Windows.UI.Text.FontStretch*, int>)&Do_Abi_GetFontStretch_42;
             vftbl[49] = (nint)(delegate* unmanaged[Stdcall]<nint, int, global::Windows.UI.Text.FontStyle*, int>)&Do_Abi_GetFontStyle_43;
@@ -2125,11 +2295,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             vftbl[97] = (nint)(delegate* unmanaged[Stdcall]<nint, byte*, int>)&Do_Abi_get_LastLineWrapping_91;
             vftbl[98] = (nint)(delegate* unmanaged[Stdcall]<nint, byte, int>)&Do_Abi_put_LastLineWrapping_92;
             return (nint)vftbl;
-        }
-
-        static ICanvasTextLayout()
-        {
-            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
     }

@@ -836,6 +836,118 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
 
         }
 
+        static ICanvasFontFace()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
+        unsafe global::Windows.UI.Text.FontWeight global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace.Weight
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                global::Windows.UI.Text.FontWeight __retval = default;
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontWeight*, int>**)ThisPtr)[9](ThisPtr, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return __retval;
+
+            }
+        }
+
+        unsafe global::System.Collections.Generic.IReadOnlyDictionary<string, string> global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace.FamilyNames
+        {
+            get
+            {
+                var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace).TypeHandle);
+                var ThisPtr = _obj.ThisPtr;
+                nint __retval = default;
+                try
+                {
+                    global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint*, int>**)ThisPtr)[10](ThisPtr, &__retval));
+                    global::System.GC.KeepAlive(_obj);
+                    return global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromAbi(__retval);
+                }
+                finally
+                {
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+                }
+
+            }
+        }
+
+        unsafe int[] global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace.GetGlyphIndices(uint[] inputElements)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            object __inputElements = null;
+            int __inputElements_length = 0; nint __inputElements_data = 0;
+            int __retval_length = 0; nint __retval_data = 0;
+            try
+            {
+                __inputElements = global::WinRT.MarshalBlittable<uint>.CreateMarshalerArray(inputElements);
+                (__inputElements_length, __inputElements_data) = global::WinRT.MarshalBlittable<uint>.GetAbiArray(__inputElements);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int, nint, int*, nint*, int>**)ThisPtr)[11](ThisPtr, __inputElements_length, __inputElements_data, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalBlittable<int>.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::WinRT.MarshalBlittable<uint>.DisposeMarshalerArray(__inputElements);
+                global::WinRT.MarshalBlittable<int>.DisposeAbiArray((__retval_length, __retval_data));
+            }
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_Weight_3(nint thisPtr, global::Windows.UI.Text.FontWeight* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>(thisPtr).Weight;
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_get_FamilyNames_4(nint thisPtr, nint* value)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalInterface<global::System.Collections.Generic.IReadOnlyDictionary<string, string>>.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>(thisPtr).FamilyNames);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_GetGlyphIndices_5(nint thisPtr, int __inputElementsSize, nint inputElements, int* ____return_value__Size, nint* __return_value__)
+        {
+            *____return_value__Size = default; *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>(thisPtr).GetGlyphIndices(global::WinRT.MarshalBlittable<uint>.FromAbiArray((__inputElementsSize, inputElements)));
+                (*____return_value__Size, *__return_value__) = global::WinRT.MarshalBlittable<int>.FromManagedArray(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         private static unsafe nint InitAbiToProjectionVftablePtr()
         {
             nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasFontFace), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 39);
@@ -843,6 +955,9 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, void*, global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode*, int>)&Do_Abi_GetRecommendedRenderingMode_0;
             vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, void*, global::System.Numerics.Matrix3x2, byte, global::Microsoft.Graphics.Canvas.CanvasAntialiasing, global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode*, int>)&Do_Abi_GetRecommendedRenderingMode_1;
             vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<void*, float, float, global::Microsoft.Graphics.Canvas.Text.CanvasTextMeasuringMode, void*, global::System.Numerics.Matrix3x2, byte, global::Microsoft.Graphics.Canvas.CanvasAntialiasing, global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit*, int>)&Do_Abi_GetRecommendedGridFit_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.UI.Text.FontWeight*, int>)&Do_Abi_get_Weight_3;
+            vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, nint*, int>)&Do_Abi_get_FamilyNames_4;
+            vftbl[11] = (nint)(delegate* unmanaged[Stdcall]<nint, int, nint, int*, nint*, int>)&Do_Abi_GetGlyphIndices_5;
             vftbl[14] = (nint)(delegate* unmanaged[Stdcall]<void*, byte*, int>)&Do_Abi_get_HasTypographicMetrics_8;
             vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<void*, float*, int>)&Do_Abi_get_Ascent_9;
             vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<void*, float*, int>)&Do_Abi_get_Descent_10;
@@ -866,11 +981,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             vftbl[40] = (nint)(delegate* unmanaged[Stdcall]<void*, global::Windows.UI.Text.FontStyle*, int>)&Do_Abi_get_Style_34;
             vftbl[44] = (nint)(delegate* unmanaged[Stdcall]<void*, uint, byte*, int>)&Do_Abi_HasCharacter_38;
             return (nint)vftbl;
-        }
-
-        static ICanvasFontFace()
-        {
-            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
     }
