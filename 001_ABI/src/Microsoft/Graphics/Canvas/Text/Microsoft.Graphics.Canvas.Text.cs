@@ -59,6 +59,7 @@ namespace Microsoft.Graphics.Canvas.Text
     /// Same layout rule as CanvasAnalyzedBidi: the field order is the native layout.
     /// </summary>
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint))]
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public struct CanvasAnalyzedBreakpoint : global::System.IEquatable<CanvasAnalyzedBreakpoint>
     {

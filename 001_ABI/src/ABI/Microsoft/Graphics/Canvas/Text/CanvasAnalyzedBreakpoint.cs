@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public global::Microsoft.Graphics.Canvas.Text.CanvasLineBreakCondition BreakAfter;
         public byte IsWhitespace;
         public byte IsSoftHyphen;
-        internal static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint arg)
+        public static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint arg)
         {
             return new global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler()
             {
@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                 }
             };
         }
-        internal static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint GetAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler m) => m.__abi;
+        public static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint GetAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler m) => m.__abi;
 
         public static global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint FromAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint arg)
         {
@@ -44,11 +44,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             };
         }
 
-        internal static unsafe void CopyAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint*)dest = GetAbi(arg);
+        public static unsafe void CopyAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint*)dest = GetAbi(arg);
 
         public static unsafe void CopyManaged(global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint*)dest = FromManaged(arg);
 
-        internal static void DisposeMarshaler(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler m)
+        public static void DisposeMarshaler(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint.Marshaler m)
         {
         }
 
@@ -56,7 +56,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         {
         }
 
-        internal struct Marshaler
+        public struct Marshaler
         {
             public global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint __abi;
         }

@@ -22,21 +22,21 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public byte IsTrimmed;
         public float LeadingWhitespaceBefore;
         public float LeadingWhitespaceAfter;
-        internal struct Marshaler
+        public struct Marshaler
         {
             public CanvasLineMetrics __abi;
         }
-        internal static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics arg) => new Marshaler() { __abi = new CanvasLineMetrics() { CharacterCount = arg.CharacterCount, TrailingWhitespaceCount = arg.TrailingWhitespaceCount, TerminalNewlineCount = arg.TerminalNewlineCount, Height = arg.Height, Baseline = arg.Baseline, IsTrimmed = (byte)(arg.IsTrimmed ? 1 : 0), LeadingWhitespaceBefore = arg.LeadingWhitespaceBefore, LeadingWhitespaceAfter = arg.LeadingWhitespaceAfter } };
-        internal static CanvasLineMetrics GetAbi(Marshaler m) => m.__abi;
+        public static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics arg) => new Marshaler() { __abi = new CanvasLineMetrics() { CharacterCount = arg.CharacterCount, TrailingWhitespaceCount = arg.TrailingWhitespaceCount, TerminalNewlineCount = arg.TerminalNewlineCount, Height = arg.Height, Baseline = arg.Baseline, IsTrimmed = (byte)(arg.IsTrimmed ? 1 : 0), LeadingWhitespaceBefore = arg.LeadingWhitespaceBefore, LeadingWhitespaceAfter = arg.LeadingWhitespaceAfter } };
+        public static CanvasLineMetrics GetAbi(Marshaler m) => m.__abi;
         public static unsafe global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics FromAbi(CanvasLineMetrics arg) => new global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics
         {
             CharacterCount = arg.CharacterCount, TrailingWhitespaceCount = arg.TrailingWhitespaceCount, TerminalNewlineCount = arg.TerminalNewlineCount, Height = arg.Height, Baseline = arg.Baseline, IsTrimmed = arg.IsTrimmed != 0, LeadingWhitespaceBefore = arg.LeadingWhitespaceBefore, LeadingWhitespaceAfter = arg.LeadingWhitespaceAfter
         }
 ;
         public static CanvasLineMetrics FromManaged(global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics arg) => new CanvasLineMetrics() { CharacterCount = arg.CharacterCount, TrailingWhitespaceCount = arg.TrailingWhitespaceCount, TerminalNewlineCount = arg.TerminalNewlineCount, Height = arg.Height, Baseline = arg.Baseline, IsTrimmed = (byte)(arg.IsTrimmed ? 1 : 0), LeadingWhitespaceBefore = arg.LeadingWhitespaceBefore, LeadingWhitespaceAfter = arg.LeadingWhitespaceAfter };
-        internal static unsafe void CopyAbi(Marshaler arg, IntPtr dest) => *(CanvasLineMetrics*)dest = GetAbi(arg);
+        public static unsafe void CopyAbi(Marshaler arg, IntPtr dest) => *(CanvasLineMetrics*)dest = GetAbi(arg);
         public static unsafe void CopyManaged(global::Microsoft.Graphics.Canvas.Text.CanvasLineMetrics arg, IntPtr dest) => *(CanvasLineMetrics*)dest = FromManaged(arg);
-        internal static void DisposeMarshaler(Marshaler m)
+        public static void DisposeMarshaler(Marshaler m)
         {
         }
         public static void DisposeAbi(CanvasLineMetrics abi)
