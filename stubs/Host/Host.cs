@@ -53,7 +53,7 @@ namespace Stubs
         internal static T Project<T>(object standIn) where T : class
         {
             if (standIn == null) return null;
-            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.None);
+            var ptr = Wrappers.GetOrCreateComInterfaceForObject(standIn, CreateComInterfaceFlags.CallerDefinedIUnknown);
             try { return MarshalInspectable<T>.FromAbi(ptr); }
             finally { Marshal.Release(ptr); }
         }
@@ -80,10 +80,34 @@ namespace Stubs
     /// <summary>
     /// Makes the COM interfaces of a stand-in object from the projection's own ABI vtables: one entry for
     /// each projected interface the object implements, found through its [WindowsRuntimeHelperType].
+    /// Its IUnknown is its own (forwarding to the runtime's), so that WinRT takes a stand-in for a native
+    /// object and wraps it in its projected class wherever it arrives as `object` or an interface.
     /// </summary>
     internal sealed unsafe class StandInWrappers : ComWrappers
     {
         static readonly Guid IInspectable = new("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90");
+        static IntPtr queryInterface, addRef, release;
+        static readonly IntPtr Unknown = MakeUnknown();
+
+        static IntPtr MakeUnknown()
+        {
+            GetIUnknownImpl(out queryInterface, out addRef, out release);
+            var vtable = (IntPtr*)NativeMemory.Alloc(3, (nuint)sizeof(IntPtr));
+            vtable[0] = (IntPtr)(delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)&QueryInterfaceOf;
+            vtable[1] = (IntPtr)(delegate* unmanaged<IntPtr, uint>)&AddRefOf;
+            vtable[2] = (IntPtr)(delegate* unmanaged<IntPtr, uint>)&ReleaseOf;
+            return (IntPtr)vtable;
+        }
+
+        [UnmanagedCallersOnly]
+        static int QueryInterfaceOf(IntPtr self, Guid* iid, IntPtr* ppv) => ((delegate* unmanaged<IntPtr, Guid*, IntPtr*, int>)queryInterface)(self, iid, ppv);
+
+        [UnmanagedCallersOnly]
+        static uint AddRefOf(IntPtr self) => ((delegate* unmanaged<IntPtr, uint>)addRef)(self);
+
+        [UnmanagedCallersOnly]
+        static uint ReleaseOf(IntPtr self) => ((delegate* unmanaged<IntPtr, uint>)release)(self);
+
         static readonly ConcurrentDictionary<Type, (IntPtr entries, int count)> Tables = new();
 
         protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
@@ -106,6 +130,7 @@ namespace Stubs
                 list.Add(new ComInterfaceEntry { IID = IidOf(i), Vtable = vtable });
             }
             if (list.Count > 0) list.Add(new ComInterfaceEntry { IID = IInspectable, Vtable = list[0].Vtable });
+            list.Insert(0, new ComInterfaceEntry { IID = new Guid("00000000-0000-0000-C000-000000000046"), Vtable = Unknown });
             var mem = (ComInterfaceEntry*)RuntimeHelpers.AllocateTypeAssociatedMemory(type, sizeof(ComInterfaceEntry) * list.Count);
             for (int k = 0; k < list.Count; k++) mem[k] = list[k];
             return ((IntPtr)mem, list.Count);
@@ -131,7 +156,7 @@ namespace Stubs
 
         internal IntPtr QueryInterface(object obj, Guid iid)
         {
-            var unknown = GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.None);
+            var unknown = GetOrCreateComInterfaceForObject(obj, CreateComInterfaceFlags.CallerDefinedIUnknown);
             try
             {
                 Marshal.ThrowExceptionForHR(Marshal.QueryInterface(unknown, in iid, out var ptr));
