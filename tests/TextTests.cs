@@ -92,8 +92,8 @@ public class TextTests
     {
         using var target = new CanvasRenderTarget(new CanvasDevice(), 12, 1, 96);
         using (var session = target.CreateDrawingSession())
-            session.DrawText("ab", 12, 0, Red, new CanvasTextFormat { FontSize = 10, HorizontalAlignment = CanvasHorizontalAlignment.Right });
-        Assert.Equal("001111111111", string.Concat(target.GetPixelColors().Select(p => p == Red ? 1 : 0)));
+            session.DrawText("a b", 12, 0, Red, new CanvasTextFormat { FontSize = 10, HorizontalAlignment = CanvasHorizontalAlignment.Right });
+        Assert.Equal("110000011111", string.Concat(target.GetPixelColors().Select(p => p == Red ? 1 : 0)));
     }
 
     [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the native graphics component: text formats and layouts, measured plainly - every
 // character advances half its font size, lines are 1.2 sizes high and break after whitespace at the
-// layout width (see Host.cs).
+// layout width, if it has one (see Host.cs).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -82,7 +82,8 @@ namespace Stubs
             inlines[i] != null ? (i == 0 || inlines[i - 1] != inlines[i] ? (float)AppObject.Native(inlines[i]).Size.Width : 0)
             : text[i] == '\n' ? 0 : sizes[i] / 2).ToArray();
 
-        List<Line> Lines()
+        // The lines, and the advance of each character they were measured with.
+        (List<Line> Lines, float[] Advances) Layout()
         {
             var advances = Advances();
             var lines = new List<Line>();
@@ -95,7 +96,7 @@ namespace Stubs
                 {
                     var c = text[end];
                     if (c == '\n') { end++; break; }
-                    if (!char.IsWhiteSpace(c) && format.WordWrapping != CanvasWordWrapping.NoWrap && x + advances[end] > width && lastBreak > start) { end = lastBreak; break; }
+                    if (!char.IsWhiteSpace(c) && format.WordWrapping != CanvasWordWrapping.NoWrap && width > 0 && x + advances[end] > width && lastBreak > start) { end = lastBreak; break; }
                     x += advances[end++];
                     if (char.IsWhiteSpace(c)) lastBreak = end;
                 }
@@ -113,7 +114,7 @@ namespace Stubs
                 top += height;
                 start = end;
             }
-            return lines;
+            return (lines, advances);
         }
 
         int Check(int characterIndex) => characterIndex >= 0 && characterIndex < text.Length ? characterIndex
@@ -142,13 +143,13 @@ namespace Stubs
         {
             get
             {
-                var lines = Lines();
+                var lines = Layout().Lines;
                 var left = lines.Min(l => l.Left);
                 return new Rect(left, 0, lines.Max(l => l.Left + l.Width) - left, lines.Sum(l => l.Height));
             }
         }
 
-        public CanvasLineMetrics[] LineMetrics => Lines().Select(l => new CanvasLineMetrics
+        public CanvasLineMetrics[] LineMetrics => Layout().Lines.Select(l => new CanvasLineMetrics
         {
             CharacterCount = l.Count,
             TrailingWhitespaceCount = l.Trailing,
@@ -175,8 +176,8 @@ namespace Stubs
         // The box of each character that shows: left and top within the layout, advance and line height.
         internal IEnumerable<(int Index, Rect Box)> Boxes()
         {
-            var advances = Advances();
-            foreach (var l in Lines())
+            var (lines, advances) = Layout();
+            foreach (var l in lines)
             {
                 float x = l.Left;
                 for (int i = l.Start; i < l.Start + l.Count; x += advances[i++])
@@ -189,8 +190,8 @@ namespace Stubs
         public Vector2 GetCaretPosition(int characterIndex, bool trailingSideOfCharacter)
         {
             Check(characterIndex);
-            var advances = Advances();
-            var l = Lines().Last(l => l.Start <= characterIndex);
+            var (lines, advances) = Layout();
+            var l = lines.Last(l => l.Start <= characterIndex);
             var x = l.Left + advances.Skip(l.Start).Take(characterIndex - l.Start + (trailingSideOfCharacter ? 1 : 0)).Sum();
             return new Vector2(x, l.Top);
         }
@@ -200,8 +201,8 @@ namespace Stubs
         public void DrawToTextRenderer(ICanvasTextRenderer textRenderer, float originX, float originY)
         {
             var renderer = AppObject.Native(textRenderer);
-            var advances = Advances();
-            foreach (var l in Lines())
+            var (lines, advances) = Layout();
+            foreach (var l in lines)
             {
                 float x = originX + l.Left;
                 for (int i = l.Start, end; i < l.Start + l.Count - l.Trailing; i = end)
