@@ -26,10 +26,11 @@ public class FontTests
 
     sealed class Options : ICanvasTextAnalyzerOptions
     {
+        // Level 2 for the first three characters, 1 for the rest.
         public uint GetBidiLevel(int characterIndex, out int characterCount)
         {
-            characterCount = 8 - characterIndex;
-            return 1;
+            characterCount = characterIndex < 3 ? 3 - characterIndex : 8 - characterIndex;
+            return characterIndex < 3 ? 2u : 1u;
         }
 
         public CanvasVerticalGlyphOrientation GetVerticalGlyphOrientation(int characterIndex, out int characterCount) => throw new NotSupportedException();
@@ -56,10 +57,12 @@ public class FontTests
         Assert.Equal(CanvasTextRenderingMode.Aliased, face.GetRecommendedRenderingMode(12, 96, CanvasTextMeasuringMode.Natural,
             new CanvasTextRenderingParameters(CanvasTextRenderingMode.Aliased, CanvasTextGridFit.Default)));
 
-        // "ab אב 12": a Latin run and a Hebrew one; the options make every character's explicit level 1.
-        using var analyzer = new CanvasTextAnalyzer("ab אב 12", CanvasTextDirection.LeftToRightThenTopToBottom, new Options());
+        // "ab אב 12" right to left: a Latin run and a Hebrew one; Latin letters resolve to the next even level.
+        using var analyzer = new CanvasTextAnalyzer("ab אב 12", CanvasTextDirection.RightToLeftThenTopToBottom);
         Assert.Equal(new[] { (0, 3, 1), (3, 5, 4) }, analyzer.GetScript().Select(s => (s.Key.CharacterIndex, s.Key.CharacterCount, s.Value.ScriptIdentifier)));
         Assert.Equal(new[] { (2, 1u, 2u), (6, 1u, 1u) }, analyzer.GetBidi().Select(b => (b.Key.CharacterCount, b.Value.ExplicitLevel, b.Value.ResolvedLevel)));
+        using var withOptions = new CanvasTextAnalyzer("ab אב 12", CanvasTextDirection.LeftToRightThenTopToBottom, new Options());
+        Assert.Equal(new[] { (3, 2u, 2u), (5, 1u, 1u) }, withOptions.GetBidi().Select(b => (b.Key.CharacterCount, b.Value.ExplicitLevel, b.Value.ResolvedLevel)));
         var breakpoints = analyzer.GetBreakpoints();
         Assert.Equal("22122120", string.Concat(breakpoints.Select(b => (int)b.BreakAfter)));
         Assert.Equal("00100100", string.Concat(breakpoints.Select(b => b.IsWhitespace ? 1 : 0)));
@@ -74,5 +77,6 @@ public class FontTests
             .Select(f => (f.Key.CharacterCount, f.Value.FontFace.FamilyNames["en-us"], f.Value.ScaleFactor)));
         var substitution = Assert.Single(mixed.GetNumberSubstitutions());
         Assert.Equal((3, 2, numbers), (substitution.Key.CharacterIndex, substitution.Key.CharacterCount, substitution.Value));
+        Directory.Delete(folder, true);
     }
 }
