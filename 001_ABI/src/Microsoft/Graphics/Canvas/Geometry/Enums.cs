@@ -63,6 +63,16 @@ namespace Microsoft.Graphics.Canvas.Geometry
     Winding = 1,
   }
 
+  /// <summary>D2D1_COMBINE_MODE.</summary>
+  [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
+  public enum CanvasGeometryCombine
+  {
+    Union = 0,
+    Intersect = 1,
+    Xor = 2,
+    Exclude = 3,
+  }
+
   /// <summary>D2D1_GEOMETRY_RELATION (Unknown = 0 is not exposed).</summary>
   [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
   public enum CanvasGeometryRelation

@@ -25,6 +25,12 @@ namespace Microsoft.Graphics.Canvas.Geometry
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry))]
     public interface ICanvasGeometry : global::System.IDisposable
     {
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CombineWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine combine);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CombineWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine combine, float flatteningTolerance);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry Stroke(float strokeWidth);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry Stroke(float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry Stroke(float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry Transform(global::System.Numerics.Matrix3x2 transform);
         global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry);
         global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation CompareWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, float flatteningTolerance);
         float ComputeArea();
@@ -33,6 +39,8 @@ namespace Microsoft.Graphics.Canvas.Geometry
         float ComputePathLength(global::System.Numerics.Matrix3x2 transform, float flatteningTolerance);
         bool FillContainsPoint(global::System.Numerics.Vector2 point);
         bool FillContainsPoint(global::System.Numerics.Vector2 point, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance);
+        global::Windows.Foundation.Rect ComputeBounds();
+        global::Windows.Foundation.Rect ComputeBounds(global::System.Numerics.Matrix3x2 transform);
         bool StrokeContainsPoint(global::System.Numerics.Vector2 point, float strokeWidth);
         bool StrokeContainsPoint(global::System.Numerics.Vector2 point, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle);
         bool StrokeContainsPoint(global::System.Numerics.Vector2 point, float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance);
@@ -44,6 +52,18 @@ namespace Microsoft.Graphics.Canvas.Geometry
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGeometryStatics))]
     public interface ICanvasGeometryStatics
     {
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Windows.Foundation.Rect rect);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float x, float y, float w, float h);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateRoundedRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Windows.Foundation.Rect rect, float radiusX, float radiusY);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateRoundedRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float x, float y, float w, float h, float radiusX, float radiusY);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateEllipse(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Vector2 centerPoint, float radiusX, float radiusY);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateEllipse(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float x, float y, float radiusX, float radiusY);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateCircle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Vector2 centerPoint, float radius);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateCircle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, float x, float y, float radius);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreatePath(global::Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder pathBuilder);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreatePolygon(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::System.Numerics.Vector2[] points);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateGroup(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry[] geometries);
+        global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry CreateGroup(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry[] geometries, global::Microsoft.Graphics.Canvas.Geometry.CanvasFilledRegionDetermination filledRegionDetermination);
         float ComputeFlatteningTolerance(float dpi, float maximumZoomFactor);
         float ComputeFlatteningTolerance(float dpi, float maximumZoomFactor, global::System.Numerics.Matrix3x2 expectedGeometryTransform);
         float DefaultFlatteningTolerance { get; }

@@ -13,6 +13,22 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
         public static nint AbiToProjectionVftablePtr;
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_Transform_9(global::System.IntPtr thisPtr, global::System.Numerics.Matrix3x2 transform, IntPtr* transformedGeometry)
+        {
+            *transformedGeometry = default;
+            try
+            {
+                *transformedGeometry = CanvasGeometry.FromManaged(ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).Transform(transform));
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception);
+                return ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private unsafe static int Do_Abi_CompareWith_10(global::System.IntPtr thisPtr, IntPtr otherGeometry, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation* relation)
         {
             var __relation = default(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation);
@@ -147,6 +163,42 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             {
                 __containsPoint = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).FillContainsPoint(point, transform, flatteningTolerance);
                 *containsPoint = (byte)(__containsPoint ? 1 : 0);
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception);
+                return ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_ComputeBounds_21(global::System.IntPtr thisPtr, global::Windows.Foundation.Rect* bounds)
+        {
+            var __bounds = default(global::Windows.Foundation.Rect);
+            *bounds = default;
+            try
+            {
+                __bounds = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputeBounds();
+                *bounds = __bounds;
+            }
+            catch (global::System.Exception __exception)
+            {
+                ExceptionHelpers.SetErrorInfo(__exception);
+                return ExceptionHelpers.GetHRForException(__exception);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private unsafe static int Do_Abi_ComputeBounds_22(global::System.IntPtr thisPtr, global::System.Numerics.Matrix3x2 transform, global::Windows.Foundation.Rect* bounds)
+        {
+            var __bounds = default(global::Windows.Foundation.Rect);
+            *bounds = default;
+            try
+            {
+                __bounds = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).ComputeBounds(transform);
+                *bounds = __bounds;
             }
             catch (global::System.Exception __exception)
             {
@@ -404,10 +456,248 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
 
         }
 
+        static ICanvasGeometry()
+        {
+            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.CombineWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine combine)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __otherGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __otherGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(otherGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine, nint*, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__otherGeometry), otherGeometryTransform, combine, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__otherGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.CombineWith(global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine combine, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __otherGeometry = default;
+            nint __retval = default;
+            try
+            {
+                __otherGeometry = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.CreateMarshaler2(otherGeometry);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine, float, nint*, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.GetAbi(__otherGeometry), otherGeometryTransform, combine, flatteningTolerance, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.DisposeMarshaler(__otherGeometry);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.Stroke(float strokeWidth)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint*, int>**)ThisPtr)[8](ThisPtr, strokeWidth, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.Stroke(float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            nint __retval = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint, nint*, int>**)ThisPtr)[9](ThisPtr, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.Stroke(float strokeWidth, global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle strokeStyle, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __strokeStyle = default;
+            nint __retval = default;
+            try
+            {
+                __strokeStyle = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.CreateMarshaler2(strokeStyle);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, float, nint, global::System.Numerics.Matrix3x2, float, nint*, int>**)ThisPtr)[10](ThisPtr, strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.GetAbi(__strokeStyle), transform, flatteningTolerance, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.DisposeMarshaler(__strokeStyle);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.Transform(global::System.Numerics.Matrix3x2 transform)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            nint __retval = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, nint*, int>**)ThisPtr)[15](ThisPtr, transform, &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(__retval);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
+            }
+
+        }
+
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.ComputeBounds()
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Rect __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>**)ThisPtr)[27](ThisPtr, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        unsafe global::Windows.Foundation.Rect global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry.ComputeBounds(global::System.Numerics.Matrix3x2 transform)
+        {
+            var _obj = ((global::WinRT.IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry).TypeHandle);
+            var ThisPtr = _obj.ThisPtr;
+            global::Windows.Foundation.Rect __retval = default;
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, global::Windows.Foundation.Rect*, int>**)ThisPtr)[28](ThisPtr, transform, &__retval));
+            global::System.GC.KeepAlive(_obj);
+            return __retval;
+
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CombineWith_0(nint thisPtr, nint otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine combine, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).CombineWith(global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(otherGeometry), otherGeometryTransform, combine);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_CombineWith_1(nint thisPtr, nint otherGeometry, global::System.Numerics.Matrix3x2 otherGeometryTransform, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine combine, float flatteningTolerance, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).CombineWith(global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromAbi(otherGeometry), otherGeometryTransform, combine, flatteningTolerance);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Stroke_2(nint thisPtr, float strokeWidth, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).Stroke(strokeWidth);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Stroke_3(nint thisPtr, float strokeWidth, nint strokeStyle, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).Stroke(strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.FromAbi(strokeStyle));
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static unsafe int Do_Abi_Stroke_4(nint thisPtr, float strokeWidth, nint strokeStyle, global::System.Numerics.Matrix3x2 transform, float flatteningTolerance, nint* __return_value__)
+        {
+            *__return_value__ = default;
+            try
+            {
+                var __result = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGeometry>(thisPtr).Stroke(strokeWidth, global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle>.FromAbi(strokeStyle), transform, flatteningTolerance);
+                *__return_value__ = global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometry>.FromManaged(__result);
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         private static unsafe nint InitAbiToProjectionVftablePtr()
         {
             nint* vftbl = (nint*)global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(ICanvasGeometry), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 32);
             *(global::WinRT.IInspectable.Vftbl*)vftbl = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            vftbl[6] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine, nint*, int>)&Do_Abi_CombineWith_0;
+            vftbl[7] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryCombine, float, nint*, int>)&Do_Abi_CombineWith_1;
+            vftbl[8] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint*, int>)&Do_Abi_Stroke_2;
+            vftbl[9] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint, nint*, int>)&Do_Abi_Stroke_3;
+            vftbl[10] = (nint)(delegate* unmanaged[Stdcall]<nint, float, nint, global::System.Numerics.Matrix3x2, float, nint*, int>)&Do_Abi_Stroke_4;
+            vftbl[15] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, nint*, int>)&Do_Abi_Transform_9;
             vftbl[16] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>)&Do_Abi_CompareWith_10;
             vftbl[17] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, global::System.Numerics.Matrix3x2, float, global::Microsoft.Graphics.Canvas.Geometry.CanvasGeometryRelation*, int>)&Do_Abi_CompareWith_11;
             vftbl[18] = (nint)(delegate* unmanaged[Stdcall]<nint, float*, int>)&Do_Abi_ComputeArea_12;
@@ -416,16 +706,13 @@ namespace ABI.Microsoft.Graphics.Canvas.Geometry
             vftbl[21] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, float, float*, int>)&Do_Abi_ComputePathLength_15;
             vftbl[25] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, byte*, int>)&Do_Abi_FillContainsPoint_19;
             vftbl[26] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, global::System.Numerics.Matrix3x2, float, byte*, int>)&Do_Abi_FillContainsPoint_20;
+            vftbl[27] = (nint)(delegate* unmanaged[Stdcall]<nint, global::Windows.Foundation.Rect*, int>)&Do_Abi_ComputeBounds_21;
+            vftbl[28] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Matrix3x2, global::Windows.Foundation.Rect*, int>)&Do_Abi_ComputeBounds_22;
             vftbl[32] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, byte*, int>)&Do_Abi_StrokeContainsPoint_26;
             vftbl[33] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, byte*, int>)&Do_Abi_StrokeContainsPoint_27;
             vftbl[34] = (nint)(delegate* unmanaged[Stdcall]<nint, global::System.Numerics.Vector2, float, nint, global::System.Numerics.Matrix3x2, float, byte*, int>)&Do_Abi_StrokeContainsPoint_28;
             vftbl[37] = (nint)(delegate* unmanaged[Stdcall]<nint, nint, int>)&Do_Abi_SendPathTo_31;
             return (nint)vftbl;
-        }
-
-        static ICanvasGeometry()
-        {
-            AbiToProjectionVftablePtr = InitAbiToProjectionVftablePtr();
         }
 
     }
