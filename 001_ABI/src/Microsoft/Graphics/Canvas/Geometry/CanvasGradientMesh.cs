@@ -91,7 +91,7 @@ namespace Microsoft.Graphics.Canvas.Geometry
         public override int GetHashCode() => ThisPtr.GetHashCode();
         bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => true;
         WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _inner;
-        private readonly global::System.Lazy<global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh> _defaultLazy;
+        private readonly global::System.Lazy<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh> _defaultLazy;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _QueryInterfaceCache;
         /// <summary>
         /// The cache is created on first use. If threads race, each may build a dictionary, but
@@ -105,8 +105,8 @@ namespace Microsoft.Graphics.Canvas.Geometry
         /// </summary>
         global::System.Collections.Concurrent.ConcurrentDictionary<System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? global::System.Threading.LazyInitializer.EnsureInitialized(ref _additionalTypeData);
         private nint ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
-        private global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh _default => _defaultLazy.Value;
-        private global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh AsInternal(InterfaceTag<global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh> _) => _default;
+        private global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh _default => _defaultLazy.Value;
+        private global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh AsInternal(InterfaceTag<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh> _) => _default;
         /// <summary>Gets the geometry bounds.</summary>
         public global::Windows.Foundation.Rect GetBounds(global::Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) => _default.GetBounds(resourceCreator);
         /// <summary>
@@ -207,7 +207,7 @@ namespace Microsoft.Graphics.Canvas.Geometry
         {
             private static readonly global::WinRT.WeakLazy<_ICanvasGradientMeshStatics> _instance =
                 new global::WinRT.WeakLazy<_ICanvasGradientMeshStatics>();
-            internal unsafe static global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMeshStatics Instance => (global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMeshStatics)(object)_instance.Value;
+            internal unsafe static global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMeshStatics Instance => (global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMeshStatics)(object)_instance.Value;
             private global::WinRT.IObjectReference _obj;
             global::WinRT.IObjectReference global::WinRT.IWinRTObject.NativeObject => _obj;
             bool global::WinRT.IWinRTObject.HasUnwrappableNativeObject => false;
@@ -223,8 +223,8 @@ namespace Microsoft.Graphics.Canvas.Geometry
         }
         internal CanvasGradientMesh(global::WinRT.IObjectReference objRef)
         {
-            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh))));
-            _defaultLazy = new global::System.Lazy<global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh>(() => (global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::ABI.Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh), _inner), isThreadSafe: true);
+            _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(global::WinRT.TypeExtensions.GetHelperType(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh))));
+            _defaultLazy = new global::System.Lazy<global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh>(() => (global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::Microsoft.Graphics.Canvas.Geometry.ICanvasGradientMesh), _inner), isThreadSafe: true);
             _lazyInterfaces = new global::System.Collections.Generic.Dictionary<global::System.Type, object>
             {
                 { typeof(global::System.IDisposable), new global::System.Lazy<global::System.IDisposable>(MakeDisposableInterface, isThreadSafe: true) },
