@@ -1,5 +1,6 @@
 using System;
 using Microsoft.Graphics.Canvas;
+using Windows.Foundation;
 using Windows.Graphics.DirectX;
 using Xunit;
 
@@ -25,5 +26,28 @@ public class DeviceTests
         device.DeviceLost += (s, e) => sender = s;
         device.RaiseDeviceLost();
         Assert.Same(device, sender);
+
+        // A closed device refuses its members; closing it again does nothing.
+        device.Dispose();
+        device.Dispose();
+        Assert.Throws<ObjectDisposedException>(() => device.MaximumBitmapSizeInPixels);
+    }
+
+    // The component holds each handler until it is removed, so removing one leaves the others.
+    [Fact]
+    public void HandlersAreRemovedOneAtATime()
+    {
+        var device = new CanvasDevice();
+        var calls = "";
+        TypedEventHandler<CanvasDevice, object> a = (s, e) => calls += "a", b = (s, e) => calls += "b", c = (s, e) => calls += "c";
+        device.DeviceLost += a;
+        device.DeviceLost += b;
+        device.DeviceLost += c;
+        device.DeviceLost -= b;
+        device.RaiseDeviceLost();
+        device.DeviceLost -= c;
+        device.DeviceLost -= a;
+        device.RaiseDeviceLost();
+        Assert.Equal("ac", calls);
     }
 }

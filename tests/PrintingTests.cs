@@ -59,6 +59,11 @@ public class PrintingTests
         deferral.Complete();
         await paginated;
         Assert.Equal((3u, true), PrintManager.PageCount(document));
+        Assert.Throws<InvalidOperationException>(() => deferral.Complete());
+
+        using (document)
+            Assert.Same(device, document.Device);
+        Assert.Throws<ObjectDisposedException>(() => document.Device);
     }
 
     [Fact]

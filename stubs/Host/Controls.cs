@@ -35,7 +35,7 @@ namespace Stubs
     /// </summary>
     internal abstract class ControlModelBase<TControl> where TControl : class
     {
-        TypedEventHandler<TControl, CanvasCreateResourcesEventArgs> createResources;
+        readonly Event<TControl, CanvasCreateResourcesEventArgs> createResources = new();
         CanvasDevice device;
         float dpiScale = 1;
         CanvasCreateResourcesReason? pending = CanvasCreateResourcesReason.FirstTime;
@@ -67,8 +67,8 @@ namespace Stubs
 
         public event TypedEventHandler<TControl, CanvasCreateResourcesEventArgs> CreateResources
         {
-            add => createResources += value;
-            remove => createResources -= value;
+            add => createResources.Add(value);
+            remove => createResources.Remove(value);
         }
 
         /// <summary>Raises CreateResources if it is due; then tells whether the control may draw.</summary>
@@ -78,7 +78,7 @@ namespace Stubs
             {
                 pending = null;
                 var args = new CreateResourcesArgs(reason);
-                createResources?.Invoke(Sender, args.Projected);
+                createResources.Invoke(Sender, args.Projected);
                 tracked = args.Tracked;
             }
             return ReadyToDraw;
@@ -95,14 +95,14 @@ namespace Stubs
 
     internal sealed class ControlModel : ControlModelBase<CanvasControl>
     {
-        TypedEventHandler<CanvasControl, CanvasDrawEventArgs> draw;
+        readonly Event<CanvasControl, CanvasDrawEventArgs> draw = new();
 
         public ControlModel() => Self = Proxy.Create<ICanvasControl>(this, "Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl");
 
         public event TypedEventHandler<CanvasControl, CanvasDrawEventArgs> Draw
         {
-            add => draw += value;
-            remove => draw -= value;
+            add => draw.Add(value);
+            remove => draw.Remove(value);
         }
 
         // Draws at once, into a session that closes when the handlers return (the control has no size here).
@@ -110,28 +110,28 @@ namespace Stubs
         {
             if (!Prepare()) return;
             var session = Session(0, 0);
-            try { draw?.Invoke(Sender, new DrawArgs(Host.Project<CanvasDrawingSession>(session.Self)).Projected); }
+            try { draw.Invoke(Sender, new DrawArgs(Host.Project<CanvasDrawingSession>(session.Self)).Projected); }
             finally { session.Dispose(); }
         }
     }
 
     internal sealed class VirtualControlModel : ControlModelBase<CanvasVirtualControl>
     {
-        TypedEventHandler<CanvasVirtualControl, CanvasRegionsInvalidatedEventArgs> regionsInvalidated;
+        readonly Event<CanvasVirtualControl, CanvasRegionsInvalidatedEventArgs> regionsInvalidated = new();
 
         public VirtualControlModel() => Self = Proxy.Create<ICanvasVirtualControl>(this, "Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualControl");
 
         public event TypedEventHandler<CanvasVirtualControl, CanvasRegionsInvalidatedEventArgs> RegionsInvalidated
         {
-            add => regionsInvalidated += value;
-            remove => regionsInvalidated -= value;
+            add => regionsInvalidated.Add(value);
+            remove => regionsInvalidated.Remove(value);
         }
 
         // Hands the region to RegionsInvalidated at once; outside a visual tree nothing of the control is visible.
         public void Invalidate(Rect region)
         {
             if (!Prepare()) return;
-            regionsInvalidated?.Invoke(Sender, new RegionsArgs(new[] { region }, Rect.Empty).Projected);
+            regionsInvalidated.Invoke(Sender, new RegionsArgs(new[] { region }, Rect.Empty).Projected);
         }
 
         public CanvasDrawingSession CreateDrawingSession(Rect region) => Host.Project<CanvasDrawingSession>(Session(region.Width, region.Height).Self);

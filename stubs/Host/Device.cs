@@ -35,7 +35,7 @@ namespace Stubs
     {
         public const int MaximumBitmapSize = 16384;
         readonly ICanvasDevice self;
-        TypedEventHandler<CanvasDevice, object> deviceLost;
+        readonly Event<CanvasDevice, object> deviceLost = new();
         internal bool Lost;
 
         public CanvasDeviceModel(bool forceSoftwareRenderer)
@@ -66,14 +66,14 @@ namespace Stubs
 
         public event TypedEventHandler<CanvasDevice, object> DeviceLost
         {
-            add => deviceLost += value;
-            remove => deviceLost -= value;
+            add => deviceLost.Add(value);
+            remove => deviceLost.Remove(value);
         }
 
         public void RaiseDeviceLost()
         {
             Lost = true;
-            deviceLost?.Invoke(Projected, null);
+            deviceLost.Invoke(Projected, null);
         }
 
         public void Dispose() => Lost = true;

@@ -72,12 +72,6 @@ namespace Stubs
             new FigureGeometry(geometries.SelectMany(g => Host.Unwrap<FigureGeometry>(g).Figures).ToList(), filledRegionDetermination).Projected;
     }
 
-    /// <summary>A call out of order: E_ILLEGAL_METHOD_CALL, which the projection reports as InvalidOperationException.</summary>
-    internal sealed class WrongStateException : InvalidOperationException
-    {
-        public WrongStateException(string message) : base(message) => HResult = unchecked((int)0x8000000E);
-    }
-
     /// <summary>One figure: its flattened points, and the segments as they were given (replayed by SendPathTo).</summary>
     internal sealed class Figure
     {

@@ -10,6 +10,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
+using Windows.Foundation;
 using WinRT;
 
 namespace Stubs
@@ -190,6 +191,47 @@ namespace Stubs
 
 namespace Stubs
 {
+    /// <summary>A call out of order: E_ILLEGAL_METHOD_CALL, which the projection reports as InvalidOperationException.</summary>
+    internal sealed class WrongStateException : InvalidOperationException
+    {
+        public WrongStateException(string message) : base(message) => HResult = unchecked((int)0x8000000E);
+    }
+
+    /// <summary>
+    /// The handlers of a stand-in's event. Like the native component, it holds a COM reference to each handler it is
+    /// handed until that handler is removed: WinRT.Runtime's event source registers one handler with the component and
+    /// keeps adding to it only while the component holds it.
+    /// </summary>
+    internal sealed class Event<TSender, TArgs>
+    {
+        readonly List<(TypedEventHandler<TSender, TArgs> Handler, IObjectReference Reference)> handlers = new();
+
+        public bool IsEmpty { get { lock (handlers) return handlers.Count == 0; } }
+
+        public void Add(TypedEventHandler<TSender, TArgs> handler)
+        {
+            lock (handlers) handlers.Add((handler, ComWrappersSupport.CreateCCWForObject(handler)));
+        }
+
+        public void Remove(TypedEventHandler<TSender, TArgs> handler)
+        {
+            lock (handlers)
+            {
+                var i = handlers.FindLastIndex(h => h.Handler == handler);
+                if (i < 0) return;
+                handlers[i].Reference.Dispose();
+                handlers.RemoveAt(i);
+            }
+        }
+
+        public void Invoke(TSender sender, TArgs args)
+        {
+            TypedEventHandler<TSender, TArgs>[] now;
+            lock (handlers) now = handlers.ConvertAll(h => h.Handler).ToArray();
+            foreach (var handler in now) handler(sender, args);
+        }
+    }
+
     /// <summary>A model that takes every call of its proxy itself (a command list records a drawing session's calls).</summary>
     internal interface ICallSink
     {
@@ -223,10 +265,18 @@ namespace Stubs
 
         internal static string ClassNameOf(Type proxyType) => Names.TryGetValue(proxyType, out var n) ? n : null;
 
+        // Closed by Dispose (IClosable.Close): closing again does nothing, and every other member refuses, as the
+        // component's closed objects do.
+        bool closed;
+
         protected override object Invoke(MethodInfo method, object[] args)
         {
+            var dispose = method.DeclaringType == typeof(IDisposable);
+            if (closed) return dispose ? null : throw new ObjectDisposedException(ClassNameOf(GetType()) ?? method.DeclaringType.Name);
+            closed = dispose;
             if (Model is ICallSink sink) return sink.Call(method, args);
             var target = Targets.GetOrAdd((Model.GetType(), method), key => Find(key.Item1, key.Item2));
+            if (target == null && dispose) return null;
             if (target == null) throw new NotImplementedException(method.DeclaringType.Name + "." + method.Name);
             try
             {

@@ -63,15 +63,15 @@ namespace Stubs
     {
         internal readonly ICanvasVirtualImageSource Self;
         readonly List<Rect> invalidated = new();
-        TypedEventHandler<CanvasVirtualImageSource, CanvasRegionsInvalidatedEventArgs> regionsInvalidated;
+        readonly Event<CanvasVirtualImageSource, CanvasRegionsInvalidatedEventArgs> regionsInvalidated = new();
 
         public VirtualImageSourceModel(CanvasDevice device, float width, float height, float dpi) : base(device, width, height, dpi) =>
             Self = Proxy.Create<ICanvasVirtualImageSource>(this, "Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource");
 
         public event TypedEventHandler<CanvasVirtualImageSource, CanvasRegionsInvalidatedEventArgs> RegionsInvalidated
         {
-            add => regionsInvalidated += value;
-            remove => regionsInvalidated -= value;
+            add => regionsInvalidated.Add(value);
+            remove => regionsInvalidated.Remove(value);
         }
 
         public void Invalidate(Rect region)
@@ -82,10 +82,10 @@ namespace Stubs
 
         public void RaiseRegionsInvalidatedIfAny()
         {
-            if (invalidated.Count == 0 || regionsInvalidated == null) return;
+            if (invalidated.Count == 0 || regionsInvalidated.IsEmpty) return;
             var regions = invalidated.ToArray();
             invalidated.Clear();
-            regionsInvalidated(Host.Project<CanvasVirtualImageSource>(Self), new RegionsArgs(regions, Bounds).Projected);
+            regionsInvalidated.Invoke(Host.Project<CanvasVirtualImageSource>(Self), new RegionsArgs(regions, Bounds).Projected);
         }
     }
 }

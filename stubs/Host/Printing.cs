@@ -54,9 +54,9 @@ namespace Stubs
         internal uint PageCount;
         internal bool Final;
         uint currentPage = 1;
-        TypedEventHandler<CanvasPrintDocument, CanvasPrintTaskOptionsChangedEventArgs> optionsChanged;
-        TypedEventHandler<CanvasPrintDocument, CanvasPreviewEventArgs> preview;
-        TypedEventHandler<CanvasPrintDocument, CanvasPrintEventArgs> print;
+        readonly Event<CanvasPrintDocument, CanvasPrintTaskOptionsChangedEventArgs> optionsChanged = new();
+        readonly Event<CanvasPrintDocument, CanvasPreviewEventArgs> preview = new();
+        readonly Event<CanvasPrintDocument, CanvasPrintEventArgs> print = new();
 
         public PrintDocumentModel(CanvasDevice device)
         {
@@ -68,11 +68,11 @@ namespace Stubs
 
         CanvasPrintDocument Projected => Host.Project<CanvasPrintDocument>(Self);
 
-        public event TypedEventHandler<CanvasPrintDocument, CanvasPrintTaskOptionsChangedEventArgs> PrintTaskOptionsChanged { add => optionsChanged += value; remove => optionsChanged -= value; }
+        public event TypedEventHandler<CanvasPrintDocument, CanvasPrintTaskOptionsChangedEventArgs> PrintTaskOptionsChanged { add => optionsChanged.Add(value); remove => optionsChanged.Remove(value); }
 
-        public event TypedEventHandler<CanvasPrintDocument, CanvasPreviewEventArgs> Preview { add => preview += value; remove => preview -= value; }
+        public event TypedEventHandler<CanvasPrintDocument, CanvasPreviewEventArgs> Preview { add => preview.Add(value); remove => preview.Remove(value); }
 
-        public event TypedEventHandler<CanvasPrintDocument, CanvasPrintEventArgs> Print { add => print += value; remove => print -= value; }
+        public event TypedEventHandler<CanvasPrintDocument, CanvasPrintEventArgs> Print { add => print.Add(value); remove => print.Remove(value); }
 
         public void SetIntermediatePageCount(uint count) => (PageCount, Final) = (count, false);
 
@@ -84,7 +84,7 @@ namespace Stubs
         internal async Task<uint> Paginate(uint page)
         {
             var args = new OptionsChangedArgs { CurrentPreviewPageNumber = page, NewPreviewPageNumber = page };
-            optionsChanged?.Invoke(Projected, Host.Project<CanvasPrintTaskOptionsChangedEventArgs>(Proxy.Create<ICanvasPrintTaskOptionsChangedEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs")));
+            optionsChanged.Invoke(Projected, Host.Project<CanvasPrintTaskOptionsChangedEventArgs>(Proxy.Create<ICanvasPrintTaskOptionsChangedEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs")));
             await args.HandlersDone();
             return currentPage = args.NewPreviewPageNumber;
         }
@@ -94,7 +94,7 @@ namespace Stubs
             var target = new RenderTarget(Device, PrintManager.PageSize, PrintManager.PageSize, 96);
             var session = new DrawingSession(target);
             var args = new PreviewArgs { PageNumber = page, DrawingSession = Host.Project<CanvasDrawingSession>(session.Self) };
-            preview?.Invoke(Projected, Host.Project<CanvasPreviewEventArgs>(Proxy.Create<ICanvasPreviewEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs")));
+            preview.Invoke(Projected, Host.Project<CanvasPreviewEventArgs>(Proxy.Create<ICanvasPreviewEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs")));
             await args.HandlersDone();
             session.Dispose();
             return target.GetPixelColors();
@@ -103,7 +103,7 @@ namespace Stubs
         internal async Task<Color[][]> PrintPages()
         {
             var args = new PrintArgs(Device);
-            print?.Invoke(Projected, Host.Project<CanvasPrintEventArgs>(Proxy.Create<ICanvasPrintEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs")));
+            print.Invoke(Projected, Host.Project<CanvasPrintEventArgs>(Proxy.Create<ICanvasPrintEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs")));
             await args.HandlersDone();
             return args.Pages.ConvertAll(p => p.GetPixelColors()).ToArray();
         }
@@ -141,7 +141,7 @@ namespace Stubs
 
             public void Complete()
             {
-                if (completed) throw new InvalidOperationException("The deferral is already completed.");
+                if (completed) throw new WrongStateException("The deferral is already completed.");
                 completed = true;
                 args.Release();
             }
