@@ -15,7 +15,7 @@ namespace Stubs
 
         public void DrawGeometry(CanvasGeometry geometry, Color color) => DrawGeometry(geometry, color, 1);
 
-        public void DrawGeometry(CanvasGeometry geometry, Color color, float strokeWidth) => Paint(color, Host.Unwrap<FigureGeometry>(geometry).Strokes(strokeWidth).Contains);
+        public void DrawGeometry(CanvasGeometry geometry, Color color, float strokeWidth) => Paint(color, Host.Unwrap<GeometryModel>(geometry).Stroked(strokeWidth, null).Contains);
 
         public void DrawCachedGeometry(CanvasCachedGeometry geometry, Color color) => Paint(color, Host.Unwrap<CachedGeometry>(geometry).Geometry.Contains);
 

@@ -36,21 +36,16 @@ namespace Stubs
             CreateRectangle(resourceCreator, (float)rect.X, (float)rect.Y, (float)rect.Width, (float)rect.Height);
 
         public CanvasGeometry CreateRectangle(ICanvasResourceCreator resourceCreator, float x, float y, float w, float h) =>
-            FigureGeometry.Of(new Vector2(x, y), new Vector2(x + w, y), new Vector2(x + w, y + h), new Vector2(x, y + h)).Projected;
+            FigureGeometry.Rectangle(x, y, w, h).Projected;
 
         public CanvasGeometry CreateRoundedRectangle(ICanvasResourceCreator resourceCreator, Rect rect, float radiusX, float radiusY) =>
             CreateRoundedRectangle(resourceCreator, (float)rect.X, (float)rect.Y, (float)rect.Width, (float)rect.Height, radiusX, radiusY);
 
-        // Four quarter arcs, corner by corner clockwise from the top left.
-        public CanvasGeometry CreateRoundedRectangle(ICanvasResourceCreator resourceCreator, float x, float y, float w, float h, float radiusX, float radiusY)
-        {
-            float rx = Math.Min(radiusX, w / 2), ry = Math.Min(radiusY, h / 2);
-            var centers = new[] { new Vector2(x + rx, y + ry), new Vector2(x + w - rx, y + ry), new Vector2(x + w - rx, y + h - ry), new Vector2(x + rx, y + h - ry) };
-            return FigureGeometry.Of(centers.SelectMany((c, k) => Figure.Arc(c, rx, ry, MathF.PI * (2 + k) / 2, MathF.PI / 2)).ToArray()).Projected;
-        }
+        public CanvasGeometry CreateRoundedRectangle(ICanvasResourceCreator resourceCreator, float x, float y, float w, float h, float radiusX, float radiusY) =>
+            FigureGeometry.RoundedRectangle(x, y, w, h, radiusX, radiusY).Projected;
 
         public CanvasGeometry CreateEllipse(ICanvasResourceCreator resourceCreator, Vector2 centerPoint, float radiusX, float radiusY) =>
-            FigureGeometry.Of(Figure.Arc(centerPoint, radiusX, radiusY, 0, 2 * MathF.PI).SkipLast(1).ToArray()).Projected;
+            FigureGeometry.Ellipse(centerPoint, radiusX, radiusY).Projected;
 
         public CanvasGeometry CreateEllipse(ICanvasResourceCreator resourceCreator, float x, float y, float radiusX, float radiusY) =>
             CreateEllipse(resourceCreator, new Vector2(x, y), radiusX, radiusY);
@@ -135,6 +130,9 @@ namespace Stubs
 
         internal abstract GeometryModel Transformed(Matrix3x2 transform);
 
+        /// <summary>The region that a stroke of the outline covers; a null style is the default stroke style.</summary>
+        internal abstract GeometryModel Stroked(float strokeWidth, StrokeStyle strokeStyle);
+
         internal static readonly (Vector2 Min, Vector2 Max) Empty = (new Vector2(float.PositiveInfinity), new Vector2(float.NegativeInfinity));
 
         static IEnumerable<Vector2> Cells((Vector2 Min, Vector2 Max) box)
@@ -206,6 +204,20 @@ namespace Stubs
             return new FigureGeometry(new List<Figure> { figure }, CanvasFilledRegionDetermination.Alternate);
         }
 
+        internal static FigureGeometry Rectangle(float x, float y, float w, float h) =>
+            Of(new Vector2(x, y), new Vector2(x + w, y), new Vector2(x + w, y + h), new Vector2(x, y + h));
+
+        // Four quarter arcs, corner by corner clockwise from the top left.
+        internal static FigureGeometry RoundedRectangle(float x, float y, float w, float h, float radiusX, float radiusY)
+        {
+            float rx = Math.Min(radiusX, w / 2), ry = Math.Min(radiusY, h / 2);
+            var centers = new[] { new Vector2(x + rx, y + ry), new Vector2(x + w - rx, y + ry), new Vector2(x + w - rx, y + h - ry), new Vector2(x + rx, y + h - ry) };
+            return Of(centers.SelectMany((c, k) => Figure.Arc(c, rx, ry, MathF.PI * (2 + k) / 2, MathF.PI / 2)).ToArray());
+        }
+
+        internal static FigureGeometry Ellipse(Vector2 centerPoint, float radiusX, float radiusY) =>
+            Of(Figure.Arc(centerPoint, radiusX, radiusY, 0, 2 * MathF.PI).SkipLast(1).ToArray());
+
         internal override bool Contains(Vector2 point)
         {
             var w = Figures.Where(f => f.Filled).Sum(f => f.Winding(point));
@@ -236,6 +248,8 @@ namespace Stubs
         }).ToList(), CanvasFilledRegionDetermination.Winding);
 
         public CanvasGeometry Stroke(float strokeWidth) => Strokes(strokeWidth).Projected;
+
+        internal override GeometryModel Stroked(float strokeWidth, StrokeStyle strokeStyle) => Strokes(strokeWidth);
 
         // The receiver is called as native code calls it: through its COM vtable (the projection's Do_Abi entries).
         public void SendPathTo(ICanvasPathReceiver streamReader)
@@ -288,6 +302,8 @@ namespace Stubs
         }
 
         internal override GeometryModel Transformed(Matrix3x2 transform) => new CombinedGeometry(first.Transformed(transform), second.Transformed(transform), combine);
+
+        internal override GeometryModel Stroked(float strokeWidth, StrokeStyle strokeStyle) => throw new NotImplementedException("The stroke of a combined geometry.");
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.Geometry.CanvasPathBuilder", typeof(IPathBuilderFactory))]
