@@ -8,6 +8,7 @@ using System.Reflection;
 using Microsoft.Graphics.Canvas;
 using Microsoft.Graphics.Canvas.Effects;
 using Windows.Foundation;
+using Windows.Graphics.DirectX;
 using Windows.Graphics.Effects;
 
 namespace Stubs
@@ -19,14 +20,39 @@ namespace Stubs
         public static object Property(IGraphicsEffect effect, string name) => Host.Unwrap<EffectModel>(effect).Properties.GetValueOrDefault(name);
     }
 
-    /// <summary>The factory of every effect class: it activates a property bag behind the class's default interface.</summary>
+    public interface IOpacityEffectFactories : WinRT.Interop.IActivationFactory, IOpacityEffectStatics
+    {
+    }
+
+    public interface ITintEffectFactories : WinRT.Interop.IActivationFactory, ITintEffectStatics
+    {
+    }
+
+    public interface ICrossFadeEffectFactories : WinRT.Interop.IActivationFactory, ICrossFadeEffectStatics
+    {
+    }
+
+    public interface IAlphaMaskEffectFactories : WinRT.Interop.IActivationFactory, IAlphaMaskEffectStatics
+    {
+    }
+
+    public interface IColorManagementEffectFactories : WinRT.Interop.IActivationFactory, IColorManagementEffectStatics
+    {
+    }
+
+    /// <summary>
+    /// The factory of every effect class: it activates a property bag behind the class's default interface, and
+    /// answers the class's statics when it has some (the interface I{class}Factories above).
+    /// </summary>
     internal sealed class EffectFactory
     {
         /// <summary>One factory per effect class of the projection, by runtime class name.</summary>
         internal static readonly Dictionary<string, Func<object>> All = typeof(ICanvasEffect).Assembly.GetExportedTypes()
             .Select(t => (t, i: DefaultInterfaceOf(t)))
             .Where(x => x.i != null && typeof(ICanvasEffect).IsAssignableFrom(x.i))
-            .ToDictionary(x => x.t.FullName, x => (Func<object>)(() => Proxy.Create(typeof(WinRT.Interop.IActivationFactory), new EffectFactory(x.t.FullName, x.i), null)));
+            .ToDictionary(x => x.t.FullName, x => (Func<object>)(() => Proxy.Create(
+                typeof(EffectFactory).Assembly.GetType("Stubs.I" + x.t.Name + "Factories") ?? typeof(WinRT.Interop.IActivationFactory),
+                new EffectFactory(x.t.FullName, x.i), null)));
 
         readonly string className;
         readonly Type defaultInterface;
@@ -34,6 +60,12 @@ namespace Stubs
         EffectFactory(string className, Type defaultInterface) { this.className = className; this.defaultInterface = defaultInterface; }
 
         public IntPtr ActivateInstance() => Host.Wrappers.QueryInterface(new EffectModel(defaultInterface, className).Self, defaultInterface.GUID);
+
+        // An effect is supported where the shared device holds its buffers at their default precision; the best
+        // quality of colour management needs 32-bit float buffers.
+        public bool IsSupported => EffectModel.Supports(CanvasDevice.GetSharedDevice(), null);
+
+        public bool IsBestQualitySupported(CanvasDevice device) => EffectModel.Supports(device, CanvasBufferPrecision.Precision32Float);
 
         // The type of the member that [ProjectedRuntimeClass] names on a projected class.
         static Type DefaultInterfaceOf(Type projected)
@@ -65,6 +97,7 @@ namespace Stubs
     {
         internal readonly Dictionary<string, object> Properties = new();
         internal readonly Type Interface;
+        readonly List<Rect> invalid = new();
         internal readonly object Self;
 
         internal EffectModel(Type defaultInterface, string className)
@@ -77,6 +110,11 @@ namespace Stubs
         {
             "GetBounds" => args.Length == 1 ? Bounds() : Transform(Bounds(), (Matrix3x2)args[1]),
             "Dispose" => null,
+            "IsSupported" => Supports((CanvasDevice)args[0], Get<CanvasBufferPrecision?>("BufferPrecision")),
+            "InvalidateSourceRectangle" => Invalidate((uint)args[1], (Rect)args[2]),
+            "GetInvalidRectangles" => invalid.ToArray(),
+            "GetRequiredSourceRectangle" => RequiredSourceRectangle((Rect)args[1], (ICanvasEffect)args[2], (uint)args[3], (Rect)args[4]),
+            "GetRequiredSourceRectangles" => RequiredSourceRectangles((Rect)args[1], (ICanvasEffect[])args[2], (uint[])args[3], (Rect[])args[4]),
             _ when method.Name.StartsWith("set_") => Properties[method.Name[4..]] = args[0],
             _ when method.Name.StartsWith("get_") => Get(method.Name[4..], method.ReturnType),
             _ => throw new NotImplementedException(method.DeclaringType.Name + "." + method.Name),
@@ -99,8 +137,8 @@ namespace Stubs
             .Where(p => p.PropertyType == typeof(IGraphicsEffectSource)).Select(p => Get<IGraphicsEffectSource>(p.Name))
             .Concat(Properties.TryGetValue("Sources", out var list) ? (IList<IGraphicsEffectSource>)list : []).ToList();
 
-        // The union of the sources' bounds, moved by a transform, cut by a crop, grown by a soft-edged blur.
-        internal Rect Bounds()
+        // The union of the sources' bounds.
+        Rect SourceBounds()
         {
             var sources = Sources();
             if (Interface == typeof(IPixelShaderEffect)) sources.RemoveAll(s => s == null);
@@ -112,12 +150,72 @@ namespace Stubs
                     Bitmap bitmap => bitmap.Bounds,
                     _ => throw new ArgumentException("The stand-in's effects take bitmaps and effects as sources."),
                 });
-            bounds = Transform(bounds, TransformMatrix);
-            if (Properties.GetValueOrDefault("SourceRectangle") is Rect crop) bounds.Intersect(crop);
-            if (Properties.GetValueOrDefault("BlurAmount") is float blur && Get<EffectBorderMode>("BorderMode") == EffectBorderMode.Soft)
-                bounds = new Rect(bounds.X - 3 * blur, bounds.Y - 3 * blur, bounds.Width + 6 * blur, bounds.Height + 6 * blur);
             return bounds;
         }
+
+        // The sources' bounds moved by a transform, cut by a crop, grown by a soft-edged blur.
+        internal Rect Bounds()
+        {
+            var bounds = Transform(SourceBounds(), TransformMatrix);
+            if (Properties.GetValueOrDefault("SourceRectangle") is Rect crop) bounds.Intersect(crop);
+            if (Properties.GetValueOrDefault("BlurAmount") is float blur && Get<EffectBorderMode>("BorderMode") == EffectBorderMode.Soft)
+                bounds = Grow(bounds, 3 * blur);
+            return bounds;
+        }
+
+        // The part of source #sourceIndex of sourceEffect (this effect or one in its graph) that the output rectangle needs.
+        Rect RequiredSourceRectangle(Rect output, ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
+        {
+            var target = Host.Unwrap<EffectModel>(sourceEffect) ?? throw new ArgumentException("The source effect is null.");
+            if (sourceIndex >= target.Sources().Count) throw new ArgumentException($"The effect has no source #{sourceIndex}.");
+            return Required(output, target, sourceBounds) ?? throw new ArgumentException("The source effect is not in this effect's graph.");
+        }
+
+        Rect[] RequiredSourceRectangles(Rect output, ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
+        {
+            if (sourceIndices.Length != sourceEffects.Length || sourceBounds.Length != sourceEffects.Length)
+                throw new ArgumentException("The source effects, indices and bounds must be as many.");
+            return sourceEffects.Select((e, k) => RequiredSourceRectangle(output, e, sourceIndices[k], sourceBounds[k])).ToArray();
+        }
+
+        // The steps of the bounds undone from the output back, effect by effect down to target: a blur reads 3 * its
+        // amount around each point, a crop cuts, a transform is inverted (one that flattens its sources needs all of
+        // them); null when target is not in the graph.
+        Rect? Required(Rect output, EffectModel target, Rect sourceBounds)
+        {
+            var need = output;
+            if (Properties.GetValueOrDefault("BlurAmount") is float blur) need = Grow(need, 3 * blur);
+            if (Properties.GetValueOrDefault("SourceRectangle") is Rect crop) need.Intersect(crop);
+            if (!need.IsEmpty) need = Matrix3x2.Invert(TransformMatrix, out var inverse) ? Transform(need, inverse) : SourceBounds();
+            if (target == this)
+            {
+                need.Intersect(sourceBounds);
+                return need;
+            }
+            return Sources().Select(s => Host.Unwrap<EffectModel>(s)?.Required(need, target, sourceBounds)).FirstOrDefault(r => r != null);
+        }
+
+        // Keeps a rectangle of a source that changed, for GetInvalidRectangles; the call gives nothing back.
+        object Invalidate(uint sourceIndex, Rect rectangle)
+        {
+            if (sourceIndex >= Sources().Count) throw new ArgumentException($"The effect has no source #{sourceIndex}.");
+            invalid.Add(rectangle);
+            return null;
+        }
+
+        // Whether the device holds pixels of the format that buffers of this precision need (8-bit when none is set).
+        internal static bool Supports(CanvasDevice device, CanvasBufferPrecision? precision) =>
+            (Host.Unwrap<CanvasDeviceModel>(device) ?? throw new ArgumentException("The device is null.")).IsPixelFormatSupported(precision switch
+            {
+                null or CanvasBufferPrecision.Precision8UIntNormalized => DirectXPixelFormat.B8G8R8A8UIntNormalized,
+                CanvasBufferPrecision.Precision8UIntNormalizedSrgb => DirectXPixelFormat.B8G8R8A8UIntNormalizedSrgb,
+                CanvasBufferPrecision.Precision16UIntNormalized => DirectXPixelFormat.R16G16B16A16UIntNormalized,
+                CanvasBufferPrecision.Precision16Float => DirectXPixelFormat.R16G16B16A16Float,
+                CanvasBufferPrecision.Precision32Float => DirectXPixelFormat.R32G32B32A32Float,
+                _ => throw new ArgumentException("Unknown buffer precision."),
+            });
+
+        static Rect Grow(Rect r, float by) => r.IsEmpty ? r : new Rect(r.X - by, r.Y - by, r.Width + 2 * by, r.Height + 2 * by);
 
         internal Matrix3x2 TransformMatrix => Properties.GetValueOrDefault("TransformMatrix") is Matrix3x2 m ? m : Matrix3x2.Identity;
 
@@ -161,6 +259,22 @@ namespace Stubs
         public ColorManagementProfile CreateSimple(ColorManagementSimpleProfile simpleProfile) =>
             Make(new ColorManagementProfileModel { Type = ColorManagementProfileType.Simple, SimpleProfile = simpleProfile });
 
+        public ColorManagementProfile CreateCustom(byte[] iccProfile) => iccProfile.Length == 0
+            ? throw new ArgumentException("The ICC profile is empty.")
+            : Make(new ColorManagementProfileModel { Type = ColorManagementProfileType.Icc, IccProfile = iccProfile });
+
+        public ColorManagementProfile CreateExtended(ExtendedColorSpace colorSpace) =>
+            Make(new ColorManagementProfileModel { Type = ColorManagementProfileType.Extended, ExtendedColorSpace = colorSpace });
+
+        // An ICC profile is applied in 8-bit buffers; simple and extended profiles describe linear and wide-range
+        // colour, which needs 16-bit float buffers.
+        public bool IsSupported(ColorManagementProfileType type, CanvasDevice device) => EffectModel.Supports(device, type switch
+        {
+            ColorManagementProfileType.Icc => CanvasBufferPrecision.Precision8UIntNormalized,
+            ColorManagementProfileType.Simple or ColorManagementProfileType.Extended => CanvasBufferPrecision.Precision16Float,
+            _ => throw new ArgumentException("Unknown profile type."),
+        });
+
         static ColorManagementProfile Make(ColorManagementProfileModel model) =>
             Host.Project<ColorManagementProfile>(Proxy.Create<IColorManagementProfile>(model, "Microsoft.Graphics.Canvas.Effects.ColorManagementProfile"));
     }
@@ -187,9 +301,19 @@ namespace Stubs
     {
         public IntPtr ActivateInstance() => throw new NotSupportedException();
 
-        public EffectTransferTable3D CreateFromColors(ICanvasResourceCreator resourceCreator, Windows.UI.Color[] colors, int sizeB, int sizeG, int sizeR)
+        public EffectTransferTable3D CreateFromColors(ICanvasResourceCreator resourceCreator, Windows.UI.Color[] colors, int sizeB, int sizeG, int sizeR) =>
+            CreateFromBytes(resourceCreator, colors.SelectMany(c => new[] { c.B, c.G, c.R, c.A }).ToArray(), sizeB, sizeG, sizeR, DirectXPixelFormat.B8G8R8A8UIntNormalized);
+
+        public EffectTransferTable3D CreateFromBytes(ICanvasResourceCreator resourceCreator, byte[] bytes, int sizeB, int sizeG, int sizeR, DirectXPixelFormat format)
         {
-            if (sizeB < 2 || sizeG < 2 || sizeR < 2 || colors.Length != sizeB * sizeG * sizeR)
+            var bytesPerColour = format switch
+            {
+                DirectXPixelFormat.B8G8R8A8UIntNormalized or DirectXPixelFormat.R8G8B8A8UIntNormalized => 4,
+                DirectXPixelFormat.R16G16B16A16Float => 8,
+                DirectXPixelFormat.R32G32B32A32Float => 16,
+                _ => throw new ArgumentException("A table holds colours of four 8-bit, 16-bit float or 32-bit float channels."),
+            };
+            if (sizeB < 2 || sizeG < 2 || sizeR < 2 || bytes.Length != sizeB * sizeG * sizeR * bytesPerColour)
                 throw new ArgumentException("The table needs sizeB * sizeG * sizeR colours, at least two along each axis.");
             return Host.Project<EffectTransferTable3D>(Proxy.Create<IEffectTransferTable3D>(new EffectTransferTable3DModel(resourceCreator.Device), "Microsoft.Graphics.Canvas.Effects.EffectTransferTable3D"));
         }
