@@ -1,4 +1,5 @@
 // Stand-in for the native graphics component: the drawing session's DrawSvg (see RenderTarget.cs and Svg.cs).
+using System.Numerics;
 using Microsoft.Graphics.Canvas.Svg;
 using Windows.Foundation;
 
@@ -6,6 +7,10 @@ namespace Stubs
 {
     internal sealed partial class DrawingSession
     {
+        public void DrawSvg(CanvasSvgDocument svgDocument, Size viewportSize) => DrawSvg(svgDocument, viewportSize, 0, 0);
+
+        public void DrawSvg(CanvasSvgDocument svgDocument, Size viewportSize, Vector2 point) => DrawSvg(svgDocument, viewportSize, point.X, point.Y);
+
         // Paints the document's colour-filled rect elements, placed at (x, y) and clipped to the viewport; no
         // other SVG shape is rendered.
         public void DrawSvg(CanvasSvgDocument svgDocument, Size viewportSize, float x, float y)

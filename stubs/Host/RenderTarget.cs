@@ -49,6 +49,9 @@ namespace Stubs
         Matrix3x2 transform = Matrix3x2.Identity;
         CanvasAntialiasing antialiasing;
         CanvasUnits units;
+        CanvasBlend blend;
+        CanvasBufferPrecision? effectBufferPrecision;
+        BitmapSize effectTileSize;
 
         public DrawingSession(RenderTarget target)
         {
@@ -62,54 +65,43 @@ namespace Stubs
 
         public float Dpi => Target.Dpi;
 
-        public CanvasAntialiasing Antialiasing { get { _ = Target; return antialiasing; } set { _ = Target; antialiasing = value; } }
+        public float ConvertPixelsToDips(int pixels) => Target.ConvertPixelsToDips(pixels);
 
-        public Matrix3x2 Transform { get { _ = Target; return transform; } set { _ = Target; transform = value; } }
+        public int ConvertDipsToPixels(float dips, CanvasDpiRounding dpiRounding) => Target.ConvertDipsToPixels(dips, dpiRounding);
 
-        public CanvasUnits Units { get { _ = Target; return units; } set { _ = Target; units = value; } }
+        // The properties (and the text ones, DrawingSession.Text.cs) keep what is set, the effect tile size 0 x 0 until
+        // then; a closed session refuses them.
+        public CanvasAntialiasing Antialiasing { get => Get(antialiasing); set => Set(ref antialiasing, value); }
+
+        public Matrix3x2 Transform { get => Get(transform); set => Set(ref transform, value); }
+
+        public CanvasUnits Units { get => Get(units); set => Set(ref units, value); }
+
+        public CanvasBlend Blend { get => Get(blend); set => Set(ref blend, value); }
+
+        public CanvasBufferPrecision? EffectBufferPrecision { get => Get(effectBufferPrecision); set => Set(ref effectBufferPrecision, value); }
+
+        public BitmapSize EffectTileSize { get => Get(effectTileSize); set => Set(ref effectTileSize, value); }
+
+        T Get<T>(T field)
+        {
+            _ = Target;
+            return field;
+        }
+
+        void Set<T>(ref T field, T value)
+        {
+            _ = Target;
+            field = value;
+        }
 
         public void Clear(Color color) => Array.Fill(Target.Pixels, color);
 
-        public void FillRectangle(Rect rect, Color color) =>
-            Paint(color, p => p.X >= rect.X && p.X < rect.X + rect.Width && p.Y >= rect.Y && p.Y < rect.Y + rect.Height);
+        public void Clear(Vector4 color) => Clear(Color.FromArgb(Byte(color.W), Byte(color.X), Byte(color.Y), Byte(color.Z)));
 
-        public void FillRectangle(float x, float y, float w, float h, Color color) => FillRectangle(new Rect(x, y, w, h), color);
-
-        public void FillEllipse(float x, float y, float radiusX, float radiusY, Color color) =>
-            Paint(color, p => Sq((p.X - x) / radiusX) + Sq((p.Y - y) / radiusY) <= 1);
-
-        public void FillEllipse(Vector2 centerPoint, float radiusX, float radiusY, Color color) => FillEllipse(centerPoint.X, centerPoint.Y, radiusX, radiusY, color);
-
-        public void DrawLine(float x0, float y0, float x1, float y1, Color color) => DrawLine(x0, y0, x1, y1, color, 1);
-
-        public void DrawLine(float x0, float y0, float x1, float y1, Color color, float strokeWidth)
-        {
-            var a = new Vector2(x0, y0);
-            var d = new Vector2(x1, y1) - a;
-            Paint(color, p =>
-            {
-                var t = d == Vector2.Zero ? 0 : Math.Clamp(Vector2.Dot(p - a, d) / d.LengthSquared(), 0, 1);
-                return Vector2.Distance(p, a + t * d) <= strokeWidth / 2;
-            });
-        }
-
-        public void DrawLine(Vector2 point0, Vector2 point1, Color color) => DrawLine(point0.X, point0.Y, point1.X, point1.Y, color, 1);
+        // Drawing reaches the pixels at once: nothing is held back to flush.
+        public void Flush() => _ = Target;
 
         public void Dispose() => closed = true;
-
-        static float Sq(float v) => v * v;
-
-        // Tests each pixel centre, taken back through the transform into the drawing's own coordinates
-        // (DIPs, or pixels when Units is Pixels).
-        void Paint(Color color, Func<Vector2, bool> covers)
-        {
-            var t = Target;
-            var scale = units == CanvasUnits.Pixels ? 1 : t.Dpi / 96;
-            if (!Matrix3x2.Invert(transform * Matrix3x2.CreateScale(scale), out var inverse)) return;
-            for (int y = 0; y < t.Height; y++)
-                for (int x = 0; x < t.Width; x++)
-                    if (covers(Vector2.Transform(new Vector2(x + 0.5f, y + 0.5f), inverse)))
-                        t.Pixels[y * t.Width + x] = color;
-        }
     }
 }
