@@ -2,6 +2,7 @@
 // CanvasSwapChainPanel) and their event args (see Host.cs). The native side of their WinUI base classes isn't
 // here: there is no layout and no render loop, so a control has no size of its own and draws when invalidated.
 using System;
+using System.Runtime.CompilerServices;
 using Microsoft.Graphics.Canvas;
 using Microsoft.Graphics.Canvas.UI;
 using Microsoft.Graphics.Canvas.UI.Xaml;
@@ -29,14 +30,58 @@ namespace Stubs
     }
 
     /// <summary>
-    /// What both controls share: the shared device, a DPI (the display's, 96 here, times DpiScale) and CreateResources,
-    /// raised before the first drawing and again when the DPI has changed. Drawing waits for the action that a
-    /// CreateResources handler tracked.
+    /// What the controls and the image sources share: a device and a DPI, and drawing sessions cleared over a render
+    /// target of the region they update. A session one of them handed out may be suspended and then resumed.
     /// </summary>
-    internal abstract class ControlModelBase<TControl> where TControl : class
+    internal abstract class SurfaceModel
     {
+        readonly ConditionalWeakTable<DrawingSession, StrongBox<bool>> suspended = new();
+
+        public abstract CanvasDevice Device { get; }
+
+        public abstract float Dpi { get; }
+
+        // Converts as the render targets it draws into do.
+        public float ConvertPixelsToDips(int pixels) => Target(0, 0).ConvertPixelsToDips(pixels);
+
+        public int ConvertDipsToPixels(float dips, CanvasDpiRounding dpiRounding) => Target(0, 0).ConvertDipsToPixels(dips, dpiRounding);
+
+        RenderTarget Target(double width, double height) => new RenderTarget(Device, (float)width, (float)height, Dpi);
+
+        protected DrawingSession Session(Rect region, Color clearColor)
+        {
+            var session = new DrawingSession(Target(region.Width, region.Height));
+            session.Clear(clearColor);
+            suspended.Add(session, new StrongBox<bool>(false));
+            return session;
+        }
+
+        public void SuspendDrawingSession(CanvasDrawingSession drawingSession) => Suspend(drawingSession, true);
+
+        public void ResumeDrawingSession(CanvasDrawingSession drawingSession) => Suspend(drawingSession, false);
+
+        void Suspend(CanvasDrawingSession drawingSession, bool suspend)
+        {
+            var session = Host.Unwrap<DrawingSession>(drawingSession) ?? throw new ArgumentException("No drawing session given.");
+            if (!suspended.TryGetValue(session, out var state)) throw new ArgumentException("The drawing session is not one of this object's.");
+            if (state.Value == suspend) throw new WrongStateException(suspend ? "The drawing session is already suspended." : "The drawing session is not suspended.");
+            state.Value = suspend;
+        }
+    }
+
+    /// <summary>
+    /// What both controls share: a device, a DPI (the display's, 96 here, times DpiScale) and CreateResources, raised
+    /// before the first drawing, again when the DPI has changed or another device is chosen, and anew after the control
+    /// has left the visual tree. Drawing waits for the action that a CreateResources handler tracked.
+    /// </summary>
+    internal abstract class ControlModelBase<TControl> : SurfaceModel where TControl : class
+    {
+        // No layout here: all that a control covers is the empty rectangle at its origin.
+        protected static readonly Rect Area = new(0, 0, 0, 0);
+
         readonly Event<TControl, CanvasCreateResourcesEventArgs> createResources = new();
-        CanvasDevice device;
+        CanvasDevice device, customDevice;
+        bool useSharedDevice = true, forceSoftwareRenderer;
         float dpiScale = 1;
         CanvasCreateResourcesReason? pending = CanvasCreateResourcesReason.FirstTime;
         IAsyncAction tracked;
@@ -47,7 +92,16 @@ namespace Stubs
 
         public Color ClearColor { get; set; }
 
-        public CanvasDevice Device => device ??= CanvasDevice.GetSharedDevice();
+        // The custom device if there is one, else the shared device or a device of the control's own, either of them
+        // with the software renderer if that is forced.
+        public override CanvasDevice Device => device ??= customDevice
+            ?? (useSharedDevice ? CanvasDevice.GetSharedDevice(forceSoftwareRenderer) : new CanvasDevice(forceSoftwareRenderer));
+
+        public bool UseSharedDevice { get => useSharedDevice; set { if (value != useSharedDevice) { useSharedDevice = value; ChooseDevice(); } } }
+
+        public bool ForceSoftwareRenderer { get => forceSoftwareRenderer; set { if (value != forceSoftwareRenderer) { forceSoftwareRenderer = value; ChooseDevice(); } } }
+
+        public CanvasDevice CustomDevice { get => customDevice; set { if (value != customDevice) { customDevice = value; ChooseDevice(); } } }
 
         public float DpiScale
         {
@@ -59,9 +113,7 @@ namespace Stubs
             }
         }
 
-        public float Dpi => 96 * dpiScale;
-
-        public float ConvertPixelsToDips(int pixels) => pixels * 96 / Dpi;
+        public override float Dpi => 96 * dpiScale;
 
         public bool ReadyToDraw => pending == null && (tracked == null || tracked.Status == AsyncStatus.Completed);
 
@@ -69,6 +121,17 @@ namespace Stubs
         {
             add => createResources.Add(value);
             remove => createResources.Remove(value);
+        }
+
+        // Lets go of the device and of what the handlers created: back in a tree, the control starts as a new one.
+        public void RemoveFromVisualTree() => (device, pending, tracked) = (null, CanvasCreateResourcesReason.FirstTime, null);
+
+        // A device option changed: once a device is in use, another one means new resources.
+        void ChooseDevice()
+        {
+            var old = device;
+            device = null;
+            if (old != null && Device != old) pending ??= CanvasCreateResourcesReason.NewDevice;
         }
 
         /// <summary>Raises CreateResources if it is due; then tells whether the control may draw.</summary>
@@ -79,18 +142,13 @@ namespace Stubs
                 pending = null;
                 var args = new CreateResourcesArgs(reason);
                 createResources.Invoke(Sender, args.Projected);
-                tracked = args.Tracked;
+                tracked = args.GetTrackedAction();
             }
             return ReadyToDraw;
         }
 
-        /// <summary>A session cleared to ClearColor over a surface of the given size in DIPs, at the control's DPI.</summary>
-        protected DrawingSession Session(double width, double height)
-        {
-            var session = new DrawingSession(new RenderTarget(Device, (float)width, (float)height, Dpi));
-            session.Clear(ClearColor);
-            return session;
-        }
+        /// <summary>A session cleared to ClearColor over a region, at the control's DPI.</summary>
+        protected DrawingSession Session(Rect region) => Session(region, ClearColor);
     }
 
     internal sealed class ControlModel : ControlModelBase<CanvasControl>
@@ -105,11 +163,11 @@ namespace Stubs
             remove => draw.Remove(value);
         }
 
-        // Draws at once, into a session that closes when the handlers return (the control has no size here).
+        // Draws at once, into a session over all the control covers, that closes when the handlers return.
         public void Invalidate()
         {
             if (!Prepare()) return;
-            var session = Session(0, 0);
+            var session = Session(Area);
             try { draw.Invoke(Sender, new DrawArgs(Host.Project<CanvasDrawingSession>(session.Self)).Projected); }
             finally { session.Dispose(); }
         }
@@ -134,7 +192,9 @@ namespace Stubs
             regionsInvalidated.Invoke(Sender, new RegionsArgs(new[] { region }, Rect.Empty).Projected);
         }
 
-        public CanvasDrawingSession CreateDrawingSession(Rect region) => Host.Project<CanvasDrawingSession>(Session(region.Width, region.Height).Self);
+        public void Invalidate() => Invalidate(Area);
+
+        public CanvasDrawingSession CreateDrawingSession(Rect region) => Host.Project<CanvasDrawingSession>(Session(region).Self);
     }
 
     internal sealed class SwapChainPanelModel
@@ -149,26 +209,51 @@ namespace Stubs
         public void RemoveFromVisualTree() => SwapChain = null;
     }
 
+    [ActivatableClass("Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs", typeof(ICanvasDrawEventArgsFactory))]
+    internal sealed class DrawArgsFactory
+    {
+        public CanvasDrawEventArgs Create(CanvasDrawingSession canvasDrawingSession) => Host.ProjectNew<CanvasDrawEventArgs>(new DrawArgs(canvasDrawingSession).Self);
+    }
+
+    [ActivatableClass("Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs", typeof(ICanvasCreateResourcesEventArgsFactory))]
+    internal sealed class CreateResourcesArgsFactory
+    {
+        public CanvasCreateResourcesEventArgs Create(CanvasCreateResourcesReason createResourcesReason) => Host.ProjectNew<CanvasCreateResourcesEventArgs>(new CreateResourcesArgs(createResourcesReason).Self);
+    }
+
     internal sealed class DrawArgs
     {
-        public DrawArgs(CanvasDrawingSession drawingSession) => DrawingSession = drawingSession;
+        internal readonly ICanvasDrawEventArgs Self;
 
-        internal CanvasDrawEventArgs Projected => Host.Project<CanvasDrawEventArgs>(Proxy.Create<ICanvasDrawEventArgs>(this, "Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs"));
+        public DrawArgs(CanvasDrawingSession drawingSession)
+        {
+            DrawingSession = drawingSession;
+            Self = Proxy.Create<ICanvasDrawEventArgs>(this, "Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs");
+        }
+
+        internal CanvasDrawEventArgs Projected => Host.Project<CanvasDrawEventArgs>(Self);
 
         public CanvasDrawingSession DrawingSession { get; }
     }
 
     internal sealed class CreateResourcesArgs
     {
-        internal IAsyncAction Tracked;
+        internal readonly ICanvasCreateResourcesEventArgs Self;
+        IAsyncAction tracked;
 
-        public CreateResourcesArgs(CanvasCreateResourcesReason reason) => Reason = reason;
+        public CreateResourcesArgs(CanvasCreateResourcesReason reason)
+        {
+            Reason = reason;
+            Self = Proxy.Create<ICanvasCreateResourcesEventArgs>(this, "Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs");
+        }
 
-        internal CanvasCreateResourcesEventArgs Projected => Host.Project<CanvasCreateResourcesEventArgs>(Proxy.Create<ICanvasCreateResourcesEventArgs>(this, "Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs"));
+        internal CanvasCreateResourcesEventArgs Projected => Host.Project<CanvasCreateResourcesEventArgs>(Self);
 
         public CanvasCreateResourcesReason Reason { get; }
 
-        public void TrackAsyncAction(IAsyncAction action) => Tracked = action;
+        public void TrackAsyncAction(IAsyncAction action) => tracked = action;
+
+        public IAsyncAction GetTrackedAction() => tracked;
     }
 
     internal sealed class RegionsArgs

@@ -18,41 +18,68 @@ namespace Stubs
     {
     }
 
-    [ActivatableClass("Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource", typeof(IImageSourceFactory))]
-    [ActivatableClass("Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource", typeof(IVirtualImageSourceFactory))]
-    internal sealed class ImageSourceFactory
+    /// <summary>The constructors of an image source class: each forwards to the one with every option.</summary>
+    internal abstract class ImageSourceFactoryBase<T> where T : class
     {
         public IntPtr ActivateInstance() => throw new NotSupportedException();
 
-        public CanvasImageSource CreateWithWidthAndHeight(ICanvasResourceCreatorWithDpi resourceCreator, float width, float height) =>
-            Host.ProjectNew<CanvasImageSource>(Proxy.Create<ICanvasImageSource>(new ImageSourceModel(resourceCreator.Device, width, height, resourceCreator.Dpi), "Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource"));
+        public T CreateWithSize(ICanvasResourceCreatorWithDpi resourceCreator, Size size) =>
+            CreateWithWidthAndHeight(resourceCreator, (float)size.Width, (float)size.Height);
 
-        public CanvasVirtualImageSource CreateWithWidthAndHeightAndDpi(ICanvasResourceCreator resourceCreator, float width, float height, float dpi) =>
-            Host.ProjectNew<CanvasVirtualImageSource>(new VirtualImageSourceModel(resourceCreator.Device, width, height, dpi).Self);
+        public T CreateWithWidthAndHeight(ICanvasResourceCreatorWithDpi resourceCreator, float width, float height) =>
+            CreateWithWidthAndHeightAndDpi(resourceCreator, width, height, resourceCreator.Dpi);
+
+        public T CreateWithWidthAndHeightAndDpi(ICanvasResourceCreator resourceCreator, float width, float height, float dpi) =>
+            CreateWithWidthAndHeightAndDpiAndAlphaMode(resourceCreator, width, height, dpi, CanvasAlphaMode.Premultiplied);
+
+        public T CreateWithWidthAndHeightAndDpiAndAlphaMode(ICanvasResourceCreator resourceCreator, float width, float height, float dpi, CanvasAlphaMode alphaMode) =>
+            Host.ProjectNew<T>(Create(resourceCreator.Device, width, height, dpi, alphaMode));
+
+        protected abstract object Create(CanvasDevice device, float width, float height, float dpi, CanvasAlphaMode alphaMode);
     }
 
-    internal class ImageSourceModel
+    [ActivatableClass("Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource", typeof(IImageSourceFactory))]
+    internal sealed class ImageSourceFactory : ImageSourceFactoryBase<CanvasImageSource>
     {
-        readonly float width, height;
+        protected override object Create(CanvasDevice device, float width, float height, float dpi, CanvasAlphaMode alphaMode) =>
+            Proxy.Create<ICanvasImageSource>(new ImageSourceModel(device, width, height, dpi, alphaMode), "Microsoft.Graphics.Canvas.UI.Xaml.CanvasImageSource");
+    }
 
-        public ImageSourceModel(CanvasDevice device, float width, float height, float dpi) => (Device, this.width, this.height, Dpi) = (device, width, height, dpi);
+    [ActivatableClass("Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource", typeof(IVirtualImageSourceFactory))]
+    internal sealed class VirtualImageSourceFactory : ImageSourceFactoryBase<CanvasVirtualImageSource>
+    {
+        protected override object Create(CanvasDevice device, float width, float height, float dpi, CanvasAlphaMode alphaMode) =>
+            new VirtualImageSourceModel(device, width, height, dpi, alphaMode).Self;
+    }
 
-        public CanvasDevice Device { get; }
+    internal class ImageSourceModel : SurfaceModel
+    {
+        CanvasDevice device;
+        float dpi;
 
-        public float Dpi { get; }
+        public ImageSourceModel(CanvasDevice device, float width, float height, float dpi, CanvasAlphaMode alphaMode) =>
+            (this.device, Size, this.dpi, AlphaMode) = (device, new Size(width, height), dpi, alphaMode);
 
-        protected Rect Bounds => new Rect(0, 0, width, height);
+        public override CanvasDevice Device => device;
 
-        public BitmapSize SizeInPixels => new BitmapSize { Width = (uint)Math.Round(width * Dpi / 96), Height = (uint)Math.Round(height * Dpi / 96) };
+        public override float Dpi => dpi;
+
+        public Size Size { get; private set; }
+
+        public CanvasAlphaMode AlphaMode { get; }
+
+        protected Rect Bounds => new Rect(new Point(0, 0), Size);
+
+        public BitmapSize SizeInPixels => new BitmapSize { Width = (uint)Math.Round(Size.Width * Dpi / 96), Height = (uint)Math.Round(Size.Height * Dpi / 96) };
 
         public CanvasDrawingSession CreateDrawingSession(Color clearColor) => CreateDrawingSession(clearColor, Bounds);
 
-        public CanvasDrawingSession CreateDrawingSession(Color clearColor, Rect updateRectangle)
-        {
-            var session = new DrawingSession(new RenderTarget(Device, (float)updateRectangle.Width, (float)updateRectangle.Height, Dpi));
-            session.Clear(clearColor);
-            return Host.Project<CanvasDrawingSession>(session.Self);
-        }
+        public CanvasDrawingSession CreateDrawingSession(Color clearColor, Rect updateRectangle) => Host.Project<CanvasDrawingSession>(Session(updateRectangle, clearColor).Self);
+
+        // The image goes on with the device of another resource creator.
+        public void Recreate(ICanvasResourceCreator value) => device = value.Device;
+
+        protected void SetSize(Size size, float dpi) => (Size, this.dpi) = (size, dpi);
     }
 
     /// <summary>
@@ -65,7 +92,7 @@ namespace Stubs
         readonly List<Rect> invalidated = new();
         readonly Event<CanvasVirtualImageSource, CanvasRegionsInvalidatedEventArgs> regionsInvalidated = new();
 
-        public VirtualImageSourceModel(CanvasDevice device, float width, float height, float dpi) : base(device, width, height, dpi) =>
+        public VirtualImageSourceModel(CanvasDevice device, float width, float height, float dpi, CanvasAlphaMode alphaMode) : base(device, width, height, dpi, alphaMode) =>
             Self = Proxy.Create<ICanvasVirtualImageSource>(this, "Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource");
 
         public event TypedEventHandler<CanvasVirtualImageSource, CanvasRegionsInvalidatedEventArgs> RegionsInvalidated
@@ -78,6 +105,21 @@ namespace Stubs
         {
             region.Intersect(Bounds);
             if (!region.IsEmpty) invalidated.Add(region);
+        }
+
+        public void Invalidate() => Invalidate(Bounds);
+
+        public void Resize(Size size) => Resize((float)size.Width, (float)size.Height);
+
+        public void Resize(float width, float height) => Resize(width, height, Dpi);
+
+        // The regions still invalidated keep what lies within the new bounds.
+        public void Resize(float width, float height, float dpi)
+        {
+            SetSize(new Size(width, height), dpi);
+            var regions = invalidated.ToArray();
+            invalidated.Clear();
+            foreach (var region in regions) Invalidate(region);
         }
 
         public void RaiseRegionsInvalidatedIfAny()
