@@ -21,6 +21,9 @@ namespace Stubs
         /// <summary>The size of a page in DIPs.</summary>
         public const float PageSize = 2;
 
+        /// <summary>The DPI of a page, unless a Print handler sets another.</summary>
+        public const float PageDpi = 96;
+
         /// <summary>Raises PrintTaskOptionsChanged from the page being previewed; gives the page to preview next.</summary>
         public static Task<uint> Paginate(CanvasPrintDocument document, uint currentPage) => Model(document).Paginate(currentPage);
 
@@ -91,7 +94,7 @@ namespace Stubs
 
         internal async Task<Color[]> PreviewPage(uint page)
         {
-            var target = new RenderTarget(Device, PrintManager.PageSize, PrintManager.PageSize, 96);
+            var target = new RenderTarget(Device, PrintManager.PageSize, PrintManager.PageSize, PrintManager.PageDpi);
             var session = new DrawingSession(target);
             var args = new PreviewArgs { PageNumber = page, DrawingSession = Host.Project<CanvasDrawingSession>(session.Self) };
             preview.Invoke(Projected, Host.Project<CanvasPreviewEventArgs>(Proxy.Create<ICanvasPreviewEventArgs>(args, "Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs")));
@@ -162,14 +165,16 @@ namespace Stubs
         public CanvasDrawingSession DrawingSession { get; set; }
     }
 
-    /// <summary>Each drawing session the handlers create draws a new page.</summary>
+    /// <summary>Each drawing session the handlers create draws a new page, at the DPI set last.</summary>
     internal sealed class PrintArgs(CanvasDevice device) : DeferrableArgs
     {
         internal readonly List<RenderTarget> Pages = new();
 
+        public float Dpi { get; set; } = PrintManager.PageDpi;
+
         public CanvasDrawingSession CreateDrawingSession()
         {
-            var page = new RenderTarget(device, PrintManager.PageSize, PrintManager.PageSize, 96);
+            var page = new RenderTarget(device, PrintManager.PageSize, PrintManager.PageSize, Dpi);
             Pages.Add(page);
             return Host.Project<CanvasDrawingSession>(new DrawingSession(page).Self);
         }

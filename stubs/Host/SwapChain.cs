@@ -2,6 +2,7 @@
 // display that shows the frames it presents in a window (see Host.cs).
 using System;
 using System.Numerics;
+using System.Threading;
 using Microsoft.Graphics.Canvas;
 using Windows.Foundation;
 using Windows.Graphics.DirectX;
@@ -18,6 +19,13 @@ namespace Stubs
             Host.Project<CoreWindow>(Proxy.Create<ICoreWindow>(new WindowModel { Bounds = new Rect(0, 0, width, height) }, "Windows.UI.Core.CoreWindow"));
 
         public static Color[] Shown(CanvasSwapChain swapChain) => Host.Unwrap<SwapChainModel>(swapChain).Shown;
+
+        static long verticalBlanks;
+
+        /// <summary>The vertical blanks the display has passed: it has no refresh clock, so each wait for one passes the next.</summary>
+        public static long VerticalBlanks => Interlocked.Read(ref verticalBlanks);
+
+        internal static void WaitForVerticalBlank() => Interlocked.Increment(ref verticalBlanks);
 
         sealed class WindowModel
         {
@@ -126,6 +134,8 @@ namespace Stubs
             if (syncInterval < 0 || syncInterval > 4) throw new ArgumentException("The sync interval is 0 to 4.");
             Shown = BackBuffer.GetPixelColors();
         }
+
+        public void WaitForVerticalBlank() => Display.WaitForVerticalBlank();
 
         public void ResizeBuffers(Size newSize) => ResizeBuffers((float)newSize.Width, (float)newSize.Height);
 
