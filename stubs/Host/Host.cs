@@ -30,13 +30,16 @@ namespace Stubs
             .ToDictionary(x => x.a.ClassName, x => (Func<object>)(() => Proxy.Create(x.a.FactoryInterface, Activator.CreateInstance(x.t, true), null)));
 
         static readonly ConcurrentDictionary<string, object> FactoryInstances = new();
-        static bool registered;
+        static readonly Lazy<bool> Registered = new(Install);
 
-        /// <summary>Makes the stand-ins the host: run first, as a program on the real host would find it ready.</summary>
-        public static void Register()
+        /// <summary>
+        /// Makes the stand-ins the host: run first, as a program on the real host would find it ready. Callers on other
+        /// threads (test classes run in parallel) wait until it is in place.
+        /// </summary>
+        public static void Register() => _ = Registered.Value;
+
+        static bool Install()
         {
-            if (registered) return;
-            registered = true;
             var library = Path.Combine(AppContext.BaseDirectory, "libwinrthost.so");
             NativeLibrary.SetDllImportResolver(typeof(IObjectReference).Assembly, (name, assembly, path) =>
                 PlatformLibraries.Contains(name, StringComparer.OrdinalIgnoreCase) ? NativeLibrary.Load(library) : IntPtr.Zero);
@@ -47,6 +50,7 @@ namespace Stubs
                 var factory = FactoryInstances.GetOrAdd(className, _ => make());
                 return Wrappers.QueryInterface(factory, iid);
             };
+            return true;
         }
 
         internal static readonly StandInWrappers Wrappers = new();
