@@ -64,6 +64,24 @@ public class SvgTests
         Assert.Equal(new[] { default, default, default, default, default, Red, default, default }, target.GetPixelColors());
     }
 
+    // Colours written in SVG's own syntax read as those colours, as colour attributes, as paint and when drawn.
+    [Fact]
+    public void ColoursReadInSvgSyntax()
+    {
+        var device = new CanvasDevice();
+        var document = CanvasSvgDocument.LoadFromXml(device, "<svg xmlns=\"http://www.w3.org/2000/svg\"><rect id=\"r\" width=\"1\" height=\"1\" fill=\"red\" "
+            + "stroke=\"#00f\" color=\"DarkGrey\" stop-color=\"rgb(0, 50%, 255)\"/></svg>");
+        var rect = document.FindElementById("r");
+        Assert.Equal(Red, rect.GetColorAttribute("fill"));
+        Assert.Equal(Blue, ((CanvasSvgPaintAttribute)rect.GetAttribute("stroke")).Color);
+        Assert.Equal(Color.FromArgb(255, 169, 169, 169), rect.GetColorAttribute("color"));
+        Assert.Equal(Color.FromArgb(255, 0, 128, 255), rect.GetColorAttribute("stop-color"));
+        using var target = new CanvasRenderTarget(device, 1, 1, 96);
+        using (var session = target.CreateDrawingSession())
+            session.DrawSvg(document, new Size(1, 1), 0, 0);
+        Assert.Equal(new[] { Red }, target.GetPixelColors());
+    }
+
     // An attribute that isn't there, and XML that isn't well-formed, come back as the projection's answers.
     [Fact]
     public void MissingAttributesAndMalformedXml()
