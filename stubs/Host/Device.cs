@@ -13,7 +13,8 @@ namespace Stubs
     [ActivatableClass("Microsoft.Graphics.Canvas.CanvasDevice", typeof(IDeviceFactory))]
     internal sealed partial class DeviceFactory
     {
-        CanvasDeviceModel shared;
+        // One shared device for each option: [0] hardware, [1] software.
+        readonly CanvasDeviceModel[] shared = new CanvasDeviceModel[2];
 
         public IntPtr ActivateInstance() => Host.Wrappers.QueryInterface(CanvasDeviceModel.Create(false), typeof(ICanvasDevice).GUID);
 
@@ -23,12 +24,15 @@ namespace Stubs
 
         public CanvasDevice GetSharedDevice(bool forceSoftwareRenderer)
         {
-            lock (this)
+            lock (shared)
             {
-                if (shared == null || shared.Lost) shared = new CanvasDeviceModel(forceSoftwareRenderer);
-                return shared.Projected;
+                ref var device = ref shared[forceSoftwareRenderer ? 1 : 0];
+                if (device == null || device.Lost) device = new CanvasDeviceModel(forceSoftwareRenderer);
+                return device.Projected;
             }
         }
+
+        public CanvasDebugLevel DebugLevel { get; set; } = CanvasDebugLevel.None;
     }
 
     internal sealed partial class CanvasDeviceModel
@@ -54,13 +58,28 @@ namespace Stubs
 
         public CanvasDevice Device => Projected;
 
-        // 8-bit and float formats with four channels, and the single-channel alpha format.
-        public bool IsPixelFormatSupported(DirectXPixelFormat pixelFormat) => pixelFormat switch
+        // The formats a bitmap keeps (Bitmap.cs).
+        public bool IsPixelFormatSupported(DirectXPixelFormat pixelFormat) => Bitmap.BytesPerPixel(pixelFormat) > 0;
+
+        // A precision is supported when the format of its pixels is.
+        public bool IsBufferPrecisionSupported(CanvasBufferPrecision bufferPrecision) => IsPixelFormatSupported(bufferPrecision switch
         {
-            DirectXPixelFormat.B8G8R8A8UIntNormalized or DirectXPixelFormat.R8G8B8A8UIntNormalized or DirectXPixelFormat.R16G16B16A16Float
-                or DirectXPixelFormat.R32G32B32A32Float or DirectXPixelFormat.A8UIntNormalized => true,
-            _ => false,
-        };
+            CanvasBufferPrecision.Precision8UIntNormalized => DirectXPixelFormat.B8G8R8A8UIntNormalized,
+            CanvasBufferPrecision.Precision8UIntNormalizedSrgb => DirectXPixelFormat.B8G8R8A8UIntNormalizedSrgb,
+            CanvasBufferPrecision.Precision16UIntNormalized => DirectXPixelFormat.R16G16B16A16UIntNormalized,
+            CanvasBufferPrecision.Precision16Float => DirectXPixelFormat.R16G16B16A16Float,
+            CanvasBufferPrecision.Precision32Float => DirectXPixelFormat.R32G32B32A32Float,
+            _ => DirectXPixelFormat.Unknown,
+        });
+
+        // True when the code is one of a lost device's (removed, hung, reset, or a target to recreate) and this device is lost.
+        public bool IsDeviceLost(int hresult) => Lost && unchecked((uint)hresult) is 0x887A0005 or 0x887A0006 or 0x887A0007 or 0x8899000C;
+
+        // A new device is not of low priority.
+        public bool LowPriority { get; set; }
+
+        // By default, room for one bitmap of the largest size, four bytes a pixel.
+        public ulong MaximumCacheSize { get; set; } = 4UL * MaximumBitmapSize * MaximumBitmapSize;
 
         public CanvasLock Lock() => Host.Project<CanvasLock>(Proxy.Create<ICanvasLock>(new DeviceLock(), "Microsoft.Graphics.Canvas.CanvasLock"));
 
