@@ -51,17 +51,29 @@ namespace Stubs
     // A bitmap or render target made from a surface takes the surface's size in pixels and its format.
     internal sealed partial class BitmapFactory
     {
-        public CanvasBitmap CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface, float dpi)
+        public CanvasBitmap CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface) =>
+            CreateFromDirect3D11Surface(resourceCreator, surface, 96);
+
+        public CanvasBitmap CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface, float dpi) =>
+            CreateFromDirect3D11Surface(resourceCreator, surface, dpi, CanvasAlphaMode.Premultiplied);
+
+        public CanvasBitmap CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface, float dpi, CanvasAlphaMode alpha)
         {
             var d = surface.Description;
-            return new Bitmap(resourceCreator.Device, d.Width, d.Height, dpi, d.Format).Projected;
+            return new Bitmap(resourceCreator.Device, d.Width, d.Height, dpi, d.Format) { AlphaMode = alpha }.Projected;
         }
     }
 
     internal sealed partial class RenderTargetFactory
     {
         public CanvasRenderTarget CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface) =>
-            Host.Project<CanvasRenderTarget>(new RenderTarget(resourceCreator.Device, surface.Description, 96).Self);
+            CreateFromDirect3D11Surface(resourceCreator, surface, 96);
+
+        public CanvasRenderTarget CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface, float dpi) =>
+            CreateFromDirect3D11Surface(resourceCreator, surface, dpi, CanvasAlphaMode.Premultiplied);
+
+        public CanvasRenderTarget CreateFromDirect3D11Surface(ICanvasResourceCreator resourceCreator, IDirect3DSurface surface, float dpi, CanvasAlphaMode alpha) =>
+            Host.Project<CanvasRenderTarget>(new RenderTarget(resourceCreator.Device, surface.Description, dpi) { AlphaMode = alpha }.Self);
     }
 
     internal sealed partial class RenderTarget
