@@ -10,15 +10,15 @@ using Windows.UI;
 
 namespace Stubs
 {
-    public interface ISolidColorBrushFactory : WinRT.Interop.IActivationFactory, ICanvasSolidColorBrushFactory
+    public interface ISolidColorBrushFactory : WinRT.Interop.IActivationFactory, ICanvasSolidColorBrushFactory, ICanvasSolidColorBrushStatics
     {
     }
 
-    public interface ILinearGradientBrushFactory : WinRT.Interop.IActivationFactory, ICanvasLinearGradientBrushFactory
+    public interface ILinearGradientBrushFactory : WinRT.Interop.IActivationFactory, ICanvasLinearGradientBrushFactory, ICanvasLinearGradientBrushStatics
     {
     }
 
-    public interface IRadialGradientBrushFactory : WinRT.Interop.IActivationFactory, ICanvasRadialGradientBrushFactory
+    public interface IRadialGradientBrushFactory : WinRT.Interop.IActivationFactory, ICanvasRadialGradientBrushFactory, ICanvasRadialGradientBrushStatics
     {
     }
 
@@ -30,26 +30,84 @@ namespace Stubs
     [ActivatableClass("Microsoft.Graphics.Canvas.Brushes.CanvasImageBrush", typeof(IImageBrushFactory))]
     internal sealed class BrushFactory
     {
-        public CanvasSolidColorBrush Create(ICanvasResourceCreator resourceCreator, Color color) =>
-            new SolidColorBrush(resourceCreator) { Color = color }.Project<CanvasSolidColorBrush, ICanvasSolidColorBrush>();
+        public CanvasSolidColorBrush Create(ICanvasResourceCreator resourceCreator, Color color) => CreateHdr(resourceCreator, Hdr.From(color));
+
+        public CanvasSolidColorBrush CreateHdr(ICanvasResourceCreator resourceCreator, Vector4 colorHdr) =>
+            new SolidColorBrush(resourceCreator) { ColorHdr = colorHdr }.Project<CanvasSolidColorBrush, ICanvasSolidColorBrush>();
+
+        public CanvasImageBrush Create(ICanvasResourceCreator resourceCreator) => CreateWithImage(resourceCreator, null);
 
         public CanvasImageBrush CreateWithImage(ICanvasResourceCreator resourceCreator, ICanvasImage image) =>
             new ImageBrush(resourceCreator) { Image = image }.Project<CanvasImageBrush, ICanvasImageBrush>();
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.Brushes.CanvasLinearGradientBrush", typeof(ILinearGradientBrushFactory))]
-    internal sealed class LinearGradientBrushFactory
+    internal sealed class LinearGradientBrushFactory : GradientBrushFactory<CanvasLinearGradientBrush, ICanvasLinearGradientBrush>
     {
-        public CanvasLinearGradientBrush CreateWithStops(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] gradientStops) =>
-            new LinearGradientBrush(resourceCreator, gradientStops).Project<CanvasLinearGradientBrush, ICanvasLinearGradientBrush>();
+        protected override GradientBrush New(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] stops) => new LinearGradientBrush(resourceCreator, stops);
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush", typeof(IRadialGradientBrushFactory))]
-    internal sealed class RadialGradientBrushFactory
+    internal sealed class RadialGradientBrushFactory : GradientBrushFactory<CanvasRadialGradientBrush, ICanvasRadialGradientBrush>
     {
-        public CanvasRadialGradientBrush CreateSimple(ICanvasResourceCreator resourceCreator, Color startColor, Color endColor) =>
-            new RadialGradientBrush(resourceCreator, [new CanvasGradientStop(0, startColor), new CanvasGradientStop(1, endColor)])
-                .Project<CanvasRadialGradientBrush, ICanvasRadialGradientBrush>();
+        protected override GradientBrush New(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] stops) => new RadialGradientBrush(resourceCreator, stops);
+    }
+
+    /// <summary>
+    /// The factory and statics of a gradient brush: every form forwards to the one with HDR stops and every option.
+    /// The defaults: clamped edges, premultiplied alpha, interpolation in sRGB, 8-bit precision.
+    /// </summary>
+    internal abstract class GradientBrushFactory<T, I> where T : class where I : class
+    {
+        protected abstract GradientBrush New(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] stops);
+
+        public T CreateSimple(ICanvasResourceCreator resourceCreator, Color startColor, Color endColor) =>
+            CreateHdr(resourceCreator, Hdr.From(startColor), Hdr.From(endColor));
+
+        public T CreateWithStops(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] gradientStops) => CreateHdr(resourceCreator, HdrStops(gradientStops));
+
+        public T CreateWithEdgeBehaviorAndAlphaMode(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] gradientStops, CanvasEdgeBehavior edgeBehavior, CanvasAlphaMode alphaMode) =>
+            CreateHdr(resourceCreator, HdrStops(gradientStops), edgeBehavior, alphaMode);
+
+        public T CreateWithEdgeBehaviorAndInterpolationOptions(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] gradientStops, CanvasEdgeBehavior edgeBehavior,
+            CanvasAlphaMode alphaMode, CanvasColorSpace preInterpolationSpace, CanvasColorSpace postInterpolationSpace, CanvasBufferPrecision bufferPrecision) =>
+            CreateHdr(resourceCreator, HdrStops(gradientStops), edgeBehavior, alphaMode, preInterpolationSpace, postInterpolationSpace, bufferPrecision);
+
+        static CanvasGradientStopHdr[] HdrStops(CanvasGradientStop[] stops) => stops.Select(s => new CanvasGradientStopHdr(s.Position, Hdr.From(s.Color))).ToArray();
+
+        public T CreateHdr(ICanvasResourceCreator resourceCreator, Vector4 startColorHdr, Vector4 endColorHdr) =>
+            CreateHdr(resourceCreator, [new CanvasGradientStopHdr(0, startColorHdr), new CanvasGradientStopHdr(1, endColorHdr)]);
+
+        public T CreateHdr(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] gradientStopsHdr) =>
+            CreateHdr(resourceCreator, gradientStopsHdr, CanvasEdgeBehavior.Clamp, CanvasAlphaMode.Premultiplied);
+
+        public T CreateHdr(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] gradientStopsHdr, CanvasEdgeBehavior edgeBehavior, CanvasAlphaMode alphaMode) =>
+            CreateHdr(resourceCreator, gradientStopsHdr, edgeBehavior, alphaMode, CanvasColorSpace.Srgb, CanvasColorSpace.Srgb, CanvasBufferPrecision.Precision8UIntNormalized);
+
+        public T CreateHdr(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] gradientStopsHdr, CanvasEdgeBehavior edgeBehavior, CanvasAlphaMode alphaMode,
+            CanvasColorSpace preInterpolationSpace, CanvasColorSpace postInterpolationSpace, CanvasBufferPrecision bufferPrecision)
+        {
+            var brush = New(resourceCreator, (CanvasGradientStopHdr[])gradientStopsHdr.Clone());
+            (brush.EdgeBehavior, brush.AlphaMode, brush.PreInterpolationSpace, brush.PostInterpolationSpace, brush.BufferPrecision) =
+                (edgeBehavior, alphaMode, preInterpolationSpace, postInterpolationSpace, bufferPrecision);
+            return brush.Project<T, I>();
+        }
+
+        // Seven stops, evenly spaced, round the hues from red to violet; the eldritchness turns every hue that many
+        // times round the circle.
+        public T CreateRainbow(ICanvasResourceCreator resourceCreator, float eldritchness) =>
+            CreateHdr(resourceCreator, Enumerable.Range(0, 7).Select(i => new CanvasGradientStopHdr(i / 6f, Hue(45 * i + 360 * eldritchness))).ToArray());
+
+        // The colour of a hue in degrees, at full saturation and value.
+        static Vector4 Hue(float degrees)
+        {
+            float F(int n)
+            {
+                var k = ((n + degrees / 60) % 6 + 6) % 6;
+                return 1 - Math.Clamp(Math.Min(k, 4 - k), 0, 1);
+            }
+            return new Vector4(F(5), F(3), F(1), 1);
+        }
     }
 
     internal abstract class Brush(ICanvasResourceCreator resourceCreator)
@@ -80,27 +138,48 @@ namespace Stubs
 
     internal sealed class SolidColorBrush(ICanvasResourceCreator resourceCreator) : Brush(resourceCreator)
     {
-        public Color Color { get; set; }
+        public Vector4 ColorHdr { get; set; }
+
+        public Color Color { get => Hdr.ToColor(ColorHdr); set => ColorHdr = Hdr.From(value); }
 
         protected override Color OwnColorAt(Vector2 point) => Color;
     }
 
-    internal abstract class GradientBrush(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] stops) : Brush(resourceCreator)
+    internal abstract class GradientBrush(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] stops) : Brush(resourceCreator)
     {
-        public CanvasGradientStop[] Stops { get; } = stops;
+        public CanvasGradientStopHdr[] StopsHdr => (CanvasGradientStopHdr[])stops.Clone();
 
-        // The colour at a position along the gradient, between the stops around it; the end stops' colours beyond.
+        public CanvasGradientStop[] Stops => stops.Select(s => new CanvasGradientStop(s.Position, Hdr.ToColor(s.Color))).ToArray();
+
+        public CanvasEdgeBehavior EdgeBehavior { get; internal set; }
+
+        public CanvasAlphaMode AlphaMode { get; internal set; }
+
+        public CanvasColorSpace PreInterpolationSpace { get; internal set; }
+
+        public CanvasColorSpace PostInterpolationSpace { get; internal set; }
+
+        public CanvasBufferPrecision BufferPrecision { get; internal set; }
+
+        // The colour at a position along the gradient, brought into [0, 1] by the edge behaviour (clamped: the end
+        // stops' colours beyond), between the stops around it.
         protected Color At(float t)
         {
-            var s = Stops.OrderBy(x => x.Position).ToArray();
+            t = EdgeBehavior switch
+            {
+                CanvasEdgeBehavior.Wrap => t - MathF.Floor(t),
+                CanvasEdgeBehavior.Mirror => 1 - MathF.Abs(t - 2 * MathF.Floor(t / 2) - 1),
+                _ => t,
+            };
+            var s = stops.OrderBy(x => x.Position).ToArray();
             int i = Array.FindIndex(s, x => x.Position >= t);
-            if (i <= 0) return s[i < 0 ? ^1 : 0].Color;
+            if (i <= 0) return Hdr.ToColor(s[i < 0 ? ^1 : 0].Color);
             var (a, b) = (s[i - 1], s[i]);
-            return DrawingSession.Lerp(a.Color, b.Color, (t - a.Position) / (b.Position - a.Position));
+            return Hdr.ToColor(Vector4.Lerp(a.Color, b.Color, (t - a.Position) / (b.Position - a.Position)));
         }
     }
 
-    internal sealed class LinearGradientBrush(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] stops) : GradientBrush(resourceCreator, stops)
+    internal sealed class LinearGradientBrush(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] stops) : GradientBrush(resourceCreator, stops)
     {
         public Vector2 StartPoint { get; set; }
 
@@ -114,7 +193,7 @@ namespace Stubs
     }
 
     // The stand-in leaves the origin offset out of the colours.
-    internal sealed class RadialGradientBrush(ICanvasResourceCreator resourceCreator, CanvasGradientStop[] stops) : GradientBrush(resourceCreator, stops)
+    internal sealed class RadialGradientBrush(ICanvasResourceCreator resourceCreator, CanvasGradientStopHdr[] stops) : GradientBrush(resourceCreator, stops)
     {
         public Vector2 Center { get; set; }
 
