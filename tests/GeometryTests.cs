@@ -38,9 +38,11 @@ public class GeometryTests
         Assert.Equal(2, rect.CombineWith(rect, shifted, CanvasGeometryCombine.Intersect).ComputeArea(), 0.05);
         Assert.Equal(new Rect(2, 1, 2, 1), rect.CombineWith(rect, shifted, CanvasGeometryCombine.Intersect).ComputeBounds());
         Assert.Equal(new Rect(1, 2, 8, 4), rect.Transform(Matrix3x2.CreateScale(2) * Matrix3x2.CreateTranslation(1, 2)).ComputeBounds());
-        var line = CanvasGeometry.CreatePolygon(device, new[] { new Vector2(0, 1), new Vector2(10, 1) });
-        Assert.Equal(new Rect(0, 0, 10, 2), line.Stroke(2).ComputeBounds());
-        Assert.Equal(20, line.Stroke(2).ComputeArea(), 0.001);
+        // The default stroke style joins segments with miters: the frame's outer corners are square.
+        var frame = CanvasGeometry.CreateRectangle(device, 1, 2, 5, 3).Stroke(0.5f);
+        Assert.Equal(new Rect(0.75, 1.75, 5.5, 3.5), frame.ComputeBounds());
+        Assert.Equal(8, frame.ComputeArea(), 0.001);
+        Assert.True(frame.FillContainsPoint(new Vector2(0.8f, 1.8f)));
 
         // Pixels of a 4x2 target: the fill of the left half, the stroke of the right column, a cached fill.
         using var target = new CanvasRenderTarget(device, 4, 2, 96);
@@ -52,6 +54,28 @@ public class GeometryTests
         }
         var none = default(Color);
         Assert.Equal(new[] { Red, Red, none, Blue, Red, Red, Blue, Blue }, target.GetPixelColors());
+    }
+
+    [Fact]
+    public void CombinationsAndHollowFiguresAreMeasuredByWhatTheyFill()
+    {
+        var device = new CanvasDevice();
+        // What is left of (0,0,4,2) after (2,-1,4,4) is the square (0,0,2,2), measured, stroked and grouped as any geometry.
+        var rest = CanvasGeometry.CreateRectangle(device, 0, 0, 4, 2)
+            .CombineWith(CanvasGeometry.CreateRectangle(device, 2, -1, 4, 4), Matrix3x2.Identity, CanvasGeometryCombine.Exclude);
+        Assert.Equal(new Rect(0, 0, 2, 2), rest.ComputeBounds());
+        Assert.Equal(8, rest.ComputePathLength(), 0.001);
+        Assert.Equal(3 * 3 - 1, rest.Stroke(1).ComputeArea(), 0.001);
+        Assert.Equal(4, CanvasGeometry.CreateGroup(device, new[] { rest }).ComputeArea(), 0.001);
+
+        // A hollow figure has a length but fills nothing.
+        var builder = new CanvasPathBuilder(device);
+        builder.BeginFigure(0, 0, CanvasFigureFill.DoesNotAffectFills);
+        builder.AddLine(4, 0);
+        builder.AddLine(4, 3);
+        builder.EndFigure(CanvasFigureLoop.Closed);
+        var hollow = CanvasGeometry.CreatePath(builder);
+        Assert.Equal((12f, 0f, true), (hollow.ComputePathLength(), hollow.ComputeArea(), hollow.ComputeBounds().IsEmpty));
     }
 
     sealed class Recorder : ICanvasPathReceiver

@@ -28,7 +28,7 @@ namespace Stubs
         // boundary, as for a bicubic Coons patch written as a tensor patch.
         public CanvasGradientMeshPatch CreateCoonsPatch(Vector2[] points, Vector4[] colors, CanvasGradientMeshPatchEdge[] edges)
         {
-            if (points.Length != 12 || colors.Length != 4 || edges.Length != 4) throw new ArgumentException("A Coons patch takes 12 points, 4 colours and 4 edges.");
+            if (points.Length != 12) throw new ArgumentException("A Coons patch takes 12 points.");
             var p = new Vector2[4, 4];
             for (int k = 0; k < 12; k++) p[Boundary[k].Item1, Boundary[k].Item2] = points[k];
             foreach (var (i, j) in new[] { (1, 1), (1, 2), (2, 1), (2, 2) })
@@ -36,9 +36,22 @@ namespace Stubs
                 int a = i == 1 ? 0 : 3, b = j == 1 ? 0 : 3;
                 p[i, j] = (-4 * p[a, b] + 6 * (p[a, j] + p[i, b]) - 2 * (p[a, 3 - b] + p[3 - a, b]) + 3 * (p[3 - a, j] + p[i, 3 - b]) - p[3 - a, 3 - b]) / 9;
             }
-            return new CanvasGradientMeshPatch(p[0, 0], p[0, 1], p[0, 2], p[0, 3], p[1, 0], p[1, 1], p[1, 2], p[1, 3], p[2, 0], p[2, 1], p[2, 2], p[2, 3],
-                p[3, 0], p[3, 1], p[3, 2], p[3, 3], colors[0], colors[1], colors[3], colors[2], edges[0], edges[1], edges[2], edges[3]);
+            return Patch(p, colors, edges);
         }
+
+        // A tensor patch: its 16 points row by row (Point00, Point01, ... Point33), its colours and edges as for a Coons patch.
+        public CanvasGradientMeshPatch CreateTensorPatch(Vector2[] points, Vector4[] colors, CanvasGradientMeshPatchEdge[] edges)
+        {
+            if (points.Length != 16) throw new ArgumentException("A tensor patch takes 16 points.");
+            var p = new Vector2[4, 4];
+            for (int k = 0; k < 16; k++) p[k / 4, k % 4] = points[k];
+            return Patch(p, colors, edges);
+        }
+
+        static CanvasGradientMeshPatch Patch(Vector2[,] p, Vector4[] colors, CanvasGradientMeshPatchEdge[] edges) =>
+            colors.Length != 4 || edges.Length != 4 ? throw new ArgumentException("A patch takes 4 colours and 4 edges.") :
+            new CanvasGradientMeshPatch(p[0, 0], p[0, 1], p[0, 2], p[0, 3], p[1, 0], p[1, 1], p[1, 2], p[1, 3], p[2, 0], p[2, 1], p[2, 2], p[2, 3],
+                p[3, 0], p[3, 1], p[3, 2], p[3, 3], colors[0], colors[1], colors[3], colors[2], edges[0], edges[1], edges[2], edges[3]);
     }
 
     internal sealed class GradientMesh
