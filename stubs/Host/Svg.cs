@@ -312,7 +312,7 @@ namespace Stubs
         // SVG's initial fill rule: nonzero.
         public CanvasGeometry CreatePathGeometry() => CreatePathGeometry(CanvasFilledRegionDetermination.Winding);
 
-        public CanvasGeometry CreatePathGeometry(CanvasFilledRegionDetermination fill) => SvgPathDrawing.Draw(Parse(Text), fill).Projected;
+        public CanvasGeometry CreatePathGeometry(CanvasFilledRegionDetermination fill) => SvgPathDrawing.Draw(Device, Parse(Text), fill).Projected;
 
         // How many numbers a command takes.
         internal static int Arity(char letter) => char.ToUpperInvariant(letter) switch { 'Z' => 0, 'H' or 'V' => 1, 'Q' or 'S' => 4, 'C' => 6, 'A' => 7, _ => 2 };
@@ -343,14 +343,16 @@ namespace Stubs
     /// </summary>
     internal sealed class SvgPathDrawing
     {
-        readonly PathBuilder builder = new();
+        readonly PathBuilder builder;
         Vector2 current, start, control;
         char previous = 'Z';
         bool open;
 
-        internal static FigureGeometry Draw(IEnumerable<(char Letter, float[] Numbers)> commands, CanvasFilledRegionDetermination fill)
+        SvgPathDrawing(CanvasDevice device) => builder = new PathBuilder(device);
+
+        internal static FigureGeometry Draw(CanvasDevice device, IEnumerable<(char Letter, float[] Numbers)> commands, CanvasFilledRegionDetermination fill)
         {
-            var drawing = new SvgPathDrawing();
+            var drawing = new SvgPathDrawing(device);
             drawing.builder.SetFilledRegionDetermination(fill);
             foreach (var (letter, numbers) in commands)
             {
