@@ -4,6 +4,7 @@ using WinRT;
 namespace Microsoft.Graphics.Canvas.Text
 {
     [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Graphics.Canvas")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty))]
     public struct CanvasFontProperty : global::System.IEquatable<global::Microsoft.Graphics.Canvas.Text.CanvasFontProperty>
     {
         public global::Microsoft.Graphics.Canvas.Text.CanvasFontPropertyIdentifier Identifier;
@@ -266,6 +267,7 @@ namespace Microsoft.Graphics.Canvas.Text
     }
 
     [global::WinRT.WindowsRuntimeTypeAttribute("Microsoft.Graphics.Canvas")]
+    [global::WinRT.WindowsRuntimeHelperTypeAttribute(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping))]
     public struct CanvasGlyphShaping : global::System.IEquatable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping>
     {
         public global::Microsoft.Graphics.Canvas.Text.CanvasGlyphJustification Justification;

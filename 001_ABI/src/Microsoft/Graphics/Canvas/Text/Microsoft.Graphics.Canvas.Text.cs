@@ -112,6 +112,7 @@ namespace Microsoft.Graphics.Canvas.Text
     /// Same layout rule: the field order is the native layout and must stay as declared.
     /// </summary>
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
+    [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation))]
     [global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential)]
     public struct CanvasAnalyzedGlyphOrientation : global::System.IEquatable<CanvasAnalyzedGlyphOrientation>
     {

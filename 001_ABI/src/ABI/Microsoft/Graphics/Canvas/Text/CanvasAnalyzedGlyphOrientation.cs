@@ -8,7 +8,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public uint AdjustedBidiLevel;
         public byte IsSideways;
         public byte IsRightToLeft;
-        internal static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation arg)
+        public static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation arg)
         {
             return new global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler()
             {
@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                 }
             };
         }
-        internal static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation GetAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler m) => m.__abi;
+        public static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation GetAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler m) => m.__abi;
 
         public static global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation FromAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation arg)
         {
@@ -44,11 +44,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             };
         }
 
-        internal static unsafe void CopyAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation*)dest = GetAbi(arg);
+        public static unsafe void CopyAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation*)dest = GetAbi(arg);
 
         public static unsafe void CopyManaged(global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation*)dest = FromManaged(arg);
 
-        internal static void DisposeMarshaler(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler m)
+        public static void DisposeMarshaler(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation.Marshaler m)
         {
         }
 
@@ -56,7 +56,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         {
         }
 
-        internal struct Marshaler
+        public struct Marshaler
         {
             public global::ABI.Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation __abi;
         }

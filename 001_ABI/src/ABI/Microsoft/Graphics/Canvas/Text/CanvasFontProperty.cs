@@ -7,7 +7,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public global::Microsoft.Graphics.Canvas.Text.CanvasFontPropertyIdentifier Identifier;
         public global::System.IntPtr Value;
         public global::System.IntPtr Locale;
-        internal static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasFontProperty arg)
+        public static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasFontProperty arg)
         {
             unsafe
             {
@@ -32,7 +32,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                 catch (global::System.Exception) when (cleanup()) { return default; }
             }
         }
-        internal static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty GetAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler m) => m.__abi;
+        public static global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty GetAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler m) => m.__abi;
 
         public static global::Microsoft.Graphics.Canvas.Text.CanvasFontProperty FromAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty arg)
         {
@@ -60,11 +60,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             }
         }
 
-        internal static unsafe void CopyAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty*)dest = GetAbi(arg);
+        public static unsafe void CopyAbi(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty*)dest = GetAbi(arg);
 
         public static unsafe void CopyManaged(global::Microsoft.Graphics.Canvas.Text.CanvasFontProperty arg, global::System.IntPtr dest) => *(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty*)dest = FromManaged(arg);
 
-        internal static void DisposeMarshaler(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler m)
+        public static void DisposeMarshaler(global::ABI.Microsoft.Graphics.Canvas.Text.CanvasFontProperty.Marshaler m)
         {
             m.Dispose();
         }
@@ -73,7 +73,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         {
         }
 
-        internal struct Marshaler
+        public struct Marshaler
         {
             public global::WinRT.MarshalString _Value;
             public global::WinRT.MarshalString _Locale;

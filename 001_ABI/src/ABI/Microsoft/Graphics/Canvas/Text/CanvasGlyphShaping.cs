@@ -18,21 +18,21 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public byte IsClusterStart;
         public byte IsDiacritic;
         public byte IsZeroWidthSpace;
-        internal struct Marshaler
+        public struct Marshaler
         {
             public CanvasGlyphShaping __abi;
         }
-        internal static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping arg) => new Marshaler() { __abi = new CanvasGlyphShaping() { Justification = arg.Justification, IsClusterStart = (byte)(arg.IsClusterStart ? 1 : 0), IsDiacritic = (byte)(arg.IsDiacritic ? 1 : 0), IsZeroWidthSpace = (byte)(arg.IsZeroWidthSpace ? 1 : 0) } };
-        internal static CanvasGlyphShaping GetAbi(Marshaler m) => m.__abi;
+        public static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping arg) => new Marshaler() { __abi = new CanvasGlyphShaping() { Justification = arg.Justification, IsClusterStart = (byte)(arg.IsClusterStart ? 1 : 0), IsDiacritic = (byte)(arg.IsDiacritic ? 1 : 0), IsZeroWidthSpace = (byte)(arg.IsZeroWidthSpace ? 1 : 0) } };
+        public static CanvasGlyphShaping GetAbi(Marshaler m) => m.__abi;
         public static unsafe global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping FromAbi(CanvasGlyphShaping arg) => new global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping
         {
             Justification = arg.Justification, IsClusterStart = arg.IsClusterStart != 0, IsDiacritic = arg.IsDiacritic != 0, IsZeroWidthSpace = arg.IsZeroWidthSpace != 0
         }
 ;
         public static CanvasGlyphShaping FromManaged(global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping arg) => new CanvasGlyphShaping() { Justification = arg.Justification, IsClusterStart = (byte)(arg.IsClusterStart ? 1 : 0), IsDiacritic = (byte)(arg.IsDiacritic ? 1 : 0), IsZeroWidthSpace = (byte)(arg.IsZeroWidthSpace ? 1 : 0) };
-        internal static unsafe void CopyAbi(Marshaler arg, IntPtr dest) => *(CanvasGlyphShaping*)dest = GetAbi(arg);
+        public static unsafe void CopyAbi(Marshaler arg, IntPtr dest) => *(CanvasGlyphShaping*)dest = GetAbi(arg);
         public static unsafe void CopyManaged(global::Microsoft.Graphics.Canvas.Text.CanvasGlyphShaping arg, IntPtr dest) => *(CanvasGlyphShaping*)dest = FromManaged(arg);
-        internal static void DisposeMarshaler(Marshaler m)
+        public static void DisposeMarshaler(Marshaler m)
         {
         }
         public static void DisposeAbi(CanvasGlyphShaping abi)

@@ -25,7 +25,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public byte IsDistributedWithinCluster;
         public byte IsConnectedWriting;
         public byte IsCursiveWriting;
-        internal struct Marshaler
+        public struct Marshaler
         {
             public MarshalString _IsoScriptCode;
             public MarshalString _JustificationCharacter;
@@ -36,7 +36,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                 MarshalString.DisposeMarshaler(_JustificationCharacter);
             }
         }
-        internal static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties arg)
+        public static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties arg)
         {
             Marshaler m = default;
             Func<bool> h = new Func<bool>(() =>
@@ -57,16 +57,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                 return default;
             }
         }
-        internal static CanvasScriptProperties GetAbi(Marshaler m) => m.__abi;
+        public static CanvasScriptProperties GetAbi(Marshaler m) => m.__abi;
         public static unsafe global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties FromAbi(CanvasScriptProperties arg) => new global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties
         {
             IsoScriptCode = MarshalString.FromAbi(arg.IsoScriptCode), IsoScriptNumber = arg.IsoScriptNumber, ClusterLookahead = arg.ClusterLookahead, JustificationCharacter = MarshalString.FromAbi(arg.JustificationCharacter), RestrictCaretToClusters = arg.RestrictCaretToClusters != 0, UsesWordDividers = arg.UsesWordDividers != 0, IsDiscreteWriting = arg.IsDiscreteWriting != 0, IsBlockWriting = arg.IsBlockWriting != 0, IsDistributedWithinCluster = arg.IsDistributedWithinCluster != 0, IsConnectedWriting = arg.IsConnectedWriting != 0, IsCursiveWriting = arg.IsCursiveWriting != 0
         }
 ;
         public static CanvasScriptProperties FromManaged(global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties arg) => new CanvasScriptProperties() { IsoScriptCode = MarshalString.FromManaged(arg.IsoScriptCode), IsoScriptNumber = arg.IsoScriptNumber, ClusterLookahead = arg.ClusterLookahead, JustificationCharacter = MarshalString.FromManaged(arg.JustificationCharacter), RestrictCaretToClusters = (byte)(arg.RestrictCaretToClusters ? 1 : 0), UsesWordDividers = (byte)(arg.UsesWordDividers ? 1 : 0), IsDiscreteWriting = (byte)(arg.IsDiscreteWriting ? 1 : 0), IsBlockWriting = (byte)(arg.IsBlockWriting ? 1 : 0), IsDistributedWithinCluster = (byte)(arg.IsDistributedWithinCluster ? 1 : 0), IsConnectedWriting = (byte)(arg.IsConnectedWriting ? 1 : 0), IsCursiveWriting = (byte)(arg.IsCursiveWriting ? 1 : 0) };
-        internal static unsafe void CopyAbi(Marshaler arg, IntPtr dest) => *(CanvasScriptProperties*)dest = GetAbi(arg);
+        public static unsafe void CopyAbi(Marshaler arg, IntPtr dest) => *(CanvasScriptProperties*)dest = GetAbi(arg);
         public static unsafe void CopyManaged(global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties arg, IntPtr dest) => *(CanvasScriptProperties*)dest = FromManaged(arg);
-        internal static void DisposeMarshaler(Marshaler m)
+        public static void DisposeMarshaler(Marshaler m)
         {
             m.Dispose();
         }
