@@ -33,7 +33,12 @@ public class FontTests
             return characterIndex < 3 ? 2u : 1u;
         }
 
-        public CanvasVerticalGlyphOrientation GetVerticalGlyphOrientation(int characterIndex, out int characterCount) => throw new NotSupportedException();
+        // Stacked for the first three characters, the default for the rest.
+        public CanvasVerticalGlyphOrientation GetVerticalGlyphOrientation(int characterIndex, out int characterCount)
+        {
+            characterCount = characterIndex < 3 ? 3 - characterIndex : 8 - characterIndex;
+            return characterIndex < 3 ? CanvasVerticalGlyphOrientation.Stacked : CanvasVerticalGlyphOrientation.Default;
+        }
     }
 
     [Fact]
@@ -78,5 +83,33 @@ public class FontTests
         var substitution = Assert.Single(mixed.GetNumberSubstitutions());
         Assert.Equal((3, 2, numbers), (substitution.Key.CharacterIndex, substitution.Key.CharacterCount, substitution.Value));
         Directory.Delete(folder, true);
+    }
+
+    // A font set from the font files a file: URI names, matched by properties: an array of structs with strings that
+    // crosses the ABI.
+    [Fact]
+    public void FontSetsAreMadeFromFileUrisAndMatchedByProperties()
+    {
+        var folder = Directory.CreateTempSubdirectory().FullName;
+        WriteFont(Path.Combine(folder, "Stand-Bold.ttf"), 0x00010000, 96);
+        WriteFont(Path.Combine(folder, "Wide-Regular.otf"), 0x4F54544F, 300);
+        var bold = new CanvasFontProperty { Identifier = CanvasFontPropertyIdentifier.Weight, Value = "700" };
+        Assert.Equal(new[] { "Stand" }, new CanvasFontSet(new Uri(folder)).GetMatchingFonts(new[] { bold }).Fonts.Select(f => f.FamilyNames["en-us"]));
+        Assert.Equal(300u, Assert.Single(new CanvasFontSet(new Uri(Path.Combine(folder, "Wide-Regular.otf"))).Fonts).GlyphCount);
+        Assert.Throws<ArgumentException>(() => new CanvasFontSet(new Uri(Path.Combine(folder, "None.ttf"))));
+        Directory.Delete(folder, true);
+    }
+
+    // Down the lines, stacked glyphs stand upright at the even level at or below theirs, the others lie sideways; the
+    // orientation and bidi level come from the analyzer's arguments, or from its options.
+    [Fact]
+    public void AnalyzersOrientGlyphsByTheirArgumentsOrOptions()
+    {
+        using var stacked = new CanvasTextAnalyzer("ab", CanvasTextDirection.TopToBottomThenLeftToRight, null, CanvasVerticalGlyphOrientation.Stacked, 1);
+        Assert.Equal((1u, CanvasGlyphOrientation.Upright, 2u), (stacked.GetBidi()[0].Value.ExplicitLevel, stacked.GetGlyphOrientations()[0].Value.GlyphOrientation,
+            stacked.GetGlyphOrientations()[0].Value.AdjustedBidiLevel));
+        using var withOptions = new CanvasTextAnalyzer("ab אב 12", CanvasTextDirection.TopToBottomThenLeftToRight, new Options());
+        Assert.Equal(new[] { (3, CanvasGlyphOrientation.Upright, 2u), (5, CanvasGlyphOrientation.Clockwise90Degrees, 1u) },
+            withOptions.GetGlyphOrientations().Select(o => (o.Key.CharacterCount, o.Value.GlyphOrientation, o.Value.AdjustedBidiLevel)));
     }
 }

@@ -87,6 +87,18 @@ public class TextTests
         Assert.Equal(new InvalidOperationException().HResult, e.HResult);
     }
 
+    // A layout copies its format when made; the spaces inside its text are text to hit tests.
+    [Fact]
+    public void ALayoutKeepsItsFormatAndItsSpacesAreHit()
+    {
+        var format = new CanvasTextFormat { FontSize = 10 };
+        using var layout = new CanvasTextLayout(new CanvasDevice(), "ab cd", format, 100, 100);
+        format.HorizontalAlignment = CanvasHorizontalAlignment.Right;
+        format.FontSize = 20;
+        Assert.Equal(new Rect(0, 0, 25, 12), layout.LayoutBounds);
+        Assert.True(layout.HitTest(new Vector2(12, 5)));
+    }
+
     [Fact]
     public void TextIsDrawnWithAFormat()
     {
