@@ -52,11 +52,11 @@ namespace Stubs
 
         public IReadOnlyList<CanvasFontFace> Fonts => faces.Select(f => f.Projected).ToList();
 
-        // A face is found by its file, or itself if it has none.
+        // A face is found by its file and simulations, or itself if it has no file.
         public bool TryFindFontFace(CanvasFontFace fontFace, out int index)
         {
             var face = Host.Unwrap<FontFace>(fontFace);
-            index = faces.FindIndex(f => f == face || f.FileName != null && f.FileName == face.FileName);
+            index = faces.FindIndex(f => f == face || f.FileName != null && f.FileName == face.FileName && f.Simulations == face.Simulations);
             return index >= 0;
         }
 
