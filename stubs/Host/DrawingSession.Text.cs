@@ -42,8 +42,13 @@ namespace Stubs
 
         public void DrawText(string text, float x, float y, float w, float h, Color color, CanvasTextFormat format) => DrawText(text, new Rect(x, y, w, h), Solid(color), format);
 
-        public void DrawTextLayout(CanvasTextLayout textLayout, Vector2 point, ICanvasBrush brush) =>
-            FillBoxes(Host.Unwrap<TextLayout>(textLayout).Boxes().Select(b => b.Box), point, brush);
+        // Each character takes the colour or brush set on its range, else the one given.
+        public void DrawTextLayout(CanvasTextLayout textLayout, Vector2 point, ICanvasBrush brush)
+        {
+            var layout = Host.Unwrap<TextLayout>(textLayout);
+            foreach (var range in layout.Boxes().GroupBy(b => layout.BrushAt(b.Index)))
+                FillBoxes(range.Select(b => b.Box), point, range.Key switch { Color c => Solid(c), ICanvasBrush set => set, _ => brush });
+        }
 
         public void DrawTextLayout(CanvasTextLayout textLayout, float x, float y, ICanvasBrush brush) => DrawTextLayout(textLayout, new Vector2(x, y), brush);
 

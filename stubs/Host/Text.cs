@@ -294,6 +294,9 @@ namespace Stubs
         // The boxes of the characters that show: whitespace is text, but nothing is painted for it.
         internal IEnumerable<(int Index, Rect Box)> Boxes() => Cells().Where(c => !char.IsWhiteSpace(text[c.Index]));
 
+        // The colour or brush set on a character's range (null where none is).
+        internal object BrushAt(int index) => styles[index].Brush;
+
         public bool HitTest(Vector2 point) => HitTest(point.X, point.Y);
 
         public bool HitTest(float x, float y) => Cells().Any(b => b.Box.Contains(new Point(x, y)));
