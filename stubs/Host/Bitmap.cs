@@ -3,7 +3,6 @@
 // stand-in's own file format (BitmapFile.cs). Asynchronous results come back already completed.
 using System;
 using System.IO;
-using System.Linq;
 using System.Numerics;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.WindowsRuntime;
@@ -161,13 +160,7 @@ namespace Stubs
         public Rect GetBounds(ICanvasResourceCreator resourceCreator) => GetBounds(resourceCreator, Matrix3x2.Identity);
 
         // The bounds of the bitmap's rectangle in DIPs, transformed.
-        public Rect GetBounds(ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
-        {
-            var (w, h) = ((float)Size.Width, (float)Size.Height);
-            var corners = new[] { Vector2.Zero, new Vector2(w, 0), new Vector2(0, h), new Vector2(w, h) }.Select(p => Vector2.Transform(p, transform)).ToList();
-            var (min, max) = (corners.Aggregate(Vector2.Min), corners.Aggregate(Vector2.Max));
-            return new Rect(min.X, min.Y, max.X - min.X, max.Y - min.Y);
-        }
+        public Rect GetBounds(ICanvasResourceCreator resourceCreator, Matrix3x2 transform) => EffectModel.Transform(Bounds, transform);
 
         public float ConvertPixelsToDips(int pixels) => pixels * 96 / Dpi;
 

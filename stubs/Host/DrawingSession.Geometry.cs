@@ -115,11 +115,9 @@ namespace Stubs
                     if (!outline.Contains(v)) return null;
                     var (u, w) = ((v.X - min.X) / (max.X - min.X), (v.Y - min.Y) / (max.Y - min.Y));
                     var c = (1 - w) * ((1 - u) * patch.Color00 + u * patch.Color03) + w * ((1 - u) * patch.Color30 + u * patch.Color33);
-                    return Color.FromArgb(Byte(c.W), Byte(c.X), Byte(c.Y), Byte(c.Z));
+                    return Hdr.ToColor(c);
                 });
             }
         }
-
-        static byte Byte(float channel) => (byte)MathF.Round(Math.Clamp(channel, 0, 1) * 255);
     }
 }

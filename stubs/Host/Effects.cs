@@ -205,21 +205,14 @@ namespace Stubs
 
         // Whether the device holds pixels of the format that buffers of this precision need (8-bit when none is set).
         internal static bool Supports(CanvasDevice device, CanvasBufferPrecision? precision) =>
-            (Host.Unwrap<CanvasDeviceModel>(device) ?? throw new ArgumentException("The device is null.")).IsPixelFormatSupported(precision switch
-            {
-                null or CanvasBufferPrecision.Precision8UIntNormalized => DirectXPixelFormat.B8G8R8A8UIntNormalized,
-                CanvasBufferPrecision.Precision8UIntNormalizedSrgb => DirectXPixelFormat.B8G8R8A8UIntNormalizedSrgb,
-                CanvasBufferPrecision.Precision16UIntNormalized => DirectXPixelFormat.R16G16B16A16UIntNormalized,
-                CanvasBufferPrecision.Precision16Float => DirectXPixelFormat.R16G16B16A16Float,
-                CanvasBufferPrecision.Precision32Float => DirectXPixelFormat.R32G32B32A32Float,
-                _ => throw new ArgumentException("Unknown buffer precision."),
-            });
+            (Host.Unwrap<CanvasDeviceModel>(device) ?? throw new ArgumentException("The device is null.")).IsBufferPrecisionSupported(precision ?? CanvasBufferPrecision.Precision8UIntNormalized);
 
         static Rect Grow(Rect r, float by) => r.IsEmpty ? r : new Rect(r.X - by, r.Y - by, r.Width + 2 * by, r.Height + 2 * by);
 
         internal Matrix3x2 TransformMatrix => Properties.GetValueOrDefault("TransformMatrix") is Matrix3x2 m ? m : Matrix3x2.Identity;
 
-        static Rect Transform(Rect r, Matrix3x2 m)
+        // The bounds of a rectangle transformed.
+        internal static Rect Transform(Rect r, Matrix3x2 m)
         {
             if (r.IsEmpty) return r;
             var corners = new[] { new Vector2((float)r.Left, (float)r.Top), new Vector2((float)r.Right, (float)r.Top), new Vector2((float)r.Left, (float)r.Bottom), new Vector2((float)r.Right, (float)r.Bottom) }

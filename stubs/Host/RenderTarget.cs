@@ -97,7 +97,7 @@ namespace Stubs
 
         public void Clear(Color color) => Array.Fill(Target.Pixels, color);
 
-        public void Clear(Vector4 color) => Clear(Color.FromArgb(Byte(color.W), Byte(color.X), Byte(color.Y), Byte(color.Z)));
+        public void Clear(Vector4 color) => Clear(Hdr.ToColor(color));
 
         // Drawing reaches the pixels at once: nothing is held back to flush.
         public void Flush() => _ = Target;
