@@ -118,10 +118,6 @@ namespace Stubs
 
         public Matrix3x2 Transform { get; set; } = Matrix3x2.Identity;
 
-        public void Dispose()
-        {
-        }
-
         internal T Project<T, I>() where T : class where I : class =>
             Host.Project<T>(Proxy.Create<I>(this, "Microsoft.Graphics.Canvas.Brushes." + typeof(T).Name));
 

@@ -68,10 +68,6 @@ namespace Stubs
             }
         }
 
-        public void Dispose()
-        {
-        }
-
         /// <summary>The recording session: the drawing calls are kept, Dispose closes it.</summary>
         sealed class Recorder(CommandList list) : ICallSink
         {

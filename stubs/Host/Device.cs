@@ -98,10 +98,8 @@ namespace Stubs
         public void Dispose() => Lost = true;
     }
 
+    // Closing the lock (Dispose, answered by the proxy) is all it does.
     internal sealed class DeviceLock
     {
-        public void Dispose()
-        {
-        }
     }
 }

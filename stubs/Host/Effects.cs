@@ -279,10 +279,6 @@ namespace Stubs
         public ColorManagementProfileType Type { get; init; }
         public ColorManagementSimpleProfile? SimpleProfile { get; init; }
         public ExtendedColorSpace ExtendedColorSpace { get; init; }
-
-        public void Dispose()
-        {
-        }
     }
 
     public interface IEffectTransferTable3DFactory : WinRT.Interop.IActivationFactory, IEffectTransferTable3DStatics
@@ -315,9 +311,5 @@ namespace Stubs
     internal sealed class EffectTransferTable3DModel(CanvasDevice device)
     {
         public CanvasDevice Device => device;
-
-        public void Dispose()
-        {
-        }
     }
 }

@@ -526,10 +526,6 @@ namespace Stubs
             outputClusterMapIndicesElements = clusterMapIndicesElements;
             return justifiedGlyphsElements;
         }
-
-        public void Dispose()
-        {
-        }
     }
 
     public interface INumberSubstitutionFactory : WinRT.Interop.IActivationFactory, ICanvasNumberSubstitutionFactory
@@ -548,9 +544,5 @@ namespace Stubs
         // The stand-in keeps no locale's digits: digits are substituted by method alone.
         public CanvasNumberSubstitution CreateWithLocaleAndIgnoreOverrides(CanvasNumberSubstitutionMethod method, string localeName, bool ignoreEnvironmentOverrides) =>
             Host.Project<CanvasNumberSubstitution>(Proxy.Create<ICanvasNumberSubstitution>(new NumberSubstitution { Method = method }, "Microsoft.Graphics.Canvas.Text.CanvasNumberSubstitution"));
-
-        public void Dispose()
-        {
-        }
     }
 }

@@ -399,10 +399,6 @@ namespace Stubs
                 streamReader.EndFigure(f.Closed ? CanvasFigureLoop.Closed : CanvasFigureLoop.Open);
             }
         }
-
-        public void Dispose()
-        {
-        }
     }
 
     internal sealed class FigureGeometry : GeometryModel
@@ -684,10 +680,6 @@ namespace Stubs
         internal FigureGeometry CreatePath() => open != null
             ? throw new WrongStateException("A figure is still open: call EndFigure first.")
             : new FigureGeometry(figures.ToList(), fill) { Device = device };
-
-        public void Dispose()
-        {
-        }
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.Geometry.CanvasCachedGeometry", typeof(ICachedGeometryFactory))]
@@ -719,10 +711,6 @@ namespace Stubs
         public CachedGeometry(GeometryModel geometry) => Geometry = geometry;
 
         public CanvasDevice Device => Geometry.Device;
-
-        public void Dispose()
-        {
-        }
     }
 
     [ActivatableClass("Microsoft.Graphics.Canvas.Geometry.CanvasStrokeStyle", typeof(IStrokeStyleFactory))]
@@ -805,10 +793,6 @@ namespace Stubs
                 dash?.Add(path[i]);
             }
             if (dash != null) yield return (dash, false, cap, endCap, d);
-        }
-
-        public void Dispose()
-        {
         }
     }
 }

@@ -84,9 +84,5 @@ namespace Stubs
             var (min, max) = (all.Aggregate(Vector2.Min), all.Aggregate(Vector2.Max));
             return new Rect(min.X, min.Y, max.X - min.X, max.Y - min.Y);
         }
-
-        public void Dispose()
-        {
-        }
     }
 }

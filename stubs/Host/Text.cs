@@ -341,10 +341,6 @@ namespace Stubs
                 }
             }
         }
-
-        public void Dispose()
-        {
-        }
     }
 
     internal sealed record TextBrush(Color Color);
@@ -366,10 +362,6 @@ namespace Stubs
         public void AddFeature(CanvasTypographyFeatureName name, uint parameter) => features.Add(new CanvasTypographyFeature { Name = name, Parameter = parameter });
 
         public CanvasTypographyFeature[] GetFeatures() => features.ToArray();
-
-        public void Dispose()
-        {
-        }
     }
 
     public interface ITextRenderingParametersFactory : WinRT.Interop.IActivationFactory, ICanvasTextRenderingParametersFactory
