@@ -338,8 +338,8 @@ namespace Stubs
     }
 
     /// <summary>
-    /// Draws SVG path commands with the geometry stand-in's path builder: a figure starts at the first command that
-    /// draws, quadratic curves are raised to cubic ones, and arcs become cubic curves of at most a quarter turn.
+    /// Draws SVG path commands with the geometry stand-in's path builder, each as the builder's segment of its kind: a
+    /// figure starts at the first command that draws.
     /// </summary>
     internal sealed class SvgPathDrawing
     {
@@ -417,34 +417,19 @@ namespace Stubs
 
         void QuadraticTo(Vector2 control1, Vector2 point)
         {
-            CubicTo(current + 2 * (control1 - current) / 3, point + 2 * (control1 - point) / 3, point);
-            control = control1;
+            Begin();
+            builder.AddQuadraticBezier(control1, point);
+            (control, current) = (control1, point);
         }
 
-        // The arc's centre form, from SVG's implementation notes: on the unit circle that the ellipse's radii and rotation
-        // map to, the ends are u and -u around their midpoint, and the centre lies on the bisector.
+        // An arc to the same point is left out, as SVG says.
         void ArcTo(Vector2 radii, float degrees, bool large, bool sweep, Vector2 point)
         {
             if (point == current) return;
-            if (radii.X == 0 || radii.Y == 0) { LineTo(point); return; }
-            var rotation = degrees * MathF.PI / 180;
-            var r = Vector2.Abs(radii);
-            var u = Vector2.Transform((current - point) / 2, Matrix3x2.CreateRotation(-rotation)) / r;
-            if (u.LengthSquared() > 1) (r, u) = (r * u.Length(), u / u.Length());
-            var center = (large != sweep ? 1 : -1) * MathF.Sqrt(MathF.Max(0, 1 / u.LengthSquared() - 1)) * new Vector2(u.Y, -u.X);
-            var map = Matrix3x2.CreateScale(r) * Matrix3x2.CreateRotation(rotation) * Matrix3x2.CreateTranslation((current + point) / 2);
-            float from = MathF.Atan2(u.Y - center.Y, u.X - center.X), sweepAngle = MathF.Atan2(-u.Y - center.Y, -u.X - center.X) - from;
-            if (sweep && sweepAngle < 0) sweepAngle += 2 * MathF.PI;
-            if (!sweep && sweepAngle > 0) sweepAngle -= 2 * MathF.PI;
-            int pieces = (int)MathF.Ceiling(MathF.Abs(sweepAngle) / (MathF.PI / 2));
-            float step = sweepAngle / pieces, k = 4f / 3 * MathF.Tan(step / 4);
-            for (int i = 0; i < pieces; i++)
-            {
-                float a0 = from + step * i, a1 = a0 + step;
-                Vector2 e0 = new(MathF.Cos(a0), MathF.Sin(a0)), e1 = new(MathF.Cos(a1), MathF.Sin(a1));
-                CubicTo(Vector2.Transform(center + e0 + k * new Vector2(-e0.Y, e0.X), map), Vector2.Transform(center + e1 - k * new Vector2(-e1.Y, e1.X), map),
-                    i == pieces - 1 ? point : Vector2.Transform(center + e1, map));
-            }
+            Begin();
+            builder.AddArc(point, radii.X, radii.Y, degrees * MathF.PI / 180, sweep ? CanvasSweepDirection.Clockwise : CanvasSweepDirection.CounterClockwise,
+                large ? CanvasArcSize.Large : CanvasArcSize.Small);
+            current = point;
         }
     }
 
