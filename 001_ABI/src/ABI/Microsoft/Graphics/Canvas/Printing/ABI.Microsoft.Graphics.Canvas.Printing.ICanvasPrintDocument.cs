@@ -6,9 +6,9 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
     {
         public static global::System.IntPtr AbiToProjectionVftablePtr;
 
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>>> _Preview_TokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>>> _Print_TokenTables;
-        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>>> _PrintTaskOptionsChanged_TokenTables;
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>>> _Preview_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>>> _Print_TokenTables = new();
+        private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>>> _PrintTaskOptionsChanged_TokenTables = new();
 
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>>> _Preview = new();
         private static global::System.Runtime.CompilerServices.ConditionalWeakTable<global::WinRT.IWinRTObject, global::ABI.WinRT.Interop.EventSource<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>>> _Print = new();
@@ -69,7 +69,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 if (__this is not null &&
-                    _Preview_tokenTables.TryGetValue(__this, out var tokenTable) &&
+                    _Preview_TokenTables.TryGetValue(__this, out var tokenTable) &&
                     tokenTable.RemoveEventHandler(token, out var handler))
                 {
                     __this.Preview -= handler;
@@ -89,7 +89,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 if (__this is not null &&
-                    _Print_tokenTables.TryGetValue(__this, out var tokenTable) &&
+                    _Print_TokenTables.TryGetValue(__this, out var tokenTable) &&
                     tokenTable.RemoveEventHandler(token, out var handler))
                 {
                     __this.Print -= handler;
@@ -109,7 +109,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 if (__this is not null &&
-                    _PrintTaskOptionsChanged_tokenTables.TryGetValue(__this, out var tokenTable) &&
+                    _PrintTaskOptionsChanged_TokenTables.TryGetValue(__this, out var tokenTable) &&
                     tokenTable.RemoveEventHandler(token, out var handler))
                 {
                     __this.PrintTaskOptionsChanged -= handler;
@@ -165,7 +165,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
 
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>>> _PrintTaskOptionsChanged_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_PrintTaskOptionsChanged_0(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -174,7 +173,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintTaskOptionsChangedEventArgs>.FromAbi(handler);
-                *token = _PrintTaskOptionsChanged_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _PrintTaskOptionsChanged_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.PrintTaskOptionsChanged += __handler;
             }
             catch (global::System.Exception __exception__)
@@ -185,7 +184,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             return 0;
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>>> _Preview_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_Preview_2(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -194,7 +192,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.FromAbi(handler);
-                *token = _Preview_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _Preview_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.Preview += __handler;
             }
             catch (global::System.Exception __exception__)
@@ -205,7 +203,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             return 0;
         }
 
-        private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument, global::WinRT.EventRegistrationTokenTable<global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>>> _Print_tokenTables = new();
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static unsafe int Do_Abi_add_Print_4(nint thisPtr, nint handler, global::WinRT.EventRegistrationToken* token)
         {
@@ -214,7 +211,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Printing
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Printing.ICanvasPrintDocument>(thisPtr);
                 var __handler = global::ABI.Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDocument, global::Microsoft.Graphics.Canvas.Printing.CanvasPrintEventArgs>.FromAbi(handler);
-                *token = _Print_tokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
+                *token = _Print_TokenTables.GetOrCreateValue(__this).AddEventHandler(__handler);
                 __this.Print += __handler;
             }
             catch (global::System.Exception __exception__)
