@@ -72,6 +72,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         }
         public static void DisposeAbi(CanvasScriptProperties abi)
         {
+            MarshalString.DisposeAbi(abi.IsoScriptCode);
+            MarshalString.DisposeAbi(abi.JustificationCharacter);
         }
     }
 }
