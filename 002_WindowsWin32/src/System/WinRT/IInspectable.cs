@@ -59,7 +59,7 @@ internal partial struct IInspectable : IComIID
         fixed (uint* iidCountLocal = &iidCount)
         fixed (Guid** iidsLocal = &iids)
         {
-            GetIids(iidCountLocal, iidsLocal);
+            this.GetIids(iidCountLocal, iidsLocal).ThrowOnFailure();
         }
     }
 
@@ -85,7 +85,7 @@ internal partial struct IInspectable : IComIID
     internal unsafe void GetRuntimeClassName(out WindowsDeleteStringSafeHandle className)
     {
         HSTRING className_local;
-        this.GetRuntimeClassName(&className_local);
+        this.GetRuntimeClassName(&className_local).ThrowOnFailure();
         className = new(className_local, true);
     }
 
@@ -112,7 +112,7 @@ internal partial struct IInspectable : IComIID
     {
         fixed (TrustLevel* trustLevelLocal = &trustLevel)
         {
-            this.GetTrustLevel(trustLevelLocal);
+            this.GetTrustLevel(trustLevelLocal).ThrowOnFailure();
         }
     }
 
