@@ -40,7 +40,7 @@ internal unsafe partial struct ID3D11ShaderResourceView : IVTable<ID3D11ShaderRe
         fixed (uint* pDataSizeLocal = &pDataSize)
         fixed (global::System.Guid* guidLocal = &guid)
         {
-            this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+            this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
         }
     }
 
@@ -226,7 +226,7 @@ internal unsafe partial struct ID3D11Texture1D : IVTable<ID3D11Texture1D, ID3D11
         fixed (uint* pDataSizeLocal = &pDataSize)
         fixed (global::System.Guid* guidLocal = &guid)
         {
-            this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+            this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
         }
     }
 

@@ -45,7 +45,7 @@ internal unsafe partial struct ID3D11Buffer : IVTable<ID3D11Buffer, ID3D11Buffer
 		fixed (uint* pDataSizeLocal = &pDataSize)
 		fixed (global::System.Guid* guidLocal = &guid)
 		{
-			this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+			this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
 		}
 	}
 

@@ -45,7 +45,7 @@ internal unsafe partial struct ID3D11ClassInstance : IVTable<ID3D11ClassInstance
 		fixed (uint* pDataSizeLocal = &pDataSize)
 		fixed (global::System.Guid* guidLocal = &guid)
 		{
-			this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+			this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
 		}
 	}
 

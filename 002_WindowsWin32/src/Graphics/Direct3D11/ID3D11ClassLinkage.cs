@@ -46,7 +46,7 @@ internal unsafe partial struct ID3D11ClassLinkage : IVTable<ID3D11ClassLinkage, 
         fixed (uint* __target_pDataSize = &pDataSize)
         fixed (global::System.Guid* __target_guid = &guid)
         {
-            this.GetPrivateData(__target_guid, __target_pDataSize, pData);
+            this.GetPrivateData(__target_guid, __target_pDataSize, pData).ThrowOnFailure();
         }
     }
 

@@ -75,7 +75,7 @@ namespace Windows.Win32.Graphics.Direct3D11
             {
                 fixed (Guid* ___ptr_guid_1 = &guid)
                 {
-                    this.GetPrivateData(___ptr_guid_1, ___ptr_pDataSize_1, pData);
+                    this.GetPrivateData(___ptr_guid_1, ___ptr_pDataSize_1, pData).ThrowOnFailure();
                 }
             }
         }

@@ -32,7 +32,7 @@ internal partial struct ID3D11UnorderedAccessView : IVTable<ID3D11UnorderedAcces
     {
         fixed (uint* pDataSizeLocal = &pDataSize)
         fixed (global::System.Guid* guidLocal = &guid)
-            this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+            this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs=new global::System.Type[]{typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
@@ -226,7 +226,7 @@ internal partial struct ID3D11VertexShader : IVTable<ID3D11VertexShader, ID3D11V
     {
         fixed (uint* pDataSizeLocal = &pDataSize)
         fixed (global::System.Guid* guidLocal = &guid)
-            this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+            this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs=new global::System.Type[]{typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]
@@ -376,7 +376,7 @@ internal partial struct ID3D11View : IVTable<ID3D11View, ID3D11View.Vtbl>, IVTab
     {
         fixed (uint* pDataSizeLocal = &pDataSize)
         fixed (global::System.Guid* guidLocal = &guid)
-            this.GetPrivateData(guidLocal, pDataSizeLocal, pData);
+            this.GetPrivateData(guidLocal, pDataSizeLocal, pData).ThrowOnFailure();
     }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs=new global::System.Type[]{typeof(global::System.Runtime.CompilerServices.CallConvStdcall)})]

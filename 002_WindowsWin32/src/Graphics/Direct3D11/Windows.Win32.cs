@@ -58,7 +58,7 @@ namespace Windows.Win32.Graphics.Direct3D11
             fixed (uint* pDataSize2 = &pDataSize)
             fixed (global::System.Guid* guid2 = &guid)
             {
-                this.GetPrivateData(guid2, pDataSize2, pData);
+                this.GetPrivateData(guid2, pDataSize2, pData).ThrowOnFailure();
             }
         }
 
@@ -255,7 +255,7 @@ namespace Windows.Win32.Graphics.Direct3D11
             fixed (uint* pDataSize2 = &pDataSize)
             fixed (global::System.Guid* guid2 = &guid)
             {
-                this.GetPrivateData(guid2, pDataSize2, pData);
+                this.GetPrivateData(guid2, pDataSize2, pData).ThrowOnFailure();
             }
         }
 

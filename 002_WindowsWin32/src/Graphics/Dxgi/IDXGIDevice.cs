@@ -101,7 +101,7 @@ internal unsafe partial struct IDXGIDevice : IVTable<IDXGIDevice, IDXGIDevice.Vt
         {
             fixed (global::System.Guid* nameLocal = &Name)
             {
-                this.GetPrivateData(nameLocal, pDataSizeLocal, pData);
+                this.GetPrivateData(nameLocal, pDataSizeLocal, pData).ThrowOnFailure();
             }
         }
     }

@@ -80,7 +80,7 @@ namespace Windows.Win32.Graphics.Dxgi
 			{
 				fixed (Guid* Name2 = &Name)
 				{
-					this.GetPrivateData(Name2, pDataSize2, pData);
+					this.GetPrivateData(Name2, pDataSize2, pData).ThrowOnFailure();
 				}
 			}
 		}

@@ -61,7 +61,7 @@ namespace Windows.Win32.Graphics.Dxgi {
         internal unsafe void GetPrivateData(in global::System.Guid Name, ref uint pDataSize, void* pData) {
             fixed (uint* a = &pDataSize) {
                 fixed (global::System.Guid* c = &Name) {
-                    this.GetPrivateData(c, a, pData);
+                    this.GetPrivateData(c, a, pData).ThrowOnFailure();
                 }
             }
         }

@@ -83,7 +83,7 @@ internal unsafe partial struct IDXGISurface : IVTable<IDXGISurface, IDXGISurface
         {
             fixed (global::System.Guid* NameLocal = &Name)
             {
-                this.GetPrivateData(NameLocal, pDataSizeLocal, pData);
+                this.GetPrivateData(NameLocal, pDataSizeLocal, pData).ThrowOnFailure();
             }
         }
     }

@@ -86,7 +86,7 @@ namespace Windows.Win32.Graphics.Dxgi
             {
                 fixed (Guid* NameLocal = &Name)
                 {
-                    this.GetPrivateData(NameLocal, pDataSizeLocal, pData);
+                    this.GetPrivateData(NameLocal, pDataSizeLocal, pData).ThrowOnFailure();
                 }
             }
         }
