@@ -7,7 +7,7 @@ using Windows.Graphics.Imaging;
 using Windows.UI;
 using Xunit;
 
-// Job 3: bitmaps.
+// Bitmaps.
 public class BitmapTests
 {
     static readonly Color Red = Color.FromArgb(255, 255, 0, 0), Green = Color.FromArgb(255, 0, 255, 0), Blue = Color.FromArgb(255, 0, 0, 255);
@@ -29,12 +29,12 @@ public class BitmapTests
         Assert.Equal(rgba[8..], bitmap.GetPixelBytes(0, 1, 2, 1));
         Assert.Equal(Color.FromArgb(8, 5, 6, 7), bitmap.GetPixelColors()[1]);
 
-        var colors = CanvasBitmap.CreateFromColors(device, new[] { Red, Green, Blue }, 3, 1, 192);
-        Assert.Equal(192, colors.Dpi);
-        Assert.Equal(1.5, colors.Size.Width);
-        Assert.Equal(new byte[] { 0, 255, 0, 255 }, colors.GetPixelBytes(1, 0, 1, 1));
+        var fromColors = CanvasBitmap.CreateFromColors(device, new[] { Red, Green, Blue }, 3, 1, 192);
+        Assert.Equal(192, fromColors.Dpi);
+        Assert.Equal(1.5, fromColors.Size.Width);
+        Assert.Equal(new byte[] { 0, 255, 0, 255 }, fromColors.GetPixelBytes(1, 0, 1, 1));
 
-        bitmap.CopyPixelsFromBitmap(colors, 0, 1, 1, 0, 2, 1);
+        bitmap.CopyPixelsFromBitmap(fromColors, 0, 1, 1, 0, 2, 1);
         Assert.Equal(new[] { Green, Blue }, bitmap.GetPixelColors()[2..]);
         bitmap.SetPixelBytes(new byte[16]);
         Assert.Equal(new byte[16], bitmap.GetPixelBytes());

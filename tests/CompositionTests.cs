@@ -5,7 +5,7 @@ using Microsoft.UI.Composition;
 using Windows.Foundation;
 using Xunit;
 
-// Job 14: composition interop.
+// Composition interop.
 public class CompositionTests
 {
     public CompositionTests() => Stubs.Host.Register();

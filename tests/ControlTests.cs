@@ -8,7 +8,7 @@ using Windows.Foundation;
 using Windows.UI;
 using Xunit;
 
-// Job 13: XAML controls.
+// XAML controls.
 public class ControlTests
 {
     static readonly Color Blue = Color.FromArgb(255, 0, 0, 255);

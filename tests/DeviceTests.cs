@@ -4,7 +4,7 @@ using Windows.Foundation;
 using Windows.Graphics.DirectX;
 using Xunit;
 
-// Job 1: create and query a device.
+// Create and query a device.
 public class DeviceTests
 {
     public DeviceTests() => Stubs.Host.Register();

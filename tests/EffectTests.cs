@@ -11,7 +11,7 @@ using Windows.Graphics.Effects;
 using Windows.UI;
 using Xunit;
 
-// Job 5: effects.
+// Effects.
 public class EffectTests
 {
     static readonly byte[] Shader = { 0x44, 0x58, 0x42, 0x43 };
@@ -103,7 +103,7 @@ public class EffectTests
         Assert.Equal(new[] { Blue, Blue, Red, Red }, target.GetPixelColors());
     }
 
-    // The branches the walk rests on: a null source, an array property, a property map and source mappings.
+    // Cases the effect stand-in treats apart: a null source, an array property, a property map and source mappings.
     [Fact]
     public void NullSourcesArraysAndThePropertyMap()
     {

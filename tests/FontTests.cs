@@ -6,7 +6,7 @@ using Microsoft.Graphics.Canvas.Text;
 using Windows.UI.Text;
 using Xunit;
 
-// Job 8: fonts and text analysis. The stand-in lists the font files of its font folder (here one of the
+// Fonts and text analysis. The stand-in lists the font files of its font folder (here one of the
 // test's own): family and style from the name, glyph count from the header, glyph n+1 for character 0x20+n.
 public class FontTests
 {

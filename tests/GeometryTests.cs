@@ -7,7 +7,7 @@ using Windows.Foundation;
 using Windows.UI;
 using Xunit;
 
-// Job 6: geometry.
+// Geometry.
 public class GeometryTests
 {
     static readonly Color Red = Color.FromArgb(255, 255, 0, 0), Blue = Color.FromArgb(255, 0, 0, 255);

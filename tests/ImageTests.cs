@@ -6,7 +6,7 @@ using Windows.Foundation;
 using Windows.UI;
 using Xunit;
 
-// Job 4: images, brushes, command lists, layers, sprites.
+// Images, brushes, command lists, layers, sprites.
 public class ImageTests
 {
     static readonly Color White = Color.FromArgb(255, 255, 255, 255), Red = Color.FromArgb(255, 255, 0, 0), Green = Color.FromArgb(255, 0, 255, 0), Blue = Color.FromArgb(255, 0, 0, 255);
@@ -52,16 +52,16 @@ public class ImageTests
         Assert.Equal((new Vector2(1, 2), new Vector2(0.5f, 0), 3f, 4f), (radial.Center, radial.OriginOffset, radial.RadiusX, radial.RadiusY));
 
         var bitmap = CanvasBitmap.CreateFromColors(device, new[] { Red, Blue }, 2, 1, 96);
-        var image = new CanvasImageBrush(device, bitmap) { ExtendX = CanvasEdgeBehavior.Wrap, SourceRectangle = new Rect(0, 0, 2, 1), Transform = Matrix3x2.CreateTranslation(1, 0) };
-        Assert.Equal(bitmap, image.Image);
-        Assert.Equal(new Rect(0, 0, 2, 1), image.SourceRectangle);
-        Assert.Equal((CanvasEdgeBehavior.Wrap, Matrix3x2.CreateTranslation(1, 0)), (image.ExtendX, image.Transform));
+        var imageBrush = new CanvasImageBrush(device, bitmap) { ExtendX = CanvasEdgeBehavior.Wrap, SourceRectangle = new Rect(0, 0, 2, 1), Transform = Matrix3x2.CreateTranslation(1, 0) };
+        Assert.Equal(bitmap, imageBrush.Image);
+        Assert.Equal(new Rect(0, 0, 2, 1), imageBrush.SourceRectangle);
+        Assert.Equal((CanvasEdgeBehavior.Wrap, Matrix3x2.CreateTranslation(1, 0)), (imageBrush.ExtendX, imageBrush.Transform));
 
         using var target = new CanvasRenderTarget(device, 4, 2, 96);
         using (var session = target.CreateDrawingSession())
         {
             session.FillRectangle(0, 0, 4, 1, linear);
-            session.FillRectangle(0, 1, 4, 1, image);
+            session.FillRectangle(0, 1, 4, 1, imageBrush);
         }
         Assert.Equal(new[] { Red, Red, Blue, Blue, Blue, Red, Blue, Red }, target.GetPixelColors());
     }

@@ -8,7 +8,7 @@ using Windows.Foundation;
 using Windows.UI;
 using Xunit;
 
-// Job 12: printing, driven by the stand-in print manager.
+// Printing, driven by the stand-in print manager.
 public class PrintingTests
 {
     static readonly Color Red = Color.FromArgb(255, 255, 0, 0), Blue = Color.FromArgb(255, 0, 0, 255);

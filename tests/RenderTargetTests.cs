@@ -4,7 +4,7 @@ using Microsoft.Graphics.Canvas;
 using Windows.UI;
 using Xunit;
 
-// Job 2: draw into an offscreen target.
+// Draw into an offscreen target.
 public class RenderTargetTests
 {
     static readonly Color White = Color.FromArgb(255, 255, 255, 255), Red = Color.FromArgb(255, 255, 0, 0), Blue = Color.FromArgb(255, 0, 0, 255);

@@ -6,7 +6,7 @@ using Windows.Foundation;
 using Windows.UI;
 using Xunit;
 
-// Job 9: SVG documents.
+// SVG documents.
 public class SvgTests
 {
     const string Svg = "<svg xmlns=\"http://www.w3.org/2000/svg\"><path id=\"p\" d=\"M 1 2 L 3 4.5 Z\" fill=\"#FF0000\" stroke-dasharray=\"2 1.5\" /></svg>";

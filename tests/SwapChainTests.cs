@@ -8,7 +8,7 @@ using Windows.Graphics.DirectX;
 using Windows.UI;
 using Xunit;
 
-// Job 10: swap chains.
+// Swap chains.
 public class SwapChainTests
 {
     static readonly Color Red = Color.FromArgb(255, 255, 0, 0), Blue = Color.FromArgb(255, 0, 0, 255);
@@ -47,8 +47,8 @@ public class SwapChainTests
     public void OtherConstructorsTakeTheirOptions()
     {
         var device = new CanvasDevice();
-        using var options = new CanvasSwapChain(device, 2, 2, 96, DirectXPixelFormat.R16G16B16A16Float, 3, CanvasAlphaMode.Ignore);
-        Assert.Equal((DirectXPixelFormat.R16G16B16A16Float, 3, CanvasAlphaMode.Ignore), (options.Format, options.BufferCount, options.AlphaMode));
+        using var withOptions = new CanvasSwapChain(device, 2, 2, 96, DirectXPixelFormat.R16G16B16A16Float, 3, CanvasAlphaMode.Ignore);
+        Assert.Equal((DirectXPixelFormat.R16G16B16A16Float, 3, CanvasAlphaMode.Ignore), (withOptions.Format, withOptions.BufferCount, withOptions.AlphaMode));
 
         using var target = new CanvasRenderTarget(device, 1, 1, 192);
         using (var session = target.CreateDrawingSession())

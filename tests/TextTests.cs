@@ -10,7 +10,7 @@ using Windows.UI;
 using Windows.UI.Text;
 using Xunit;
 
-// Job 7: text formatting, layout and rendering. The stand-in measures plainly: each character advances
+// Text formatting, layout and rendering. The stand-in measures plainly: each character advances
 // half its font size, a line is 1.2 sizes high with its baseline at one size.
 public class TextTests
 {

@@ -9,7 +9,7 @@ using Windows.Graphics.Imaging;
 using Windows.UI;
 using Xunit;
 
-// Job 11: virtual bitmaps and Direct3D interop.
+// Virtual bitmaps and Direct3D interop.
 public class VirtualBitmapAndDirect3DTests
 {
     static readonly Color Red = Color.FromArgb(255, 255, 0, 0), Blue = Color.FromArgb(255, 0, 0, 255);

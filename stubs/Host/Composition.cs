@@ -47,7 +47,7 @@ namespace Stubs
         public void Resize(CompositionDrawingSurface drawingSurface, Size sizeInPixels) => Host.Unwrap<DrawingSurfaceStandIn>(drawingSurface).SizeInPixels = sizeInPixels;
     }
 
-    /// <summary>The Microsoft.UI.Composition objects that a job hands along, which this host lacks.</summary>
+    /// <summary>The Microsoft.UI.Composition objects that the app hands along, which this host lacks.</summary>
     public static class Composition
     {
         /// <summary>What the graphics device's CreateDrawingSurface gives on the real host: a surface of that device.</summary>

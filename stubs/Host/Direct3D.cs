@@ -33,11 +33,8 @@ namespace Stubs
 
     internal sealed partial class DeviceFactory
     {
-        public CanvasDevice CreateFromDirect3D11Device(IDirect3DDevice direct3DDevice)
-        {
-            var model = new CanvasDeviceModel(false) { direct3DDevice = direct3DDevice ?? throw new ArgumentException("A Direct3D device is needed.") };
-            return model.Projected;
-        }
+        public CanvasDevice CreateFromDirect3D11Device(IDirect3DDevice direct3DDevice) =>
+            new CanvasDeviceModel(false) { direct3DDevice = direct3DDevice ?? throw new ArgumentException("A Direct3D device is needed.") }.Projected;
     }
 
     internal sealed partial class CanvasDeviceModel

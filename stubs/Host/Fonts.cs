@@ -120,38 +120,38 @@ namespace Stubs
             var tables = new Dictionary<string, int>();
             for (int t = 0, n = BinaryPrimitives.ReadUInt16BigEndian(bytes.AsSpan(4)); t < n && 12 + 16 * t + 16 <= bytes.Length; t++)
                 tables[Encoding.ASCII.GetString(bytes, 12 + 16 * t, 4)] = (int)BinaryPrimitives.ReadUInt32BigEndian(bytes.AsSpan(12 + 16 * t + 8));
-            int U(string table, int at) => tables.TryGetValue(table, out var o) && o + at + 2 <= bytes.Length ? BinaryPrimitives.ReadUInt16BigEndian(bytes.AsSpan(o + at)) : 0;
-            int S(string table, int at) => (short)U(table, at);
-            float em = Math.Max(1, U("head", 18));
-            var typographic = (U("OS/2", 62) & 0x80) != 0;
+            int UInt16At(string table, int at) => tables.TryGetValue(table, out var o) && o + at + 2 <= bytes.Length ? BinaryPrimitives.ReadUInt16BigEndian(bytes.AsSpan(o + at)) : 0;
+            int Int16At(string table, int at) => (short)UInt16At(table, at);
+            float em = Math.Max(1, UInt16At("head", 18));
+            var typographic = (UInt16At("OS/2", 62) & 0x80) != 0;
             var windows = !typographic && tables.ContainsKey("OS/2");
-            var os2Version2 = U("OS/2", 0) >= 2;
-            var features = U("GSUB", 6);
+            var os2Version2 = UInt16At("OS/2", 0) >= 2;
+            var features = UInt16At("GSUB", 6);
             var name = Path.GetFileNameWithoutExtension(path).Split('-', 2);
             var styleName = name.Length > 1 ? name[1] : "";
             bool Has(string word) => styleName.Contains(word, StringComparison.OrdinalIgnoreCase);
             var weight = Has("ExtraLight") ? 200 : Has("Light") ? 300 : Has("Bold") ? 700 : 400;
             var style = Has("Italic") ? FontStyle.Italic : Has("Oblique") ? FontStyle.Oblique : FontStyle.Normal;
-            return new FontFace(name[0], new FontWeight { Weight = (ushort)weight }, style, Has("Condensed") ? FontStretch.Condensed : FontStretch.Normal, type, (uint)U("maxp", 4))
+            return new FontFace(name[0], new FontWeight { Weight = (ushort)weight }, style, Has("Condensed") ? FontStretch.Condensed : FontStretch.Normal, type, (uint)UInt16At("maxp", 4))
             {
                 FileName = path,
                 FaceName = styleName == "" ? "Regular" : styleName,
                 HasTypographicMetrics = typographic,
-                Ascent = (typographic ? S("OS/2", 68) : windows ? U("OS/2", 74) : S("hhea", 4)) / em,
-                Descent = (typographic ? -S("OS/2", 70) : windows ? U("OS/2", 76) : -S("hhea", 6)) / em,
-                LineGap = (typographic ? S("OS/2", 72) : S("hhea", 8)) / em,
-                CapHeight = (os2Version2 ? S("OS/2", 88) : 0) / em,
-                LowercaseLetterHeight = (os2Version2 ? S("OS/2", 86) : 0) / em,
-                UnderlinePosition = S("post", 8) / em,
-                UnderlineThickness = S("post", 10) / em,
-                StrikethroughPosition = S("OS/2", 28) / em,
-                StrikethroughThickness = S("OS/2", 26) / em,
-                CaretSlopeRise = S("hhea", 18),
-                CaretSlopeRun = S("hhea", 20),
-                CaretOffset = S("hhea", 22) / em,
-                IsMonospaced = (U("post", 12) | U("post", 14)) != 0,
-                IsSymbolFont = Enumerable.Range(0, U("cmap", 2)).Any(i => U("cmap", 4 + 8 * i) == 3 && U("cmap", 6 + 8 * i) == 0),
-                HasVerticalGlyphVariants = Enumerable.Range(0, U("GSUB", features)).Select(i => U("GSUB", features + 2 + 6 * i) << 16 | U("GSUB", features + 4 + 6 * i))
+                Ascent = (typographic ? Int16At("OS/2", 68) : windows ? UInt16At("OS/2", 74) : Int16At("hhea", 4)) / em,
+                Descent = (typographic ? -Int16At("OS/2", 70) : windows ? UInt16At("OS/2", 76) : -Int16At("hhea", 6)) / em,
+                LineGap = (typographic ? Int16At("OS/2", 72) : Int16At("hhea", 8)) / em,
+                CapHeight = (os2Version2 ? Int16At("OS/2", 88) : 0) / em,
+                LowercaseLetterHeight = (os2Version2 ? Int16At("OS/2", 86) : 0) / em,
+                UnderlinePosition = Int16At("post", 8) / em,
+                UnderlineThickness = Int16At("post", 10) / em,
+                StrikethroughPosition = Int16At("OS/2", 28) / em,
+                StrikethroughThickness = Int16At("OS/2", 26) / em,
+                CaretSlopeRise = Int16At("hhea", 18),
+                CaretSlopeRun = Int16At("hhea", 20),
+                CaretOffset = Int16At("hhea", 22) / em,
+                IsMonospaced = (UInt16At("post", 12) | UInt16At("post", 14)) != 0,
+                IsSymbolFont = Enumerable.Range(0, UInt16At("cmap", 2)).Any(i => UInt16At("cmap", 4 + 8 * i) == 3 && UInt16At("cmap", 6 + 8 * i) == 0),
+                HasVerticalGlyphVariants = Enumerable.Range(0, UInt16At("GSUB", features)).Select(i => UInt16At("GSUB", features + 2 + 6 * i) << 16 | UInt16At("GSUB", features + 4 + 6 * i))
                     .Any(tag => tag is 0x76657274 or 0x76727432),
             };
         }

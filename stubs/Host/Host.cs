@@ -105,13 +105,12 @@ namespace Stubs
     /// </summary>
     internal sealed unsafe class StandInWrappers : ComWrappers
     {
-        static readonly Guid IInspectable = new("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90");
+        static readonly Guid IInspectableIid = new("AF86E2E0-B12D-4C6A-9C5A-D7AA65101E90");
         static readonly ConcurrentDictionary<Type, (IntPtr entries, int count)> Tables = new();
 
         protected override ComInterfaceEntry* ComputeVtables(object obj, CreateComInterfaceFlags flags, out int count)
         {
-            var (entries, n) = Tables.GetOrAdd(obj.GetType(), Build);
-            count = n;
+            (var entries, count) = Tables.GetOrAdd(obj.GetType(), Build);
             return (ComInterfaceEntry*)entries;
         }
 
@@ -127,12 +126,12 @@ namespace Stubs
                 if (vtable == IntPtr.Zero) continue;
                 list.Add(new ComInterfaceEntry { IID = IidOf(i), Vtable = vtable });
             }
-            // an object of another framework that a job only hands along answers for its default interface, named by its
+            // an object of another framework that a call only hands along answers for its default interface, named by its
             // [Guid], with IInspectable's vtable alone: none of that interface's members is called
             if (!type.IsInterface && type.IsDefined(typeof(GuidAttribute), false))
                 list.Add(new ComInterfaceEntry { IID = type.GUID, Vtable = WinRT.IInspectable.Vftbl.AbiToProjectionVftablePtr });
-            if (list.Count > 0) list.Add(new ComInterfaceEntry { IID = IInspectable, Vtable = list[0].Vtable });
-            list.Insert(0, new ComInterfaceEntry { IID = IUnknown, Vtable = UnknownVtable });
+            if (list.Count > 0) list.Add(new ComInterfaceEntry { IID = IInspectableIid, Vtable = list[0].Vtable });
+            list.Insert(0, new ComInterfaceEntry { IID = IUnknownIid, Vtable = UnknownVtable });
             var mem = (ComInterfaceEntry*)RuntimeHelpers.AllocateTypeAssociatedMemory(type, sizeof(ComInterfaceEntry) * list.Count);
             for (int k = 0; k < list.Count; k++) mem[k] = list[k];
             return ((IntPtr)mem, list.Count);
@@ -142,7 +141,7 @@ namespace Stubs
         // managed object behind a COM object whose IUnknown is the runtime's own, so a result typed as an interface
         // (e.g. ICanvasSvgAttribute) would reach the app as the stand-in itself rather than as its projected class.
         // With an IUnknown of its own the stand-in is taken for a native object, as the real component is.
-        static readonly Guid IUnknown = new("00000000-0000-0000-C000-000000000046");
+        static readonly Guid IUnknownIid = new("00000000-0000-0000-C000-000000000046");
         static readonly IntPtr RuntimeQueryInterface, UnknownVtable = MakeUnknownVtable(out RuntimeQueryInterface);
 
         static IntPtr MakeUnknownVtable(out IntPtr runtimeQueryInterface)

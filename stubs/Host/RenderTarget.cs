@@ -22,8 +22,7 @@ namespace Stubs
         public CanvasRenderTarget CreateWithWidthAndHeightAndDpi(ICanvasResourceCreator resourceCreator, float width, float height, float dpi)
         {
             if (!(width > 0 && height > 0 && dpi > 0)) throw new ArgumentException("The size and the DPI must be positive.");
-            var target = new RenderTarget(resourceCreator.Device, width, height, dpi);
-            return Host.Project<CanvasRenderTarget>(target.Self);
+            return Host.Project<CanvasRenderTarget>(new RenderTarget(resourceCreator.Device, width, height, dpi).Self);
         }
     }
 

@@ -359,17 +359,17 @@ namespace Stubs
                 var n = SvgPath.Arity(letter);
                 if (n == 0) drawing.Command(letter, numbers);
                 // the pairs after a move's first are lines; numbers short of a whole command are left out
-                else foreach (var (a, i) in numbers.Chunk(n).Select((a, i) => (a, i)).TakeWhile(x => x.a.Length == n))
-                    drawing.Command(i > 0 && letter is 'M' or 'm' ? (char)(letter - 1) : letter, a);
+                else foreach (var (args, i) in numbers.Chunk(n).Select((args, i) => (args, i)).TakeWhile(x => x.args.Length == n))
+                    drawing.Command(i > 0 && letter is 'M' or 'm' ? (char)(letter - 1) : letter, args);
             }
             drawing.End(CanvasFigureLoop.Open);
             return drawing.builder.CreatePath();
         }
 
-        void Command(char letter, float[] a)
+        void Command(char letter, float[] args)
         {
             var origin = char.IsLower(letter) ? current : Vector2.Zero;
-            Vector2 P(int i) => origin + new Vector2(a[i], a[i + 1]);
+            Vector2 P(int i) => origin + new Vector2(args[i], args[i + 1]);
             var command = char.ToUpperInvariant(letter);
             // S and T reflect the control point of a curve of their kind just before them
             var reflected = previous == command || previous == (command == 'S' ? 'C' : 'Q') ? 2 * current - control : current;
@@ -378,13 +378,13 @@ namespace Stubs
                 case 'M': End(CanvasFigureLoop.Open); start = current = P(0); break;
                 case 'Z': End(CanvasFigureLoop.Closed); current = start; break;
                 case 'L': LineTo(P(0)); break;
-                case 'H': LineTo(new Vector2(origin.X + a[0], current.Y)); break;
-                case 'V': LineTo(new Vector2(current.X, origin.Y + a[0])); break;
+                case 'H': LineTo(new Vector2(origin.X + args[0], current.Y)); break;
+                case 'V': LineTo(new Vector2(current.X, origin.Y + args[0])); break;
                 case 'C': CubicTo(P(0), P(2), P(4)); break;
                 case 'S': CubicTo(reflected, P(0), P(2)); break;
                 case 'Q': QuadraticTo(P(0), P(2)); break;
                 case 'T': QuadraticTo(reflected, P(0)); break;
-                case 'A': ArcTo(new Vector2(a[0], a[1]), a[2], a[3] != 0, a[4] != 0, P(5)); break;
+                case 'A': ArcTo(new Vector2(args[0], args[1]), args[2], args[3] != 0, args[4] != 0, P(5)); break;
             }
             previous = command;
         }
@@ -415,11 +415,11 @@ namespace Stubs
             (control, current) = (control2, point);
         }
 
-        void QuadraticTo(Vector2 control1, Vector2 point)
+        void QuadraticTo(Vector2 controlPoint, Vector2 point)
         {
             Begin();
-            builder.AddQuadraticBezier(control1, point);
-            (control, current) = (control1, point);
+            builder.AddQuadraticBezier(controlPoint, point);
+            (control, current) = (controlPoint, point);
         }
 
         // An arc to the same point is left out, as SVG says.
