@@ -11,7 +11,7 @@ using WinRT;
 namespace ABI.Microsoft.Graphics.Canvas.Effects
 {
     using Projected = global::Microsoft.Graphics.Canvas.Effects;
-    using Canvas2D = global::Microsoft.Graphics.Canvas;
+    using Canvas = global::Microsoft.Graphics.Canvas;
     using Rect = global::Windows.Foundation.Rect;
     using IGraphicsEffect = global::Windows.Graphics.Effects.IGraphicsEffect;
     using IGraphicsEffectSource = global::Windows.Graphics.Effects.IGraphicsEffectSource;
@@ -21,7 +21,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     //
     [DynamicInterfaceCastableImplementation]
     [Guid("A82EC394-6734-5830-9123-2C82B27DD3C0")]
-    internal interface IGaussianBlurEffect : Projected.IGaussianBlurEffect, Projected.ICanvasEffect, IGraphicsEffect, IGraphicsEffectSource, Canvas2D.ICanvasImage, IDisposable
+    internal interface IGaussianBlurEffect : Projected.IGaussianBlurEffect, Projected.ICanvasEffect, IGraphicsEffect, IGraphicsEffectSource, Canvas.ICanvasImage, IDisposable
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -133,27 +133,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return 0;
         }
 
-        void Projected.ICanvasEffect.InvalidateSourceRectangle(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Rect invalidRectangle)
+        void Projected.ICanvasEffect.InvalidateSourceRectangle(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Rect invalidRectangle)
         {
             ((Projected.ICanvasEffect)(IWinRTObject)this).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         }
 
-        Rect[] Projected.ICanvasEffect.GetInvalidRectangles(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator)
+        Rect[] Projected.ICanvasEffect.GetInvalidRectangles(Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetInvalidRectangles(resourceCreator);
         }
 
-        Rect Projected.ICanvasEffect.GetRequiredSourceRectangle(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
+        Rect Projected.ICanvasEffect.GetRequiredSourceRectangle(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
         }
 
-        Rect[] Projected.ICanvasEffect.GetRequiredSourceRectangles(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
+        Rect[] Projected.ICanvasEffect.GetRequiredSourceRectangles(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
         }
 
-        Canvas2D.CanvasBufferPrecision? Projected.ICanvasEffect.BufferPrecision
+        Canvas.CanvasBufferPrecision? Projected.ICanvasEffect.BufferPrecision
         {
             get => ((Projected.ICanvasEffect)(IWinRTObject)this).BufferPrecision;
             set => ((Projected.ICanvasEffect)(IWinRTObject)this).BufferPrecision = value;
@@ -165,14 +165,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             set => ((Projected.ICanvasEffect)(IWinRTObject)this).CacheOutput = value;
         }
 
-        Rect Canvas2D.ICanvasImage.GetBounds(Canvas2D.ICanvasResourceCreator resourceCreator)
+        Rect Canvas.ICanvasImage.GetBounds(Canvas.ICanvasResourceCreator resourceCreator)
         {
-            return ((Canvas2D.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator);
+            return ((Canvas.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator);
         }
 
-        Rect Canvas2D.ICanvasImage.GetBounds(Canvas2D.ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
+        Rect Canvas.ICanvasImage.GetBounds(Canvas.ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
         {
-            return ((Canvas2D.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator, transform);
+            return ((Canvas.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator, transform);
         }
 
         void IDisposable.Dispose()
@@ -332,7 +332,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     //
     [DynamicInterfaceCastableImplementation]
     [Guid("78E13B83-0638-53F8-B0B3-5B0B320A9AD2")]
-    internal interface IGrayscaleEffect : Projected.IGrayscaleEffect, Projected.ICanvasEffect, IGraphicsEffect, IGraphicsEffectSource, Canvas2D.ICanvasImage, IDisposable
+    internal interface IGrayscaleEffect : Projected.IGrayscaleEffect, Projected.ICanvasEffect, IGraphicsEffect, IGraphicsEffectSource, Canvas.ICanvasImage, IDisposable
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -351,27 +351,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return 0;
         }
 
-        void Projected.ICanvasEffect.InvalidateSourceRectangle(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Rect invalidRectangle)
+        void Projected.ICanvasEffect.InvalidateSourceRectangle(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Rect invalidRectangle)
         {
             ((Projected.ICanvasEffect)(IWinRTObject)this).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         }
 
-        Rect[] Projected.ICanvasEffect.GetInvalidRectangles(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator)
+        Rect[] Projected.ICanvasEffect.GetInvalidRectangles(Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetInvalidRectangles(resourceCreator);
         }
 
-        Rect Projected.ICanvasEffect.GetRequiredSourceRectangle(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
+        Rect Projected.ICanvasEffect.GetRequiredSourceRectangle(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
         }
 
-        Rect[] Projected.ICanvasEffect.GetRequiredSourceRectangles(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
+        Rect[] Projected.ICanvasEffect.GetRequiredSourceRectangles(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
         }
 
-        Canvas2D.CanvasBufferPrecision? Projected.ICanvasEffect.BufferPrecision
+        Canvas.CanvasBufferPrecision? Projected.ICanvasEffect.BufferPrecision
         {
             get => ((Projected.ICanvasEffect)(IWinRTObject)this).BufferPrecision;
             set => ((Projected.ICanvasEffect)(IWinRTObject)this).BufferPrecision = value;
@@ -383,14 +383,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             set => ((Projected.ICanvasEffect)(IWinRTObject)this).CacheOutput = value;
         }
 
-        Rect Canvas2D.ICanvasImage.GetBounds(Canvas2D.ICanvasResourceCreator resourceCreator)
+        Rect Canvas.ICanvasImage.GetBounds(Canvas.ICanvasResourceCreator resourceCreator)
         {
-            return ((Canvas2D.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator);
+            return ((Canvas.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator);
         }
 
-        Rect Canvas2D.ICanvasImage.GetBounds(Canvas2D.ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
+        Rect Canvas.ICanvasImage.GetBounds(Canvas.ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
         {
-            return ((Canvas2D.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator, transform);
+            return ((Canvas.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator, transform);
         }
 
         void IDisposable.Dispose()
@@ -478,7 +478,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     //
     [DynamicInterfaceCastableImplementation]
     [Guid("7F90BE14-267E-5088-BC36-2E0AAD869B52")]
-    internal interface IHighlightsAndShadowsEffect : Projected.IHighlightsAndShadowsEffect, Projected.ICanvasEffect, IGraphicsEffect, IGraphicsEffectSource, Canvas2D.ICanvasImage, IDisposable
+    internal interface IHighlightsAndShadowsEffect : Projected.IHighlightsAndShadowsEffect, Projected.ICanvasEffect, IGraphicsEffect, IGraphicsEffectSource, Canvas.ICanvasImage, IDisposable
     {
         public static nint AbiToProjectionVftablePtr;
 
@@ -653,27 +653,27 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             return 0;
         }
 
-        void Projected.ICanvasEffect.InvalidateSourceRectangle(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Rect invalidRectangle)
+        void Projected.ICanvasEffect.InvalidateSourceRectangle(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, Rect invalidRectangle)
         {
             ((Projected.ICanvasEffect)(IWinRTObject)this).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         }
 
-        Rect[] Projected.ICanvasEffect.GetInvalidRectangles(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator)
+        Rect[] Projected.ICanvasEffect.GetInvalidRectangles(Canvas.ICanvasResourceCreatorWithDpi resourceCreator)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetInvalidRectangles(resourceCreator);
         }
 
-        Rect Projected.ICanvasEffect.GetRequiredSourceRectangle(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
+        Rect Projected.ICanvasEffect.GetRequiredSourceRectangle(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect sourceEffect, uint sourceIndex, Rect sourceBounds)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetRequiredSourceRectangle(resourceCreator, outputRectangle, sourceEffect, sourceIndex, sourceBounds);
         }
 
-        Rect[] Projected.ICanvasEffect.GetRequiredSourceRectangles(Canvas2D.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
+        Rect[] Projected.ICanvasEffect.GetRequiredSourceRectangles(Canvas.ICanvasResourceCreatorWithDpi resourceCreator, Rect outputRectangle, Projected.ICanvasEffect[] sourceEffects, uint[] sourceIndices, Rect[] sourceBounds)
         {
             return ((Projected.ICanvasEffect)(IWinRTObject)this).GetRequiredSourceRectangles(resourceCreator, outputRectangle, sourceEffects, sourceIndices, sourceBounds);
         }
 
-        Canvas2D.CanvasBufferPrecision? Projected.ICanvasEffect.BufferPrecision
+        Canvas.CanvasBufferPrecision? Projected.ICanvasEffect.BufferPrecision
         {
             get => ((Projected.ICanvasEffect)(IWinRTObject)this).BufferPrecision;
             set => ((Projected.ICanvasEffect)(IWinRTObject)this).BufferPrecision = value;
@@ -685,14 +685,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             set => ((Projected.ICanvasEffect)(IWinRTObject)this).CacheOutput = value;
         }
 
-        Rect Canvas2D.ICanvasImage.GetBounds(Canvas2D.ICanvasResourceCreator resourceCreator)
+        Rect Canvas.ICanvasImage.GetBounds(Canvas.ICanvasResourceCreator resourceCreator)
         {
-            return ((Canvas2D.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator);
+            return ((Canvas.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator);
         }
 
-        Rect Canvas2D.ICanvasImage.GetBounds(Canvas2D.ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
+        Rect Canvas.ICanvasImage.GetBounds(Canvas.ICanvasResourceCreator resourceCreator, Matrix3x2 transform)
         {
-            return ((Canvas2D.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator, transform);
+            return ((Canvas.ICanvasImage)(IWinRTObject)this).GetBounds(resourceCreator, transform);
         }
 
         void IDisposable.Dispose()

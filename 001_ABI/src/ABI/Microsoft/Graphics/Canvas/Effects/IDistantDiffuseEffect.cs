@@ -4,7 +4,6 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
     using global::System;
     using global::System.Linq;
     using global::System.Runtime.InteropServices;
-    using WFC = global::Windows.Foundation.Collections;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementationAttribute]
     [global::System.Runtime.InteropServices.GuidAttribute("D501B10B-B445-50F4-8B8F-CDECFCDD1321")]
     internal interface IDistantDiffuseEffect : global::Microsoft.Graphics.Canvas.Effects.IDistantDiffuseEffect, global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect, global::Windows.Graphics.Effects.IGraphicsEffect, global::Windows.Graphics.Effects.IGraphicsEffectSource, global::Microsoft.Graphics.Canvas.ICanvasImage, global::System.IDisposable

@@ -33,12 +33,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Focus_4(nint thisPtr, float* value)
         {
-            float ____returnValue____ = default;
+            float __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).Focus;
-                *value = ____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).Focus;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -64,12 +64,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_HeightMapInterpolationMode_18(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
         {
-            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation ____returnValue____ = default;
+            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __value = default;
             *(int*)value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).HeightMapInterpolationMode;
-                *(int*)value = (int)____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).HeightMapInterpolationMode;
+                *(int*)value = (int)__value;
             }
             catch (Exception __exception__)
             {
@@ -109,12 +109,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_HeightMapScale_12(nint thisPtr, float* value)
         {
-            float ____returnValue____ = default;
+            float __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).HeightMapScale;
-                *value = ____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).HeightMapScale;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -196,12 +196,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_LimitingConeAngle_6(nint thisPtr, float* value)
         {
-            float ____returnValue____ = default;
+            float __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).LimitingConeAngle;
-                *value = ____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).LimitingConeAngle;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -241,12 +241,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SpecularAmount_10(nint thisPtr, float* value)
         {
-            float ____returnValue____ = default;
+            float __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).SpecularAmount;
-                *value = ____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).SpecularAmount;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -272,12 +272,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_SpecularExponent_8(nint thisPtr, float* value)
         {
-            float ____returnValue____ = default;
+            float __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).SpecularExponent;
-                *value = ____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISpotSpecularEffect>(thisPtr).SpecularExponent;
+                *value = __value;
             }
             catch (Exception __exception__)
             {

@@ -32,12 +32,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_Angle_0(nint thisPtr, float* value)
         {
-            float ____returnValue____ = default;
+            float __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Angle;
-                *value = ____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).Angle;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -63,12 +63,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_InterpolationMode_4(nint thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
         {
-            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation ____returnValue____ = default;
+            global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __value = default;
             *(int*)value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).InterpolationMode;
-                *(int*)value = (int)____returnValue____;
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).InterpolationMode;
+                *(int*)value = (int)__value;
             }
             catch (Exception __exception__)
             {
@@ -94,12 +94,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [UnmanagedCallersOnlyAttribute(CallConvs = new[] { typeof(CallConvStdcall) })]
         private static unsafe int Do_Abi_get_MaintainSize_2(nint thisPtr, byte* value)
         {
-            bool ____returnValue____ = default;
+            bool __value = default;
             *value = default;
             try
             {
-                ____returnValue____ = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).MaintainSize;
-                *value = (byte)(____returnValue____ ? 1 : 0);
+                __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IStraightenEffect>(thisPtr).MaintainSize;
+                *value = (byte)(__value ? 1 : 0);
             }
             catch (Exception __exception__)
             {

@@ -53,8 +53,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                bool __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).AlphaDisable;
-                *value = (byte)(__valueValue ? 1 : 0);
+                bool __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).AlphaDisable;
+                *value = (byte)(__value ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -100,8 +100,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                bool __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).BlueDisable;
-                *value = (byte)(__valueValue ? 1 : 0);
+                bool __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).BlueDisable;
+                *value = (byte)(__value ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -147,8 +147,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                bool __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).ClampOutput;
-                *value = (byte)(__valueValue ? 1 : 0);
+                bool __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).ClampOutput;
+                *value = (byte)(__value ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -179,8 +179,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                bool __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).GreenDisable;
-                *value = (byte)(__valueValue ? 1 : 0);
+                bool __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).GreenDisable;
+                *value = (byte)(__value ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -226,8 +226,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                bool __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).RedDisable;
-                *value = (byte)(__valueValue ? 1 : 0);
+                bool __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDiscreteTransferEffect>(thisPtr).RedDisable;
+                *value = (byte)(__value ? 1 : 0);
             }
             catch (global::System.Exception __exception__)
             {
@@ -730,8 +730,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                float __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(thisPtr).Amount;
-                *value = __valueValue;
+                *value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(thisPtr).Amount;
             }
             catch (global::System.Exception __exception__)
             {
@@ -792,8 +791,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *(int*)value = default;
             try
             {
-                global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(thisPtr).XChannelSelect;
-                *(int*)value = (int)__valueValue;
+                global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(thisPtr).XChannelSelect;
+                *(int*)value = (int)__value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -824,8 +823,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *(int*)value = default;
             try
             {
-                global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect __valueValue = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(thisPtr).YChannelSelect;
-                *(int*)value = (int)__valueValue;
+                global::Microsoft.Graphics.Canvas.Effects.EffectChannelSelect __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IDisplacementMapEffect>(thisPtr).YChannelSelect;
+                *(int*)value = (int)__value;
             }
             catch (global::System.Exception __exception__)
             {

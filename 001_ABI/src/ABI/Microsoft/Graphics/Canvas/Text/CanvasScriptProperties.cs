@@ -39,12 +39,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
         public static Marshaler CreateMarshaler(global::Microsoft.Graphics.Canvas.Text.CanvasScriptProperties arg)
         {
             Marshaler m = default;
-            Func<bool> h = new Func<bool>(() =>
+            Func<bool> cleanup = () =>
             {
                 m.Dispose();
                 return false;
-            })
-;
+            };
             try
             {
                 m._IsoScriptCode = MarshalString.CreateMarshaler(arg.IsoScriptCode);
@@ -52,7 +51,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                 m.__abi = new CanvasScriptProperties() { IsoScriptCode = MarshalString.GetAbi(m._IsoScriptCode), IsoScriptNumber = arg.IsoScriptNumber, ClusterLookahead = arg.ClusterLookahead, JustificationCharacter = MarshalString.GetAbi(m._JustificationCharacter), RestrictCaretToClusters = (byte)(arg.RestrictCaretToClusters ? 1 : 0), UsesWordDividers = (byte)(arg.UsesWordDividers ? 1 : 0), IsDiscreteWriting = (byte)(arg.IsDiscreteWriting ? 1 : 0), IsBlockWriting = (byte)(arg.IsBlockWriting ? 1 : 0), IsDistributedWithinCluster = (byte)(arg.IsDistributedWithinCluster ? 1 : 0), IsConnectedWriting = (byte)(arg.IsConnectedWriting ? 1 : 0), IsCursiveWriting = (byte)(arg.IsCursiveWriting ? 1 : 0) };
                 return m;
             }
-            catch (Exception) when (h())
+            catch (Exception) when (cleanup())
             {
                 return default;
             }

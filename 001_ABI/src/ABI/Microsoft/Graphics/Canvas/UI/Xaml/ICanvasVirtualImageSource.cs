@@ -194,8 +194,8 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
 
         event global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasVirtualImageSource, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasRegionsInvalidatedEventArgs> global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.RegionsInvalidated
         {
-            add => _RegionsInvalidated.GetValue((IWinRTObject)this, _ => new ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.EventSource_RegionsInvalidated(_))!.Subscribe(value);
-            remove => _RegionsInvalidated.GetValue((IWinRTObject)this, _ => new ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.EventSource_RegionsInvalidated(_))!.Unsubscribe(value);
+            add => _RegionsInvalidated.GetValue((IWinRTObject)this, obj => new ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.EventSource_RegionsInvalidated(obj))!.Subscribe(value);
+            remove => _RegionsInvalidated.GetValue((IWinRTObject)this, obj => new ABI.Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualImageSource.EventSource_RegionsInvalidated(obj))!.Unsubscribe(value);
         }
 
         global::Microsoft.Graphics.Canvas.CanvasDevice global::Microsoft.Graphics.Canvas.ICanvasResourceCreator.Device => ((global::Microsoft.Graphics.Canvas.ICanvasResourceCreator)(IWinRTObject)this).Device;

@@ -214,9 +214,9 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             try
             {
                 global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.CanvasCreateResourcesEventArgs> __handler;
-                if (global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl>(thisPtr) is { } ____this && _CreateResources_TokenTables.TryGetValue(____this, out var __tokenTable) && __tokenTable.RemoveEventHandler(token, out __handler))
+                if (global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl>(thisPtr) is { } __this && _CreateResources_TokenTables.TryGetValue(__this, out var __tokenTable) && __tokenTable.RemoveEventHandler(token, out __handler))
                 {
-                    ____this.CreateResources -= __handler;
+                    __this.CreateResources -= __handler;
                 }
                 return 0;
             }
@@ -232,9 +232,9 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
             try
             {
                 global::Windows.Foundation.TypedEventHandler<global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasControl, global::Microsoft.Graphics.Canvas.UI.Xaml.CanvasDrawEventArgs> __handler;
-                if (global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl>(thisPtr) is { } ____this && _Draw_TokenTables.TryGetValue(____this, out var __tokenTable) && __tokenTable.RemoveEventHandler(token, out __handler))
+                if (global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasControl>(thisPtr) is { } __this && _Draw_TokenTables.TryGetValue(__this, out var __tokenTable) && __tokenTable.RemoveEventHandler(token, out __handler))
                 {
-                    ____this.Draw -= __handler;
+                    __this.Draw -= __handler;
                 }
                 return 0;
             }
