@@ -199,7 +199,7 @@ namespace ABI.Microsoft.Graphics.Canvas
 
             try
             {
-                __value = (global::Microsoft.Graphics.Canvas.CanvasAlphaMode)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).AlphaMode;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).AlphaMode;
 
                 *value = __value;
             }
@@ -220,7 +220,7 @@ namespace ABI.Microsoft.Graphics.Canvas
 
             try
             {
-                __value = (global::Windows.Graphics.DirectX.DirectXPixelFormat)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).Format;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.ICanvasBitmap>(thisPtr).Format;
 
                 *value = __value;
             }

@@ -39,7 +39,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             try
             {
                 __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IConvolveMatrixEffect>(thisPtr).BorderMode;
-                *value = (global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode)__value;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -132,7 +132,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             try
             {
                 __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IConvolveMatrixEffect>(thisPtr).InterpolationMode;
-                *value = (global::Microsoft.Graphics.Canvas.CanvasImageInterpolation)__value;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -177,7 +177,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IConvolveMatrixEffect>(thisPtr).KernelMatrix = global::WinRT.MarshalBlittable<float>.FromAbiArray(((int __valueElementsSize, IntPtr valueElements))(__valueElementsSize, valueElements));
+                ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IConvolveMatrixEffect>(thisPtr).KernelMatrix = global::WinRT.MarshalBlittable<float>.FromAbiArray((__valueElementsSize, valueElements));
             }
             catch (Exception __exception__)
             {

@@ -39,7 +39,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             try
             {
                 __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ICropEffect>(thisPtr).BorderMode;
-                *value = (global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode)__value;
+                *value = __value;
             }
             catch (Exception __exception__)
             {

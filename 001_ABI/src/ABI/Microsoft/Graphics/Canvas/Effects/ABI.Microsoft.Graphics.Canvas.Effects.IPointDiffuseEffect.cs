@@ -57,12 +57,12 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         private static int Do_Abi_get_HeightMapInterpolationMode_10(global::System.IntPtr thisPtr, global::Microsoft.Graphics.Canvas.CanvasImageInterpolation* value)
         {
             global::Microsoft.Graphics.Canvas.CanvasImageInterpolation __value = default;
-            *(global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*)value = default;
+            *value = default;
             try
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPointDiffuseEffect>(thisPtr);
                 __value = __this.HeightMapInterpolationMode;
-                *(global::Microsoft.Graphics.Canvas.CanvasImageInterpolation*)value = __value;
+                *value = __value;
             }
             catch (Exception __exception__)
             {
@@ -193,7 +193,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             try
             {
                 var __this = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPointDiffuseEffect>(thisPtr);
-                __this.Source = (global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi((IntPtr)source));
+                __this.Source = (global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source));
             }
             catch (Exception __exception__)
             {

@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Mode = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Mode = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -33,8 +33,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Mode;
-                (*value) = (global::Microsoft.Graphics.Canvas.Effects.MorphologyEffectMode)__value;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Mode;
+                (*value) = __value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -48,7 +48,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Height = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Height = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -64,7 +64,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Height;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Height;
                 (*value) = __value;
             }
             catch (global::System.Exception __exception__)
@@ -79,7 +79,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Width = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Width = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -95,7 +95,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Width;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Width;
                 (*value) = __value;
             }
             catch (global::System.Exception __exception__)
@@ -110,7 +110,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>((nint)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IMorphologyEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (global::System.Exception __exception__)
             {

@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>((nint)thisPtr).Opacity = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Opacity = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -33,7 +33,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>((nint)thisPtr).Opacity;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Opacity;
                 (*value) = __value;
             }
             catch (global::System.Exception __exception__)
@@ -48,7 +48,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>((nint)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (global::System.Exception __exception__)
             {

@@ -19,7 +19,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffectStatics>((nint)thisPtr).IsSupported;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityEffectStatics>(thisPtr).IsSupported;
                 (*value) = (byte)(__value ? 1 : 0);
             }
             catch (global::System.Exception __exception__)

@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>((nint)thisPtr).OpaqueRectangle = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr).OpaqueRectangle = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -31,7 +31,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>((nint)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (global::System.Exception __exception__)
             {

@@ -44,11 +44,11 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         private static unsafe int Do_Abi_get_Noise_10(IntPtr thisPtr, global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise* value)
         {
             global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise __value = default(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise);
-            *(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise*)value = default(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise);
+            *value = default(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise);
             try
             {
                 __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Noise;
-                *(global::Microsoft.Graphics.Canvas.Effects.TurbulenceEffectNoise*)value = __value;
+                *value = __value;
             } 
             catch (Exception __exception__) 
             {
@@ -81,7 +81,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             try
             {
                 __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Octaves;
-                *value = (int)__value;
+                *value = __value;
             } 
             catch (Exception __exception__) 
             {
@@ -129,7 +129,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             try
             {
                 __value = ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ITurbulenceEffect>(thisPtr).Seed;
-                *value = (int)__value;
+                *value = __value;
             } 
             catch (Exception __exception__) 
             {

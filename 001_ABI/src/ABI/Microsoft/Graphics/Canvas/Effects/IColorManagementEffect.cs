@@ -35,7 +35,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffect>(thisPtr).AlphaMode;
-                *(global::Microsoft.Graphics.Canvas.CanvasAlphaMode*)value = __value;
+                *value = __value;
                 
                 return 0;
             }
@@ -90,7 +90,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffect>(thisPtr).OutputRenderingIntent;
-                *(global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent*)value = __value;
+                *value = __value;
                 
                 return 0;
             }
@@ -128,7 +128,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffect>(thisPtr).Quality;
-                *(global::Microsoft.Graphics.Canvas.Effects.ColorManagementEffectQuality*)value = __value;
+                *value = __value;
                 
                 return 0;
             }
@@ -200,7 +200,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementEffect>(thisPtr).SourceRenderingIntent;
-                *(global::Microsoft.Graphics.Canvas.Effects.ColorManagementRenderingIntent*)value = __value;
+                *value = __value;
                 
                 return 0;
             }

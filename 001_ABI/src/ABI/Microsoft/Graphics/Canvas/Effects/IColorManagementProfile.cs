@@ -18,7 +18,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile>(thisPtr).ColorSpace;
-                *(global::Microsoft.Graphics.Canvas.CanvasColorSpace*)value = __value;
+                *value = __value;
                 
                 return 0;
             }
@@ -39,7 +39,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile>(thisPtr).ExtendedColorSpace;
-                *(global::Microsoft.Graphics.Canvas.Effects.ExtendedColorSpace*)value = __value;
+                *value = __value;
                 
                 return 0;
             }
@@ -60,7 +60,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorManagementProfile>(thisPtr).Type;
-                *(global::Microsoft.Graphics.Canvas.Effects.ColorManagementProfileType*)value = __value;
+                *value = __value;
                 
                 return 0;
             }

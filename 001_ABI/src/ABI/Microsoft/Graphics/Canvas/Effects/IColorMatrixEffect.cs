@@ -35,7 +35,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             {
         
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IColorMatrixEffect>(thisPtr).AlphaMode;
-                *(global::Microsoft.Graphics.Canvas.CanvasAlphaMode*)value = __value;
+                *value = __value;
                 
                 return 0;
             }

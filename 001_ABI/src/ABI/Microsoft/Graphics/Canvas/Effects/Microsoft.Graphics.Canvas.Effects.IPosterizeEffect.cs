@@ -17,7 +17,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).BlueValueCount = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).BlueValueCount = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -34,7 +34,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).BlueValueCount;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).BlueValueCount;
                 *value = __value;
             }
             catch (global::System.Exception __exception__)
@@ -50,7 +50,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).GreenValueCount = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).GreenValueCount = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -67,7 +67,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).GreenValueCount;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).GreenValueCount;
                 *value = __value;
             }
             catch (global::System.Exception __exception__)
@@ -83,7 +83,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).RedValueCount = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).RedValueCount = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -100,7 +100,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *value = default;
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).RedValueCount;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).RedValueCount;
                 *value = __value;
             }
             catch (global::System.Exception __exception__)
@@ -114,17 +114,16 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new [] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_put_Source_7(nint thisPtr, nint source)
         {
-            int hr = 0;
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>((nint)thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect>(thisPtr).Source = global::WinRT.MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (global::System.Exception __exception__)
             {
                 global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
-                hr = global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
             }
-            return hr;
+            return 0;
         }
         void global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.InvalidateSourceRectangle(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator, uint sourceIndex, global::Windows.Foundation.Rect invalidRectangle) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(global::WinRT.IWinRTObject)this).InvalidateSourceRectangle(resourceCreator, sourceIndex, invalidRectangle);
         global::Windows.Foundation.Rect[] global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect.GetInvalidRectangles(global::Microsoft.Graphics.Canvas.ICanvasResourceCreatorWithDpi resourceCreator) => ((global::Microsoft.Graphics.Canvas.Effects.ICanvasEffect)(object)(global::WinRT.IWinRTObject)this).GetInvalidRectangles(resourceCreator);

@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).BorderMode = (global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode)value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).BorderMode = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -28,7 +28,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *(int*)value = default;
             try
             {
-                __value = (global::Microsoft.Graphics.Canvas.Effects.EffectBorderMode)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).BorderMode;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).BorderMode;
                 *(int*)value = (int)__value;
             }
             catch (global::System.Exception __exception__)
@@ -44,7 +44,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).CenterPoint = (global::System.Numerics.Vector2)value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).CenterPoint = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -59,7 +59,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).InterpolationMode = (global::Microsoft.Graphics.Canvas.CanvasImageInterpolation)value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).InterpolationMode = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -76,7 +76,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *(int*)value = default;
             try
             {
-                __value = (global::Microsoft.Graphics.Canvas.CanvasImageInterpolation)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).InterpolationMode;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).InterpolationMode;
                 *(int*)value = (int)__value;
             }
             catch (global::System.Exception __exception__)
@@ -92,7 +92,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Scale = (global::System.Numerics.Vector2)value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IScaleEffect>(thisPtr).Scale = value;
             }
             catch (global::System.Exception __exception__)
             {

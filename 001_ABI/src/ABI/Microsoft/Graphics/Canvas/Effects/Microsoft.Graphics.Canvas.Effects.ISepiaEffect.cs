@@ -11,7 +11,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).AlphaMode = (global::Microsoft.Graphics.Canvas.CanvasAlphaMode)value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).AlphaMode = value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -28,7 +28,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
             *(int*)value = default;
             try
             {
-                __value = (global::Microsoft.Graphics.Canvas.CanvasAlphaMode)global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).AlphaMode;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.ISepiaEffect>(thisPtr).AlphaMode;
                 *(int*)value = (int)__value;
             }
             catch (global::System.Exception __exception__)

@@ -22,7 +22,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
 
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).ClampOutput;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).ClampOutput;
                 *value = (byte)(__value ? 1 : 0);
             }
             catch (Exception __exception__)
@@ -37,7 +37,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).ClampOutput = value != 0;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).ClampOutput = value != 0;
             }
             catch (Exception __exception__)
             {
@@ -54,7 +54,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
 
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).MultiplyAmount;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).MultiplyAmount;
                 *value = __value;
             }
             catch (Exception __exception__)
@@ -69,7 +69,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).MultiplyAmount = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).MultiplyAmount = value;
             }
             catch (Exception __exception__)
             {
@@ -86,7 +86,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
 
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source1Amount;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Source1Amount;
                 *value = __value;
             }
             catch (Exception __exception__)
@@ -101,7 +101,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source1Amount = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Source1Amount = value;
             }
             catch (Exception __exception__)
             {
@@ -118,7 +118,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
 
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source2Amount;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Source2Amount;
                 *value = __value;
             }
             catch (Exception __exception__)
@@ -133,7 +133,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source2Amount = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Source2Amount = value;
             }
             catch (Exception __exception__)
             {
@@ -150,7 +150,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
 
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Offset;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Offset;
                 *value = __value;
             }
             catch (Exception __exception__)
@@ -165,7 +165,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Offset = value;
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Offset = value;
             }
             catch (Exception __exception__)
             {
@@ -179,7 +179,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source1 = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Source1 = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {
@@ -193,7 +193,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>((IntPtr)thisPtr).Source2 = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IArithmeticCompositeEffect>(thisPtr).Source2 = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {
@@ -501,7 +501,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>((IntPtr)thisPtr).Source = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr).Source = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {
@@ -515,7 +515,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
         {
             try
             {
-                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>((IntPtr)thisPtr).AlphaMask = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
+                global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffect>(thisPtr).AlphaMask = MarshalInterface<global::Windows.Graphics.Effects.IGraphicsEffectSource>.FromAbi(source);
             }
             catch (Exception __exception__)
             {
@@ -706,7 +706,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Effects
 
             try
             {
-                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics>((IntPtr)thisPtr).IsSupported;
+                __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Effects.IAlphaMaskEffectStatics>(thisPtr).IsSupported;
                 *value = (byte)(__value ? 1 : 0);
             }
             catch (Exception __exception__)

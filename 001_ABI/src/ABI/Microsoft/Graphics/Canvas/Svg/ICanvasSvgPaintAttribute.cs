@@ -27,7 +27,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Svg
             try
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Svg.ICanvasSvgPaintAttribute>(thisPtr).PaintType;
-                *value = ((global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPaintType)__value);
+                *value = __value;
             }
             catch (global::System.Exception __exception__)
             {

@@ -28,8 +28,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedBreakpoint ret = default;
             ret.BreakBefore = arg.BreakBefore;
             ret.BreakAfter = arg.BreakAfter;
-            ret.IsWhitespace = arg.IsWhitespace != 0 ? true : false;
-            ret.IsSoftHyphen = arg.IsSoftHyphen != 0 ? true : false;
+            ret.IsWhitespace = arg.IsWhitespace != 0;
+            ret.IsSoftHyphen = arg.IsSoftHyphen != 0;
             return ret;
         }
 

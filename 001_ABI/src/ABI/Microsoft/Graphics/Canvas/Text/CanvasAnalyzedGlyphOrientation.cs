@@ -28,8 +28,8 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             global::Microsoft.Graphics.Canvas.Text.CanvasAnalyzedGlyphOrientation ret = default;
             ret.GlyphOrientation = arg.GlyphOrientation;
             ret.AdjustedBidiLevel = arg.AdjustedBidiLevel;
-            ret.IsSideways = arg.IsSideways != 0 ? true : false;
-            ret.IsRightToLeft = arg.IsRightToLeft != 0 ? true : false;
+            ret.IsSideways = arg.IsSideways != 0;
+            ret.IsRightToLeft = arg.IsRightToLeft != 0;
             return ret;
         }
 

@@ -20,7 +20,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             {
                 __renderingMode = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>((nint)thisPtr).GetRecommendedRenderingMode(fontSize, dpi, measuringMode, global::ABI.Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters.FromAbi((nint)renderingParameters));
 
-                *renderingMode = (global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode)__renderingMode;
+                *renderingMode = __renderingMode;
             }
             catch (global::System.Exception __exception__)
             {
@@ -39,7 +39,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             {
                 __renderingMode = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>((nint)thisPtr).GetRecommendedRenderingMode(fontSize, dpi, measuringMode, global::ABI.Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters.FromAbi((nint)renderingParameters), transform, isSideways != 0, outlineThreshold);
 
-                *renderingMode = (global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode)__renderingMode;
+                *renderingMode = __renderingMode;
             }
             catch (global::System.Exception __exception__)
             {
@@ -58,7 +58,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             {
                 __gridFit = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>((nint)thisPtr).GetRecommendedGridFit(fontSize, dpi, measuringMode, global::ABI.Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters.FromAbi((nint)renderingParameters), transform, isSideways != 0, outlineThreshold);
 
-                *gridFit = (global::Microsoft.Graphics.Canvas.Text.CanvasTextGridFit)__gridFit;
+                *gridFit = __gridFit;
             }
             catch (global::System.Exception __exception__)
             {
@@ -207,7 +207,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>((nint)thisPtr).FileFormatType;
 
-                *value = (global::Microsoft.Graphics.Canvas.Text.CanvasFontFileFormatType)__value;
+                *value = __value;
             }
             catch (global::System.Exception __exception__)
             {
@@ -347,7 +347,7 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
             {
                 __value = global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Graphics.Canvas.Text.ICanvasFontFace>((nint)thisPtr).Simulations;
 
-                *value = (global::Microsoft.Graphics.Canvas.Text.CanvasFontSimulations)__value;
+                *value = __value;
             }
             catch (global::System.Exception __exception__)
             {

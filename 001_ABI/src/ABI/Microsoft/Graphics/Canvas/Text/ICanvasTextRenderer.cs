@@ -24,14 +24,14 @@ namespace ABI.Microsoft.Graphics.Canvas.Text
                     point,
                     CanvasFontFace.FromAbi(fontFace),
                     fontSize,
-                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.FromAbiArray((object)(__glyphsSize, glyphs)),
+                    global::WinRT.MarshalBlittable<global::Microsoft.Graphics.Canvas.Text.CanvasGlyph>.FromAbiArray((__glyphsSize, glyphs)),
                     isSideways != 0,
                     bidiLevel,
                     global::WinRT.MarshalInspectable<object>.FromAbi(brush),
                     measuringMode,
                     global::WinRT.MarshalString.FromAbi(localeName),
                     global::WinRT.MarshalString.FromAbi(textString),
-                    global::WinRT.MarshalBlittable<int>.FromAbiArray((object)(__clusterMapIndicesSize, clusterMapIndices)),
+                    global::WinRT.MarshalBlittable<int>.FromAbiArray((__clusterMapIndicesSize, clusterMapIndices)),
                     characterIndex,
                     glyphOrientation);
             }

@@ -277,7 +277,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
                 if (__target != null && _CreateResources_TokenTables.TryGetValue(__target, out var __table) &&
                     __table.RemoveEventHandler(token, out var __handler))
                 {
-                    ((global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl)__target).CreateResources -= __handler;
+                    __target.CreateResources -= __handler;
                 }
                 return 0;
             }
@@ -296,7 +296,7 @@ namespace ABI.Microsoft.Graphics.Canvas.UI.Xaml
                 if (__target != null && _RegionsInvalidated_TokenTables.TryGetValue(__target, out var __table) &&
                     __table.RemoveEventHandler(token, out var __handler))
                 {
-                    ((global::Microsoft.Graphics.Canvas.UI.Xaml.ICanvasVirtualControl)__target).RegionsInvalidated -= __handler;
+                    __target.RegionsInvalidated -= __handler;
                 }
                 return 0;
             }
