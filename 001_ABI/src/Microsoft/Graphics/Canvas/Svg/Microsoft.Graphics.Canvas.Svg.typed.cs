@@ -19,7 +19,7 @@ namespace Microsoft.Graphics.Canvas.Svg
     public sealed partial class CanvasSvgDocument : global::System.IDisposable, global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgDocument>
     {
         public CanvasSvgDocument(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) :
-            this(new Func<global::WinRT.IObjectReference>(() => { var __Microsoft_Graphics_Canvas_Svg__Microsoft_Graphics_Canvas_Svg_ICanvasSvgDocumentFactory = CanvasSvgDocument._ICanvasSvgDocumentFactory.Instance.CreateEmpty(resourceCreator); try { return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__Microsoft_Graphics_Canvas_Svg__Microsoft_Graphics_Canvas_Svg_ICanvasSvgDocumentFactory); } finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(__Microsoft_Graphics_Canvas_Svg__Microsoft_Graphics_Canvas_Svg_ICanvasSvgDocumentFactory); }}).Invoke()) {
+            this(new Func<global::WinRT.IObjectReference>(() => { var __retval = CanvasSvgDocument._ICanvasSvgDocumentFactory.Instance.CreateEmpty(resourceCreator); try { return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval); } finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval); }}).Invoke()) {
                 global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
                 global::WinRT.ComWrappersHelper.Init(_inner, false);
         }

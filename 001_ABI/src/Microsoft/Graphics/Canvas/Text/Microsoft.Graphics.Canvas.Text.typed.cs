@@ -19,7 +19,7 @@ namespace Microsoft.Graphics.Canvas.Text
     public sealed partial class CanvasTextRenderingParameters : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable, global::System.IEquatable<global::Microsoft.Graphics.Canvas.Text.CanvasTextRenderingParameters>
     {
         public CanvasTextRenderingParameters(Microsoft.Graphics.Canvas.Text.CanvasTextRenderingMode textRenderingMode, Microsoft.Graphics.Canvas.Text.CanvasTextGridFit gridFit) :
-            this(new Func<global::WinRT.IObjectReference>(() => { var __Microsoft_Graphics_Canvas__Text_Microsoft_Graphics_Canvas_Text_ICanvasTextRenderingParametersFactory = CanvasTextRenderingParameters._ICanvasTextRenderingParametersFactory.Instance.Create(textRenderingMode, gridFit); try { return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__Microsoft_Graphics_Canvas__Text_Microsoft_Graphics_Canvas_Text_ICanvasTextRenderingParametersFactory); } finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(__Microsoft_Graphics_Canvas__Text_Microsoft_Graphics_Canvas_Text_ICanvasTextRenderingParametersFactory); }}).Invoke()) {
+            this(new Func<global::WinRT.IObjectReference>(() => { var __retval = CanvasTextRenderingParameters._ICanvasTextRenderingParametersFactory.Instance.Create(textRenderingMode, gridFit); try { return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval); } finally { global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval); }}).Invoke()) {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }

@@ -20,14 +20,14 @@ namespace Microsoft.Graphics.Canvas.UI
                 // The factory returns a pointer carrying its own reference. The object reference
                 // takes a separate one, so the finally block releases the factory's reference
                 // whether or not wrapping throws.
-                var __intPtr = _ICanvasCreateResourcesEventArgsFactory.Instance.Create(createResourcesReason);
+                var __retval = _ICanvasCreateResourcesEventArgsFactory.Instance.Create(createResourcesReason);
                 try
                 {
-                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__intPtr);
+                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
                 }
                 finally
                 {
-                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__intPtr);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
                 }
             }).Invoke())
         {

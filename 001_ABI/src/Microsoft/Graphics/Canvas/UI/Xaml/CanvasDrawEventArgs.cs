@@ -19,14 +19,14 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
             this(new global::System.Func<global::WinRT.IObjectReference>(() => {
                 // The factory's pointer is released in the finally block after the object
                 // reference has taken its own reference. This holds even if wrapping fails.
-                var __intPtr = _ICanvasDrawEventArgsFactory.Instance.Create(canvasDrawingSession);
+                var __retval = _ICanvasDrawEventArgsFactory.Instance.Create(canvasDrawingSession);
                 try
                 {
-                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__intPtr);
+                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
                 }
                 finally
                 {
-                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__intPtr);
+                    global::WinRT.MarshalInspectable<object>.DisposeAbi(__retval);
                 }
             }).Invoke())
         {
