@@ -8,8 +8,7 @@ namespace Microsoft.Graphics.Canvas
         private global::WinRT.IObjectReference _inner;
         public CanvasCommandList(Microsoft.Graphics.Canvas.ICanvasResourceCreator resourceCreator) : this(((System.Func<global::WinRT.IObjectReference>)(() =>
         {
-            var __resourceCreator = resourceCreator;
-            nint __retval = _ICanvasCommandListFactory.Instance.Create(__resourceCreator);
+            nint __retval = _ICanvasCommandListFactory.Instance.Create(resourceCreator);
             try
             {
                 return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);

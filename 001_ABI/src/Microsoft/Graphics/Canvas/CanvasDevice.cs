@@ -13,8 +13,7 @@ namespace Microsoft.Graphics.Canvas
         }
         public CanvasDevice(bool forceSoftwareRenderer) : this(((System.Func<global::WinRT.IObjectReference>)(() =>
         {
-            var __forceSoftwareRenderer = forceSoftwareRenderer;
-            nint __retval = _ICanvasDeviceFactory.Instance.CreateWithForceSoftwareRendererOption(__forceSoftwareRenderer);
+            nint __retval = _ICanvasDeviceFactory.Instance.CreateWithForceSoftwareRendererOption(forceSoftwareRenderer);
             try
             {
                 return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);

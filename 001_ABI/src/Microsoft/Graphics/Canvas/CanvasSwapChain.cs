@@ -230,7 +230,7 @@ namespace Microsoft.Graphics.Canvas
         public static global::Microsoft.Graphics.Canvas.CanvasSwapChain FromAbi(nint thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
-            return (global::Microsoft.Graphics.Canvas.CanvasSwapChain)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasSwapChain>.FromAbi(thisPtr);
 
         }
         public static bool operator ==(global::Microsoft.Graphics.Canvas.CanvasSwapChain x, global::Microsoft.Graphics.Canvas.CanvasSwapChain y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

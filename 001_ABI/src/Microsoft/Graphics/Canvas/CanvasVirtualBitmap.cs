@@ -54,7 +54,7 @@ namespace Microsoft.Graphics.Canvas
         public static global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap FromAbi(nint thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
-            return (global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap>.FromAbi(thisPtr);
 
         }
         public static bool operator ==(global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap x, global::Microsoft.Graphics.Canvas.CanvasVirtualBitmap y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

@@ -36,7 +36,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }).Invoke())
         {
-            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(((global::WinRT.IWinRTObject)this), ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
@@ -54,7 +54,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }).Invoke())
         {
-            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(((global::WinRT.IWinRTObject)this), ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
@@ -72,7 +72,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }).Invoke())
         {
-            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(((global::WinRT.IWinRTObject)this), ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
 
@@ -90,7 +90,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
                 }
             }).Invoke())
         {
-            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(((global::WinRT.IWinRTObject)this), ThisPtr);
+            global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
         internal static global::WinRT.BaseActivationFactory _factory = new global::WinRT.BaseActivationFactory("Microsoft.Graphics.Canvas.Brushes", "Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush");
@@ -109,7 +109,7 @@ namespace Microsoft.Graphics.Canvas.Brushes
         public static global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush FromAbi(nint thisPtr)
         {
             if (thisPtr == global::System.IntPtr.Zero) return null;
-            return (global::Microsoft.Graphics.Canvas.Brushes.CanvasRadialGradientBrush)global::WinRT.MarshalInspectable<CanvasRadialGradientBrush>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<CanvasRadialGradientBrush>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(CanvasRadialGradientBrush x, CanvasRadialGradientBrush y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);

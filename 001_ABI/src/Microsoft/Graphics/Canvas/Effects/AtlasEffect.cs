@@ -17,7 +17,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Activates a new native instance through the activation factory, then passes it on as the
         /// object reference this wrapper holds.
         /// </summary>
-        public AtlasEffect() : this((WinRT.IObjectReference)WinRT.ActivationFactory<AtlasEffect>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
+        public AtlasEffect() : this(WinRT.ActivationFactory<AtlasEffect>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
         {
             // Runs after the chained constructor, so ThisPtr already refers to the activated
             // instance. It ties that pointer to this managed wrapper.

@@ -17,7 +17,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private IBrightnessEffect _default => _defaultLazy.Value;
 
-        public BrightnessEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<BrightnessEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public BrightnessEffect() : this(global::WinRT.ActivationFactory<BrightnessEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

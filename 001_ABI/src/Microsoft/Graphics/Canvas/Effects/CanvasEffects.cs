@@ -57,8 +57,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            var tryAsResult = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
-            return tryAsResult >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
         private bool IsOverridableInterface(global::System.Guid iid)
@@ -183,8 +182,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
             }
-            var tryAsResult = ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv);
-            return tryAsResult >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
+            return ((global::WinRT.IWinRTObject)this).NativeObject.TryAs(iid, out ppv) >= 0 ? global::System.Runtime.InteropServices.CustomQueryInterfaceResult.Handled : global::System.Runtime.InteropServices.CustomQueryInterfaceResult.NotHandled;
         }
 
         private bool IsOverridableInterface(global::System.Guid iid)

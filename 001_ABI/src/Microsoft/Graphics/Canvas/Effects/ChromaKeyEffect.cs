@@ -17,7 +17,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private IChromaKeyEffect _default => _defaultLazy.Value;
 
-        public ChromaKeyEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<ChromaKeyEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public ChromaKeyEffect() : this(global::WinRT.ActivationFactory<ChromaKeyEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

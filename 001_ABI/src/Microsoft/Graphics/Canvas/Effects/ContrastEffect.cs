@@ -24,7 +24,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         private nint ThisPtr => _inner == null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::Microsoft.Graphics.Canvas.Effects.IContrastEffect _default => _defaultLazy.Value;
 
-        public ContrastEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public ContrastEffect() : this(global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
@@ -36,7 +36,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             {
                 return null;
             }
-            return (global::Microsoft.Graphics.Canvas.Effects.ContrastEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.ContrastEffect>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(global::Microsoft.Graphics.Canvas.Effects.ContrastEffect x, global::Microsoft.Graphics.Canvas.Effects.ContrastEffect y) => (x?.ThisPtr ?? (nint)0) == (y?.ThisPtr ?? (nint)0);

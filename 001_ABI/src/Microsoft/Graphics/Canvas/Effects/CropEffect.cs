@@ -25,7 +25,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// object.
         /// </summary>
         public CropEffect() :
-            this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<CropEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+            this(global::WinRT.ActivationFactory<CropEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // Registers this wrapper for the new pointer so that marshaling the same pointer back
             // later can map to this instance.

@@ -34,7 +34,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         }
 
         public DisplacementMapEffect()
-            : this((WinRT.IObjectReference)WinRT.ActivationFactory<DisplacementMapEffect>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
+            : this(WinRT.ActivationFactory<DisplacementMapEffect>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
         {
             // Both calls read _inner, directly or through ThisPtr, so they must stay after the
             // chained constructor that takes the activated object. Registering the pointer lets a

@@ -26,7 +26,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// exposed as the native object.
         /// </summary>
         private IntPtr ThisPtr => _inner == null ? ((IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        public ExposureEffect() : this((IObjectReference)global::WinRT.ActivationFactory<ExposureEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public ExposureEffect() : this(global::WinRT.ActivationFactory<ExposureEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // Runs after the chained constructor has taken the activated reference. It maps the
             // native pointer to this wrapper, so the same native object can be handed back as this

@@ -22,7 +22,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::Microsoft.Graphics.Canvas.Effects.IOpacityMetadataEffect _default => _defaultLazy.Value;
 
-        public OpacityMetadataEffect() : this((global::WinRT.IObjectReference)(global::WinRT.ActivationFactory<OpacityMetadataEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>()))
+        public OpacityMetadataEffect() : this(global::WinRT.ActivationFactory<OpacityMetadataEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
 {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

@@ -15,7 +15,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private global::Microsoft.Graphics.Canvas.Effects.IPosterizeEffect _default => _defaultLazy.Value;
         public PosterizeEffect() :
-            this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<PosterizeEffect>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
+            this(global::WinRT.ActivationFactory<PosterizeEffect>.ActivateInstance<WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

@@ -15,7 +15,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private global::Microsoft.Graphics.Canvas.Effects.IRgbToHueEffect _default => _defaultLazy.Value;
         public RgbToHueEffect() :
-            this((global::WinRT.IObjectReference)(global::WinRT.ActivationFactory<RgbToHueEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>()))
+            this(global::WinRT.ActivationFactory<RgbToHueEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

@@ -15,7 +15,7 @@ namespace Microsoft.Graphics.Canvas.Effects
 
         private global::Microsoft.Graphics.Canvas.Effects.ISaturationEffect _default => _defaultLazy.Value;
         public SaturationEffect() :
-            this((global::WinRT.IObjectReference)(global::WinRT.ActivationFactory<SaturationEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>()))
+            this(global::WinRT.ActivationFactory<SaturationEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

@@ -21,7 +21,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         // Constructs an activation factory and ABI.Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect instance
-        public HighlightsAndShadowsEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public HighlightsAndShadowsEffect() : this(global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.HighlightsAndShadowsEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
@@ -221,7 +221,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         private nint ThisPtr => _inner is null ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
 
         // Constructs an activation factory and ABI.Microsoft.Graphics.Canvas.Effects.HueRotationEffect instance
-        public HueRotationEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.HueRotationEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public HueRotationEffect() : this(global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.HueRotationEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

@@ -19,7 +19,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public static TileEffect FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : (TileEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.FromAbi(thisPtr);
+        public static TileEffect FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TileEffect>.FromAbi(thisPtr);
         public static bool operator ==(TileEffect x, TileEffect y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(TileEffect x, TileEffect y) => !(x == y);
         public bool Equals(TileEffect other) => this == other;
@@ -125,7 +125,7 @@ namespace Microsoft.Graphics.Canvas.Effects
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);
         }
-        public static TintEffect FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : (TintEffect)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TintEffect>.FromAbi(thisPtr);
+        public static TintEffect FromAbi(nint thisPtr) => thisPtr == global::System.IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Effects.TintEffect>.FromAbi(thisPtr);
         public static bool operator ==(TintEffect x, TintEffect y) => (x?.ThisPtr ?? global::System.IntPtr.Zero) == (y?.ThisPtr ?? global::System.IntPtr.Zero);
         public static bool operator !=(TintEffect x, TintEffect y) => !(x == y);
         public bool Equals(TintEffect other) => this == other;

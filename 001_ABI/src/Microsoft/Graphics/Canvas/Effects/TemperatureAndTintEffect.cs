@@ -42,7 +42,7 @@ namespace Microsoft.Graphics.Canvas.Effects
         /// Activates a new native instance through the activation factory and wraps the returned
         /// IUnknown reference.
         /// </summary>
-        public TemperatureAndTintEffect() : this(((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.TemperatureAndTintEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>()))
+        public TemperatureAndTintEffect() : this(global::WinRT.ActivationFactory<global::Microsoft.Graphics.Canvas.Effects.TemperatureAndTintEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // Registers this wrapper against its native pointer, so later marshaling of the same
             // pointer yields this instance rather than a second wrapper.

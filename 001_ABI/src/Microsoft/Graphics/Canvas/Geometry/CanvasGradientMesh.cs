@@ -75,7 +75,7 @@ namespace Microsoft.Graphics.Canvas.Geometry
         /// <summary>
         /// A zero pointer maps to null instead of a wrapper.
         /// </summary>
-        public static global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : (global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.FromAbi(thisPtr);
+        public static global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh FromAbi(nint thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Geometry.CanvasGradientMesh>.FromAbi(thisPtr);
         /// <summary>
         /// Equality compares native pointers, not wrapper identity. Two wrappers over the same
         /// native mesh are equal. Two nulls are equal, because both map to IntPtr.Zero. Null

@@ -11,7 +11,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPreviewEventArgs>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(CanvasPreviewEventArgs x, CanvasPreviewEventArgs y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

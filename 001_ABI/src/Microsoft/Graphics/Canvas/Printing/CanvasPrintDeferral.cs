@@ -11,7 +11,7 @@ namespace Microsoft.Graphics.Canvas.Printing
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Printing.CanvasPrintDeferral>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(CanvasPrintDeferral x, CanvasPrintDeferral y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

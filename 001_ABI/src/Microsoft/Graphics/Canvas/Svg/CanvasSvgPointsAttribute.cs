@@ -11,7 +11,7 @@ namespace Microsoft.Graphics.Canvas.Svg
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPointsAttribute)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPointsAttribute>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgPointsAttribute>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(CanvasSvgPointsAttribute x, CanvasSvgPointsAttribute y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

@@ -11,7 +11,7 @@ namespace Microsoft.Graphics.Canvas.Svg
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Svg.CanvasSvgStrokeDashArrayAttribute)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgStrokeDashArrayAttribute>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgStrokeDashArrayAttribute>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(CanvasSvgStrokeDashArrayAttribute x, CanvasSvgStrokeDashArrayAttribute y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

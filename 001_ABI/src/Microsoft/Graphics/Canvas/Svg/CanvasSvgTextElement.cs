@@ -11,7 +11,7 @@ namespace Microsoft.Graphics.Canvas.Svg
             {
                 return default;
             }
-            return (global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement)global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement>.FromAbi(thisPtr);
+            return global::WinRT.MarshalInspectable<global::Microsoft.Graphics.Canvas.Svg.CanvasSvgTextElement>.FromAbi(thisPtr);
         }
 
         public static bool operator ==(CanvasSvgTextElement x, CanvasSvgTextElement y) => (x?.ThisPtr ?? default) == (y?.ThisPtr ?? default);

@@ -40,12 +40,7 @@ namespace Microsoft.Graphics.Canvas.Text
         {
             // Only a boxed value of this exact struct type can match. Null or any other type gives
             // false.
-            if (obj is CanvasAnalyzedBidi)
-            {
-                var other = (CanvasAnalyzedBidi)obj;
-                return this == other;
-            }
-            return false;
+            return obj is CanvasAnalyzedBidi other && this == other;
         }
         public override int GetHashCode()
         {
@@ -91,12 +86,7 @@ namespace Microsoft.Graphics.Canvas.Text
         }
         public override bool Equals(object obj)
         {
-            if (obj is CanvasAnalyzedBreakpoint)
-            {
-                var other = (CanvasAnalyzedBreakpoint)obj;
-                return this == other;
-            }
-            return false;
+            return obj is CanvasAnalyzedBreakpoint other && this == other;
         }
         public override int GetHashCode()
         {
@@ -144,12 +134,7 @@ namespace Microsoft.Graphics.Canvas.Text
         }
         public override bool Equals(object obj)
         {
-            if (obj is CanvasAnalyzedGlyphOrientation)
-            {
-                var other = (CanvasAnalyzedGlyphOrientation)obj;
-                return this == other;
-            }
-            return false;
+            return obj is CanvasAnalyzedGlyphOrientation other && this == other;
         }
         public override int GetHashCode()
         {
@@ -188,12 +173,7 @@ namespace Microsoft.Graphics.Canvas.Text
         }
         public override bool Equals(object obj)
         {
-            if (obj is CanvasAnalyzedScript)
-            {
-                var other = (CanvasAnalyzedScript)obj;
-                return this == other;
-            }
-            return false;
+            return obj is CanvasAnalyzedScript other && this == other;
         }
         public override int GetHashCode()
         {
@@ -231,12 +211,7 @@ namespace Microsoft.Graphics.Canvas.Text
         }
         public override bool Equals(object obj)
         {
-            if (obj is CanvasCharacterRange)
-            {
-                var other = (CanvasCharacterRange)obj;
-                return this == other;
-            }
-            return false;
+            return obj is CanvasCharacterRange other && this == other;
         }
         public override int GetHashCode()
         {
@@ -280,12 +255,7 @@ namespace Microsoft.Graphics.Canvas.Text
         }
         public override bool Equals(object obj)
         {
-            if (obj is CanvasClusterMetrics)
-            {
-                var other = (CanvasClusterMetrics)obj;
-                return this == other;
-            }
-            return false;
+            return obj is CanvasClusterMetrics other && this == other;
         }
         public override int GetHashCode()
         {

@@ -30,7 +30,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
                 nint __retval = _ICanvasImageSourceFactory.Instance.CreateWithSize(resourceCreator, size);
                 try
                 {
-                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)__retval);
+                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
                 }
                 finally
                 {
@@ -53,7 +53,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
                 nint __retval = _ICanvasImageSourceFactory.Instance.CreateWithWidthAndHeight(resourceCreator, width, height);
                 try
                 {
-                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)__retval);
+                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
                 }
                 finally
                 {
@@ -74,7 +74,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
                 nint __retval = _ICanvasImageSourceFactory.Instance.CreateWithWidthAndHeightAndDpi(resourceCreator, width, height, dpi);
                 try
                 {
-                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)__retval);
+                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
                 }
                 finally
                 {
@@ -94,7 +94,7 @@ namespace Microsoft.Graphics.Canvas.UI.Xaml
                 nint __retval = _ICanvasImageSourceFactory.Instance.CreateWithWidthAndHeightAndDpiAndAlphaMode(resourceCreator, width, height, dpi, alphaMode);
                 try
                 {
-                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface((IntPtr)__retval);
+                    return global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__retval);
                 }
                 finally
                 {
