@@ -1,5 +1,4 @@
 using System;
-using WinRT.Interop;
 
 namespace WinRT
 {
@@ -13,13 +12,13 @@ namespace WinRT
 
         public BaseActivationFactory(string typeNamespace, string typeFullName)
         {
-            _IActivationFactory = ActivationFactory.Get(typeFullName, typeof(IActivationFactoryVftbl).GUID);
+            _IActivationFactory = ActivationFactory.Get(typeFullName, typeof(global::WinRT.Interop.IActivationFactory).GUID);
         }
 
         public unsafe ObjectReference<I> _ActivateInstance<I>()
         {
             IntPtr instancePtr;
-            ExceptionHelpers.ThrowExceptionForHR((*(IActivationFactoryVftbl**)_IActivationFactory.ThisPtr)->ActivateInstance(_IActivationFactory.ThisPtr, &instancePtr));
+            ExceptionHelpers.ThrowExceptionForHR((*(global::ABI.WinRT.Interop.IActivationFactory.Vftbl**)_IActivationFactory.ThisPtr)->ActivateInstance_0(_IActivationFactory.ThisPtr, &instancePtr));
             try
             {
                 return ComWrappersSupport.GetObjectReferenceForInterface(instancePtr).As<I>();
