@@ -6,7 +6,6 @@ using global::System.Runtime.InteropServices.Marshalling;
 using global::WinRT;
 using global::WinRT.Interop;
 
-using WFC = global::Windows.Foundation.Collections;
 using Windows.Foundation;
 
 

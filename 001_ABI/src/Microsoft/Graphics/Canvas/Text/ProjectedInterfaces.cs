@@ -135,7 +135,7 @@ namespace Microsoft.Graphics.Canvas.Text
         uint GetBidiLevel(int characterIndex, out int characterCount);
     }
 
-    // The members the text jobs call: the properties that layouts and DrawText read from a format.
+    // The members that layouts and DrawText read from a format.
     [global::System.Runtime.InteropServices.Guid("27743C09-8A5D-5D16-ACF1-70ECF1389EC6")]
     [global::WinRT.WindowsRuntimeType("Microsoft.Graphics.Canvas")]
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Graphics.Canvas.Text.ICanvasTextFormat))]
