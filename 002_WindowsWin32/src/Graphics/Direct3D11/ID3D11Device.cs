@@ -201,13 +201,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateBuffer(pDesc, pInitialData, ppBuffer);
+            return __object.CreateBuffer(pDesc, pInitialData, ppBuffer);
         }
         catch (global::System.Exception e)
         {
@@ -220,13 +220,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateTexture1D(pDesc, pInitialData, ppTexture1D);
+            return __object.CreateTexture1D(pDesc, pInitialData, ppTexture1D);
         }
         catch (global::System.Exception e)
         {
@@ -239,13 +239,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateTexture2D(pDesc, pInitialData, ppTexture2D);
+            return __object.CreateTexture2D(pDesc, pInitialData, ppTexture2D);
         }
         catch (global::System.Exception e)
         {
@@ -258,13 +258,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateTexture3D(pDesc, pInitialData, ppTexture3D);
+            return __object.CreateTexture3D(pDesc, pInitialData, ppTexture3D);
         }
         catch (global::System.Exception e)
         {
@@ -277,13 +277,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateShaderResourceView(pResource, pDesc, ppSRView);
+            return __object.CreateShaderResourceView(pResource, pDesc, ppSRView);
         }
         catch (global::System.Exception e)
         {
@@ -296,13 +296,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateUnorderedAccessView(pResource, pDesc, ppUAView);
+            return __object.CreateUnorderedAccessView(pResource, pDesc, ppUAView);
         }
         catch (global::System.Exception e)
         {
@@ -315,13 +315,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateRenderTargetView(pResource, pDesc, ppRTView);
+            return __object.CreateRenderTargetView(pResource, pDesc, ppRTView);
         }
         catch (global::System.Exception e)
         {
@@ -334,13 +334,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateDepthStencilView(pResource, pDesc, ppDepthStencilView);
+            return __object.CreateDepthStencilView(pResource, pDesc, ppDepthStencilView);
         }
         catch (global::System.Exception e)
         {
@@ -361,13 +361,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateInputLayout(pInputElementDescs, NumElements, pShaderBytecodeWithInputSignature, BytecodeLength, ppInputLayout);
+            return __object.CreateInputLayout(pInputElementDescs, NumElements, pShaderBytecodeWithInputSignature, BytecodeLength, ppInputLayout);
         }
         catch (global::System.Exception e)
         {
@@ -380,13 +380,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateVertexShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppVertexShader);
+            return __object.CreateVertexShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppVertexShader);
         }
         catch (global::System.Exception e)
         {
@@ -399,13 +399,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateGeometryShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppGeometryShader);
+            return __object.CreateGeometryShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppGeometryShader);
         }
         catch (global::System.Exception e)
         {
@@ -427,13 +427,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateGeometryShaderWithStreamOutput(pShaderBytecode, BytecodeLength, pSODeclaration, NumEntries, pBufferStrides, NumStrides, RasterizedStream, pClassLinkage, ppGeometryShader);
+            return __object.CreateGeometryShaderWithStreamOutput(pShaderBytecode, BytecodeLength, pSODeclaration, NumEntries, pBufferStrides, NumStrides, RasterizedStream, pClassLinkage, ppGeometryShader);
         }
         catch (global::System.Exception e)
         {
@@ -446,13 +446,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreatePixelShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppPixelShader);
+            return __object.CreatePixelShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppPixelShader);
         }
         catch (global::System.Exception e)
         {
@@ -465,13 +465,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateHullShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppHullShader);
+            return __object.CreateHullShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppHullShader);
         }
         catch (global::System.Exception e)
         {
@@ -484,13 +484,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateDomainShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppDomainShader);
+            return __object.CreateDomainShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppDomainShader);
         }
         catch (global::System.Exception e)
         {
@@ -503,13 +503,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateComputeShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppComputeShader);
+            return __object.CreateComputeShader(pShaderBytecode, BytecodeLength, pClassLinkage, ppComputeShader);
         }
         catch (global::System.Exception e)
         {
@@ -522,13 +522,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateClassLinkage(ppLinkage);
+            return __object.CreateClassLinkage(ppLinkage);
         }
         catch (global::System.Exception e)
         {
@@ -549,13 +549,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateBlendState(pBlendStateDesc, ppBlendState);
+            return __object.CreateBlendState(pBlendStateDesc, ppBlendState);
         }
         catch (global::System.Exception e)
         {
@@ -576,13 +576,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateDepthStencilState(pDepthStencilDesc, ppDepthStencilState);
+            return __object.CreateDepthStencilState(pDepthStencilDesc, ppDepthStencilState);
         }
         catch (global::System.Exception e)
         {
@@ -603,13 +603,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateRasterizerState(pRasterizerDesc, ppRasterizerState);
+            return __object.CreateRasterizerState(pRasterizerDesc, ppRasterizerState);
         }
         catch (global::System.Exception e)
         {
@@ -630,13 +630,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateSamplerState(pSamplerDesc, ppSamplerState);
+            return __object.CreateSamplerState(pSamplerDesc, ppSamplerState);
         }
         catch (global::System.Exception e)
         {
@@ -657,13 +657,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateQuery(pQueryDesc, ppQuery);
+            return __object.CreateQuery(pQueryDesc, ppQuery);
         }
         catch (global::System.Exception e)
         {
@@ -684,13 +684,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreatePredicate(pPredicateDesc, ppPredicate);
+            return __object.CreatePredicate(pPredicateDesc, ppPredicate);
         }
         catch (global::System.Exception e)
         {
@@ -711,13 +711,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateCounter(pCounterDesc, ppCounter);
+            return __object.CreateCounter(pCounterDesc, ppCounter);
         }
         catch (global::System.Exception e)
         {
@@ -730,13 +730,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CreateDeferredContext(ContextFlags, ppDeferredContext);
+            return __object.CreateDeferredContext(ContextFlags, ppDeferredContext);
         }
         catch (global::System.Exception e)
         {
@@ -778,13 +778,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.OpenSharedResource(hResource, ReturnedInterface, ppResource);
+            return __object.OpenSharedResource(hResource, ReturnedInterface, ppResource);
         }
         catch (global::System.Exception e)
         {
@@ -805,13 +805,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CheckFormatSupport(Format, pFormatSupport);
+            return __object.CheckFormatSupport(Format, pFormatSupport);
         }
         catch (global::System.Exception e)
         {
@@ -832,13 +832,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CheckMultisampleQualityLevels(Format, SampleCount, pNumQualityLevels);
+            return __object.CheckMultisampleQualityLevels(Format, SampleCount, pNumQualityLevels);
         }
         catch (global::System.Exception e)
         {
@@ -859,9 +859,9 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             hr.ThrowOnFailure();
-            ____pThis.CheckCounterInfo(pCounterInfo);
+            __object.CheckCounterInfo(pCounterInfo);
         }
         catch (global::System.Exception e)
         {
@@ -885,13 +885,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CheckCounter(pDesc, pType, pActiveCounters, szName, pNameLength, szUnits, pUnitsLength, szDescription, pDescriptionLength);
+            return __object.CheckCounter(pDesc, pType, pActiveCounters, szName, pNameLength, szUnits, pUnitsLength, szDescription, pDescriptionLength);
         }
         catch (global::System.Exception e)
         {
@@ -904,13 +904,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.CheckFeatureSupport(Feature, pFeatureSupportData, FeatureSupportDataSize);
+            return __object.CheckFeatureSupport(Feature, pFeatureSupportData, FeatureSupportDataSize);
         }
         catch (global::System.Exception e)
         {
@@ -932,13 +932,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.GetPrivateData(guid, pDataSize, pData);
+            return __object.GetPrivateData(guid, pDataSize, pData);
         }
         catch (global::System.Exception e)
         {
@@ -959,13 +959,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.SetPrivateData(guid, DataSize, pData);
+            return __object.SetPrivateData(guid, DataSize, pData);
         }
         catch (global::System.Exception e)
         {
@@ -986,13 +986,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.SetPrivateDataInterface(guid, pData);
+            return __object.SetPrivateDataInterface(guid, pData);
         }
         catch (global::System.Exception e)
         {
@@ -1005,9 +1005,9 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             hr.ThrowOnFailure();
-            return ____pThis.GetFeatureLevel();
+            return __object.GetFeatureLevel();
         }
         catch (global::System.Exception e)
         {
@@ -1021,9 +1021,9 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             hr.ThrowOnFailure();
-            return ____pThis.GetCreationFlags();
+            return __object.GetCreationFlags();
         }
         catch (global::System.Exception e)
         {
@@ -1037,13 +1037,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.GetDeviceRemovedReason();
+            return __object.GetDeviceRemovedReason();
         }
         catch (global::System.Exception e)
         {
@@ -1056,9 +1056,9 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             hr.ThrowOnFailure();
-            ____pThis.GetImmediateContext(ppImmediateContext);
+            __object.GetImmediateContext(ppImmediateContext);
         }
         catch (global::System.Exception e)
         {
@@ -1072,13 +1072,13 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             if (hr.Failed)
             {
                 return hr;
             }
 
-            return ____pThis.SetExceptionMode(RaiseFlags);
+            return __object.SetExceptionMode(RaiseFlags);
         }
         catch (global::System.Exception e)
         {
@@ -1091,9 +1091,9 @@ internal unsafe partial struct ID3D11Device : IVTable<ID3D11Device, ID3D11Device
     {
         try
         {
-            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var ____pThis);
+            var hr = ComHelpers.UnwrapCCW<ID3D11Device, ID3D11Device.Interface>(pThis, out var __object);
             hr.ThrowOnFailure();
-            return ____pThis.GetExceptionMode();
+            return __object.GetExceptionMode();
         }
         catch (global::System.Exception e)
         {

@@ -43,8 +43,8 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis).ThrowOnFailure(0);
-                __pThis.GetDevice(ppDevice);
+                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object).ThrowOnFailure(0);
+                __object.GetDevice(ppDevice);
             }
             catch (global::System.Exception e)
             {
@@ -67,12 +67,12 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis);
+                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object);
                 if(hr.Failed)
                 {
                     return hr;
                 }
-                return __pThis.GetPrivateData(guid, pDataSize, pData);
+                return __object.GetPrivateData(guid, pDataSize, pData);
             }
             catch (global::System.Exception e)
             {
@@ -93,12 +93,12 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis);
+                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object);
                 if(hr.Failed)
                 {
                     return hr;
                 }
-                return __pThis.SetPrivateData(guid, DataSize, pData);
+                return __object.SetPrivateData(guid, DataSize, pData);
             }
             catch (global::System.Exception e)
             {
@@ -119,12 +119,12 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis);
+                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object);
                 if(hr.Failed)
                 {
                     return hr;
                 }
-                return __pThis.SetPrivateDataInterface(guid, pData);
+                return __object.SetPrivateDataInterface(guid, pData);
             }
             catch (global::System.Exception e)
             {
@@ -145,8 +145,8 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis).ThrowOnFailure(0);
-                __pThis.GetType(pResourceDimension);
+                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object).ThrowOnFailure(0);
+                __object.GetType(pResourceDimension);
             }
             catch (global::System.Exception e)
             {
@@ -160,8 +160,8 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis).ThrowOnFailure(0);
-                __pThis.SetEvictionPriority(EvictionPriority);
+                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object).ThrowOnFailure(0);
+                __object.SetEvictionPriority(EvictionPriority);
             }
             catch (global::System.Exception e)
             {
@@ -175,8 +175,8 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __pThis).ThrowOnFailure(0);
-                return __pThis.GetEvictionPriority();
+                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11Resource, Windows.Win32.Graphics.Direct3D11.ID3D11Resource.Interface>(pThis, out var __object).ThrowOnFailure(0);
+                return __object.GetEvictionPriority();
             }
             catch (global::System.Exception e)
             {
@@ -240,8 +240,8 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __pThis).ThrowOnFailure(0);
-                __pThis.GetDevice(ppDevice);
+                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __object).ThrowOnFailure(0);
+                __object.GetDevice(ppDevice);
             }
             catch (global::System.Exception e)
             {
@@ -264,12 +264,12 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __pThis);
+                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __object);
                 if(hr.Failed)
                 {
                     return hr;
                 }
-                return __pThis.GetPrivateData(guid, pDataSize, pData);
+                return __object.GetPrivateData(guid, pDataSize, pData);
             }
             catch (global::System.Exception e)
             {
@@ -290,12 +290,12 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __pThis);
+                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __object);
                 if(hr.Failed)
                 {
                     return hr;
                 }
-                return __pThis.SetPrivateData(guid, DataSize, pData);
+                return __object.SetPrivateData(guid, DataSize, pData);
             }
             catch (global::System.Exception e)
             {
@@ -316,12 +316,12 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __pThis);
+                var hr = ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __object);
                 if(hr.Failed)
                 {
                     return hr;
                 }
-                return __pThis.SetPrivateDataInterface(guid, pData);
+                return __object.SetPrivateDataInterface(guid, pData);
             }
             catch (global::System.Exception e)
             {
@@ -342,8 +342,8 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             try
             {
-                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __pThis).ThrowOnFailure(0);
-                __pThis.GetDesc(pDesc);
+                ComHelpers.UnwrapCCW<Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState, Windows.Win32.Graphics.Direct3D11.ID3D11SamplerState.Interface>(pThis, out var __object).ThrowOnFailure(0);
+                __object.GetDesc(pDesc);
             }
             catch (global::System.Exception e)
             {

@@ -4,15 +4,15 @@ namespace Windows.Win32.Graphics.Dxgi {
     internal partial struct IDXGIOutput : IVTable<IDXGIOutput, IDXGIOutput.Vtbl>, IVTable, IComIID {
         private unsafe void** lpVtbl;
         internal unsafe Windows.Win32.Foundation.HRESULT QueryInterface(in global::System.Guid riid, out void* ppvObject) {
-            fixed (void** a = &ppvObject) {
-                fixed (global::System.Guid* c = &riid) {
-                    return QueryInterface(c, a);
+            fixed (void** ppvObjectLocal = &ppvObject) {
+                fixed (global::System.Guid* riidLocal = &riid) {
+                    return QueryInterface(riidLocal, ppvObjectLocal);
                 }
             }
         }
         internal unsafe void SetPrivateData(in global::System.Guid Name, uint DataSize, void* pData) {
-            fixed (global::System.Guid* a = &Name) {
-                this.SetPrivateData(a, DataSize, pData);
+            fixed (global::System.Guid* NameLocal = &Name) {
+                this.SetPrivateData(NameLocal, DataSize, pData);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -35,8 +35,8 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void SetPrivateDataInterface(in global::System.Guid Name, Windows.Win32.System.Com.IUnknown* pUnknown) {
-            fixed (global::System.Guid* a = &Name) {
-                this.SetPrivateDataInterface(a, pUnknown);
+            fixed (global::System.Guid* NameLocal = &Name) {
+                this.SetPrivateDataInterface(NameLocal, pUnknown);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -59,9 +59,9 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void GetPrivateData(in global::System.Guid Name, ref uint pDataSize, void* pData) {
-            fixed (uint* a = &pDataSize) {
-                fixed (global::System.Guid* c = &Name) {
-                    this.GetPrivateData(c, a, pData).ThrowOnFailure();
+            fixed (uint* pDataSizeLocal = &pDataSize) {
+                fixed (global::System.Guid* NameLocal = &Name) {
+                    this.GetPrivateData(NameLocal, pDataSizeLocal, pData).ThrowOnFailure();
                 }
             }
         }
@@ -85,9 +85,9 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void GetParent(in global::System.Guid riid, out void* ppParent) {
-            fixed (void** a = &ppParent) {
-                fixed (global::System.Guid* c = &riid) {
-                    this.GetParent(c, a);
+            fixed (void** ppParentLocal = &ppParent) {
+                fixed (global::System.Guid* riidLocal = &riid) {
+                    this.GetParent(riidLocal, ppParentLocal);
                 }
             }
         }
@@ -130,8 +130,8 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void GetDisplayModeList(Windows.Win32.Graphics.Dxgi.Common.DXGI_FORMAT EnumFormat, DXGI_ENUM_MODES Flags, ref uint pNumModes, Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC* pDesc) {
-            fixed (uint* a = &pNumModes) {
-                this.GetDisplayModeList(EnumFormat, Flags, a, pDesc);
+            fixed (uint* pNumModesLocal = &pNumModes) {
+                this.GetDisplayModeList(EnumFormat, Flags, pNumModesLocal, pDesc);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -154,9 +154,9 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void FindClosestMatchingMode(in Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC pModeToMatch, out Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC pClosestMatch, Windows.Win32.System.Com.IUnknown* pConcernedDevice) {
-            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC* a = &pClosestMatch) {
-                fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC* c = &pModeToMatch) {
-                    this.FindClosestMatchingMode(c, a, pConcernedDevice);
+            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC* pClosestMatchLocal = &pClosestMatch) {
+                fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_MODE_DESC* pModeToMatchLocal = &pModeToMatch) {
+                    this.FindClosestMatchingMode(pModeToMatchLocal, pClosestMatchLocal, pConcernedDevice);
                 }
             }
         }
@@ -235,8 +235,8 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void GetGammaControlCapabilities(out Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL_CAPABILITIES pGammaCaps) {
-            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL_CAPABILITIES* a = &pGammaCaps) {
-                this.GetGammaControlCapabilities(a);
+            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL_CAPABILITIES* pGammaCapsLocal = &pGammaCaps) {
+                this.GetGammaControlCapabilities(pGammaCapsLocal);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -259,8 +259,8 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void SetGammaControl(in Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL pArray) {
-            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL* a = &pArray) {
-                this.SetGammaControl(a);
+            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL* pArrayLocal = &pArray) {
+                this.SetGammaControl(pArrayLocal);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -283,8 +283,8 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void GetGammaControl(out Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL pArray) {
-            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL* a = &pArray) {
-                this.GetGammaControl(a);
+            fixed (Windows.Win32.Graphics.Dxgi.Common.DXGI_GAMMA_CONTROL* pArrayLocal = &pArray) {
+                this.GetGammaControl(pArrayLocal);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
@@ -345,8 +345,8 @@ namespace Windows.Win32.Graphics.Dxgi {
         }
 
         internal unsafe void GetFrameStatistics(out DXGI_FRAME_STATISTICS pStats) {
-            fixed (DXGI_FRAME_STATISTICS* a = &pStats) {
-                this.GetFrameStatistics(a);
+            fixed (DXGI_FRAME_STATISTICS* pStatsLocal = &pStats) {
+                this.GetFrameStatistics(pStatsLocal);
             }
         }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
