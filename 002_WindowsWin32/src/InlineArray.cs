@@ -177,16 +177,13 @@ internal struct __float_4
 
     internal __Fixed Value;
 
-    /// <summary>
-    /// The literal 4 here and in the spans must stay equal to SpanLength and to 16 bytes / 4.
-    /// </summary>
-    internal readonly int Length => 4;
+    internal readonly int Length => SpanLength;
 
     [UnscopedRef]
-    internal Span<float> AsSpan() => MemoryMarshal.CreateSpan(ref Value.ElementField, 4);
+    internal Span<float> AsSpan() => MemoryMarshal.CreateSpan(ref Value.ElementField, SpanLength);
 
     [UnscopedRef]
-    internal readonly ReadOnlySpan<float> AsReadOnlySpan() => MemoryMarshal.CreateReadOnlySpan(in Unsafe.AsRef(in Value.ElementField), 4);
+    internal readonly ReadOnlySpan<float> AsReadOnlySpan() => MemoryMarshal.CreateReadOnlySpan(in Unsafe.AsRef(in Value.ElementField), SpanLength);
 
     internal readonly bool Equals(ReadOnlySpan<float> value) => AsReadOnlySpan().SequenceEqual(value);
 

@@ -61,7 +61,7 @@ namespace Windows.Win32.Graphics.Direct3D11
             fixed (uint* __pDataSize = &pDataSize)
             fixed (Guid* __guid = &guid)
             {
-                GetPrivateData((Guid*)__guid, __pDataSize, pData);
+                GetPrivateData(__guid, __pDataSize, pData);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             fixed (Guid* __guid = &guid)
             {
-                SetPrivateData((Guid*)__guid, DataSize, pData);
+                SetPrivateData(__guid, DataSize, pData);
             }
         }
 
@@ -129,7 +129,7 @@ namespace Windows.Win32.Graphics.Direct3D11
         {
             fixed (Guid* __guid = &guid)
             {
-                SetPrivateDataInterface((Guid*)__guid, pData);
+                SetPrivateDataInterface(__guid, pData);
             }
         }
 

@@ -18,7 +18,7 @@ internal partial struct ID3D11UnorderedAccessView : IVTable<ID3D11UnorderedAcces
     {
         try
         {
-            ((Windows.Win32.Foundation.HRESULT)ComHelpers.UnwrapCCW<ID3D11UnorderedAccessView, Windows.Win32.Graphics.Direct3D11.ID3D11UnorderedAccessView.Interface>(pThis, out var __ccwTarget)).ThrowOnFailure();
+            ComHelpers.UnwrapCCW<ID3D11UnorderedAccessView, Windows.Win32.Graphics.Direct3D11.ID3D11UnorderedAccessView.Interface>(pThis, out var __ccwTarget).ThrowOnFailure();
             __ccwTarget.GetDevice(ppDevice);
         }
         catch (global::System.Exception __exception)
@@ -120,7 +120,7 @@ internal partial struct ID3D11UnorderedAccessView : IVTable<ID3D11UnorderedAcces
     {
         try
         {
-            ((Windows.Win32.Foundation.HRESULT)ComHelpers.UnwrapCCW<ID3D11UnorderedAccessView, Windows.Win32.Graphics.Direct3D11.ID3D11UnorderedAccessView.Interface>(pThis, out var __ccwTarget)).ThrowOnFailure();
+            ComHelpers.UnwrapCCW<ID3D11UnorderedAccessView, Windows.Win32.Graphics.Direct3D11.ID3D11UnorderedAccessView.Interface>(pThis, out var __ccwTarget).ThrowOnFailure();
             __ccwTarget.GetResource(ppResource);
         }
         catch (global::System.Exception __exception)
@@ -141,7 +141,7 @@ internal partial struct ID3D11UnorderedAccessView : IVTable<ID3D11UnorderedAcces
     {
         try
         {
-            ((Windows.Win32.Foundation.HRESULT)ComHelpers.UnwrapCCW<ID3D11UnorderedAccessView, Windows.Win32.Graphics.Direct3D11.ID3D11UnorderedAccessView.Interface>(pThis, out var __ccwTarget)).ThrowOnFailure();
+            ComHelpers.UnwrapCCW<ID3D11UnorderedAccessView, Windows.Win32.Graphics.Direct3D11.ID3D11UnorderedAccessView.Interface>(pThis, out var __ccwTarget).ThrowOnFailure();
             __ccwTarget.GetDesc(pDesc);
         }
         catch (global::System.Exception __exception)
@@ -212,7 +212,7 @@ internal partial struct ID3D11VertexShader : IVTable<ID3D11VertexShader, ID3D11V
     {
         try
         {
-            ((Windows.Win32.Foundation.HRESULT)ComHelpers.UnwrapCCW<ID3D11VertexShader, Windows.Win32.Graphics.Direct3D11.ID3D11VertexShader.Interface>(pThis, out var __ccwTarget)).ThrowOnFailure();
+            ComHelpers.UnwrapCCW<ID3D11VertexShader, Windows.Win32.Graphics.Direct3D11.ID3D11VertexShader.Interface>(pThis, out var __ccwTarget).ThrowOnFailure();
             __ccwTarget.GetDevice(ppDevice);
         }
         catch (global::System.Exception __exception)
@@ -362,7 +362,7 @@ internal partial struct ID3D11View : IVTable<ID3D11View, ID3D11View.Vtbl>, IVTab
     {
         try
         {
-            ((Windows.Win32.Foundation.HRESULT)ComHelpers.UnwrapCCW<ID3D11View, Windows.Win32.Graphics.Direct3D11.ID3D11View.Interface>(pThis, out var __ccwTarget)).ThrowOnFailure();
+            ComHelpers.UnwrapCCW<ID3D11View, Windows.Win32.Graphics.Direct3D11.ID3D11View.Interface>(pThis, out var __ccwTarget).ThrowOnFailure();
             __ccwTarget.GetDevice(ppDevice);
         }
         catch (global::System.Exception __exception)
@@ -464,7 +464,7 @@ internal partial struct ID3D11View : IVTable<ID3D11View, ID3D11View.Vtbl>, IVTab
     {
         try
         {
-            ((Windows.Win32.Foundation.HRESULT)ComHelpers.UnwrapCCW<ID3D11View, Windows.Win32.Graphics.Direct3D11.ID3D11View.Interface>(pThis, out var __ccwTarget)).ThrowOnFailure();
+            ComHelpers.UnwrapCCW<ID3D11View, Windows.Win32.Graphics.Direct3D11.ID3D11View.Interface>(pThis, out var __ccwTarget).ThrowOnFailure();
             __ccwTarget.GetResource(ppResource);
         }
         catch (global::System.Exception __exception)

@@ -43,8 +43,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.SetPrivateData(Name, DataSize, pData);
-                return hrComputed;
+                return _unwrappedInterface.SetPrivateData(Name, DataSize, pData);
             }
             catch (global::System.Exception ex)
             {
@@ -71,8 +70,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.SetPrivateDataInterface(Name, pUnknown);
-                return hrComputed;
+                return _unwrappedInterface.SetPrivateDataInterface(Name, pUnknown);
             }
             catch (global::System.Exception ex)
             {
@@ -100,8 +98,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetPrivateData(Name, pDataSize, pData);
-                return hrComputed;
+                return _unwrappedInterface.GetPrivateData(Name, pDataSize, pData);
             }
             catch (global::System.Exception ex)
             {
@@ -129,8 +126,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetParent(riid, ppParent);
-                return hrComputed;
+                return _unwrappedInterface.GetParent(riid, ppParent);
             }
             catch (global::System.Exception ex)
             {
@@ -148,8 +144,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.EnumOutputs(Output, ppOutput);
-                return hrComputed;
+                return _unwrappedInterface.EnumOutputs(Output, ppOutput);
             }
             catch (global::System.Exception ex)
             {
@@ -167,8 +162,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetDesc(pDesc);
-                return hrComputed;
+                return _unwrappedInterface.GetDesc(pDesc);
             }
             catch (global::System.Exception ex)
             {
@@ -196,8 +190,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.CheckInterfaceSupport(InterfaceName, pUMDVersion);
-                return hrComputed;
+                return _unwrappedInterface.CheckInterfaceSupport(InterfaceName, pUMDVersion);
             }
             catch (global::System.Exception ex)
             {

@@ -45,8 +45,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.SetPrivateData(Name, DataSize, pData);
-                return hrComputed;
+                return _unwrappedInterface.SetPrivateData(Name, DataSize, pData);
             }
             catch (global::System.Exception ex)
             {
@@ -73,8 +72,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.SetPrivateDataInterface(Name, pUnknown);
-                return hrComputed;
+                return _unwrappedInterface.SetPrivateDataInterface(Name, pUnknown);
             }
             catch (global::System.Exception ex)
             {
@@ -102,8 +100,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetPrivateData(Name, pDataSize, pData);
-                return hrComputed;
+                return _unwrappedInterface.GetPrivateData(Name, pDataSize, pData);
             }
             catch (global::System.Exception ex)
             {
@@ -131,8 +128,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetParent(riid, ppParent);
-                return hrComputed;
+                return _unwrappedInterface.GetParent(riid, ppParent);
             }
             catch (global::System.Exception ex)
             {
@@ -150,8 +146,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.EnumOutputs(Output, ppOutput);
-                return hrComputed;
+                return _unwrappedInterface.EnumOutputs(Output, ppOutput);
             }
             catch (global::System.Exception ex)
             {
@@ -169,8 +164,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetDesc(pDesc);
-                return hrComputed;
+                return _unwrappedInterface.GetDesc(pDesc);
             }
             catch (global::System.Exception ex)
             {
@@ -198,8 +192,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.CheckInterfaceSupport(InterfaceName, pUMDVersion);
-                return hrComputed;
+                return _unwrappedInterface.CheckInterfaceSupport(InterfaceName, pUMDVersion);
             }
             catch (global::System.Exception ex)
             {
@@ -217,8 +210,7 @@ namespace Windows.Win32.Graphics.Dxgi
                 {
                     return hrComputed;
                 }
-                hrComputed = _unwrappedInterface.GetDesc1(pDesc);
-                return hrComputed;
+                return _unwrappedInterface.GetDesc1(pDesc);
             }
             catch (global::System.Exception ex)
             {

@@ -298,7 +298,7 @@ internal unsafe partial struct IDXGIDevice : IVTable<IDXGIDevice, IDXGIDevice.Vt
     /// Built from the same value as the Guid attributes on this struct and on Interface. All three
     /// must stay identical, or interface lookups by this ID stop matching.
     /// </summary>
-    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(1424783354, (short)4983, (short)17638, (byte)140, (byte)50, (byte)136, (byte)253, (byte)95, (byte)68, (byte)200, (byte)76);
+    internal static readonly global::System.Guid IID_Guid = new global::System.Guid(1424783354, 4983, 17638, 140, 50, 136, 253, 95, 68, 200, 76);
 
     /// <summary>
     /// Managed types implement this to act as the device for native callers. Its member order

@@ -368,7 +368,7 @@ namespace Windows.Win32.Graphics.Dxgi {
             }
         }
 
-        internal static readonly global::System.Guid IID_Guid = new global::System.Guid(2919427803u, (ushort)50997, (ushort)18064, (byte)141, (byte)82, (byte)90, (byte)141, (byte)194, (byte)2, (byte)19, (byte)170);
+        internal static readonly global::System.Guid IID_Guid = new global::System.Guid(2919427803u, 50997, 18064, 141, 82, 90, 141, 194, 2, 19, 170);
         [global::System.Runtime.InteropServices.ComImport]
         [global::System.Runtime.InteropServices.Guid("AE02EEDB-C735-4690-8D52-5A8DC20213AA")]
         [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
